@@ -1,0 +1,9 @@
+namespace Infrastructure.Models
+{
+    public enum ClientState
+    {
+        Error = -1,
+        Connecting = 0,
+        Success = 1,
+    }
+}

@@ -1,0 +1,11 @@
+using Prism.Events;
+
+namespace MobileKeyboardLedMgr.Events
+{
+    /// <summary>
+    /// Prism event with no payload for keyboard status.
+    /// </summary>
+    public class KeyboardStatusUpdateEvent : PubSubEvent
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using MobileKeyboardLedMgr.Enums;
+using MobileKeyboardLedMgr.Extensions;
+using MobileKeyboardLedMgr.Models.Profiles;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows.Media;
+using VelnoNo.NorrevanService;
+
+namespace MobileKeyboardLedMgr.Models.DormeNo
+{
+
+    internal static class ReactivePattern
+    {
+        /// <summary>
+        /// Same as the raindrops pattern, but passes 1 as the count argument to the shared
+        /// random-key helper.
+        /// </summary>
+        internal static ObservableCollection<KeyColorData> Generate(RGBKeyboardCapabilities keyboardType, SortedList<int, Color> colorsList)
+        {
+            ObservableCollection<KeyColorData> keyColorsData = PresetPatternsKC.GenerateRandomKeysFromColors(keyboardType, colorsList.Values.ToList(), 1);
+
+            return keyColorsData;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using Brinenia.Framework;
+using GALTAVIA;
+using SECOMNUCDRV;
+
+namespace BeldaZa
+{
+	[IsAssignableFrom(typeof(IPropertyOwner), typeof(IMainModel), false)]
+	internal sealed partial class MainModel : ModelBase, IMainModel
+	{
+	}
+}

@@ -1,0 +1,234 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Windows;
+
+namespace TALLALIO
+{
+	internal partial class WeightingNotifyingProperty : INotifyingProperty, IDisposable
+	{
+		/// <summary>
+		/// Static trampoline: the handler travels as the state object, so no per-instance delegate
+		/// is allocated for each callback.
+		/// </summary>
+		private static void _ProxyCallback(object _Handler, CallReason callReason)
+		{
+			((PropertyHandler)_Handler).Invoke(null, callReason);
+		}
+
+		/// <summary>
+		/// Runs the staging, pre-apply and apply steps in order. Unboxing to SPLWeighting throws
+		/// for a boxed value of another type or for null.
+		/// </summary>
+		public virtual void SetValue(object Value)
+		{
+			this._SetNewValue((SPLWeighting)Value);
+			this._BeforeApplyNewValue();
+			this._ApplyNewValue();
+		}
+
+		/// <summary>
+		/// Only stages the value; the two apply steps must follow before Value changes. Always
+		/// returns 0.
+		/// </summary>
+		public virtual int SetNewValue(object Value)
+		{
+			this._SetNewValue((SPLWeighting)Value);
+			return 0;
+		}
+
+		public virtual void BeforeApplyNewValue()
+		{
+			this._BeforeApplyNewValue();
+		}
+
+		public virtual void ApplyNewValue()
+		{
+			this._ApplyNewValue();
+		}
+
+		public void RefreshWeighting()
+		{
+		}
+
+		internal CRTA Owner
+		{
+			get
+			{
+				return this._Owner;
+			}
+		}
+
+		object INotifyingProperty.Owner
+		{
+			get
+			{
+				return this._Owner;
+			}
+		}
+
+		internal string Name
+		{
+			get
+			{
+				return this._Name;
+			}
+		}
+
+		string INotifyingProperty.Name
+		{
+			get
+			{
+				return this._Name;
+			}
+		}
+
+		internal SPLWeighting NewValue
+		{
+			get
+			{
+				return this._NewValue;
+			}
+			set
+			{
+				this._NewValue = value;
+			}
+		}
+
+		object INotifyingProperty.NewValue
+		{
+			get
+			{
+				return this._NewValue;
+			}
+			set
+			{
+				this._NewValue = (SPLWeighting)value;
+			}
+		}
+
+		internal SPLWeighting Value
+		{
+			get
+			{
+				return this._Value;
+			}
+			set
+			{
+				this._SetNewValue(value);
+				this._BeforeApplyNewValue();
+				this._ApplyNewValue();
+			}
+		}
+
+		object INotifyingProperty.Value
+		{
+			get
+			{
+				return this._Value;
+			}
+			set
+			{
+				// Writes the stored value directly, skipping the staging and apply steps that the
+				// typed setter runs.
+				this._Value = (SPLWeighting)value;
+			}
+		}
+
+		bool INotifyingProperty.IsReferenceType
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return false;
+			}
+		}
+
+		internal SPLWeighting DefaultValue
+		{
+			get
+			{
+				return this._DefaultValue;
+			}
+		}
+
+		object INotifyingProperty.DefaultValue
+		{
+			get
+			{
+				return this._DefaultValue;
+			}
+		}
+
+		/// <summary>
+		/// Disposes the changed, changing and coercing handles in turn; each later Dispose still
+		/// runs if an earlier one throws.
+		/// </summary>
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool A_0)
+		{
+			if (A_0)
+			{
+				try
+				{
+				}
+				finally
+				{
+					try
+					{
+						((IDisposable)this._ValueChanged).Dispose();
+					}
+					finally
+					{
+						try
+						{
+							((IDisposable)this._ValueChanging).Dispose();
+						}
+						finally
+						{
+							((IDisposable)this._ValueCoercing).Dispose();
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Suppresses finalization because the handles are already released here.
+		/// </summary>
+		public void Dispose()
+		{
+			this.Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+
+		private CRTA _Owner;
+
+		private string _Name;
+
+		private SPLWeighting _NewValue;
+
+		private SPLWeighting _Value;
+
+		private SPLWeighting _DefaultValue;
+
+		internal readonly CallbackHandle _ValueCoercing;
+
+		internal readonly CallbackHandle _ValueChanging;
+
+		internal readonly CallbackHandle _ValueChanged;
+
+		private ValueStatus valueStatus;
+
+		private static PropertyHandler __ProxyCallback = new PropertyHandler(_ProxyCallback);
+
+		private enum ValueStatus
+		{
+			Coerce,
+			Coercing,
+			_Coercing,
+			LockValue,
+			NotifyChanged
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using Prism.Events;
+
+namespace SystemMonitorMgr.Events
+{
+    /// <summary>
+    /// Carries the remaining battery charge as a string.
+    /// </summary>
+    class BatteryRemainEvent : PubSubEvent<string>
+    {
+    }
+}

@@ -1,0 +1,19 @@
+namespace SystemPerformanceMgr.Constants
+{
+    /// <summary>
+    /// HardwareTuning-Constants
+    /// </summary>
+    public static class PerformanceTuningConstants
+    {
+        /// <summary>
+        /// Constant PERFORMANCE_VIEW.
+        /// </summary>
+        public const string PERFORMANCE_VIEW = "PerformanceSummaryView";
+
+        /// <summary>
+        /// Constant PERFORMANCE_SUMMARY_VIEW.
+        /// </summary>
+        public const string PERFORMANCE_SUMMARY_VIEW = "PerformanceView";
+
+    }
+}

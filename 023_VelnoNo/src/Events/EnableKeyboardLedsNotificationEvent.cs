@@ -1,0 +1,9 @@
+using Prism.Events;
+
+namespace VelnoNo.Events
+{
+    /// <summary>
+    /// Carries whether the keyboard LEDs are enabled.
+    /// </summary>
+    public class EnableKeyboardLedsNotificationEvent : PubSubEvent<bool> { }
+}
