@@ -33,7 +33,7 @@ namespace VelnoNo
 
         bool _monitorAllGpu = false;
 
-        public NorrevanServiceClient Client { get { return _client; } }
+        public INorrevanService Client { get { return _client; } }
 
         /// <summary>
         /// Caches the keyboard capabilities once they are fetched. The value stays null until a

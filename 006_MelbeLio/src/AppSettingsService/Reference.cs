@@ -98,16 +98,6 @@ namespace MelbeLio.AppSettingsService {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public interface IAppSettingsServiceContract {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IAppSettingsServiceContract/GetSupportedFeatures", ReplyAction="http://tempuri.org/IAppSettingsServiceContract/GetSupportedFeaturesResponse")]
-        MelbeLio.AppSettingsService.Feature[] GetSupportedFeatures();
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IAppSettingsServiceContract/GetSupportedFeatures", ReplyAction="http://tempuri.org/IAppSettingsServiceContract/GetSupportedFeaturesResponse")]
-        System.Threading.Tasks.Task<MelbeLio.AppSettingsService.Feature[]> GetSupportedFeaturesAsync();
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface IAppSettingsServiceContractChannel : MelbeLio.AppSettingsService.IAppSettingsServiceContract, System.ServiceModel.IClientChannel {
     }
     

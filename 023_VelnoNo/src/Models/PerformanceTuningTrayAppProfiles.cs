@@ -28,7 +28,7 @@ namespace VelnoNo.Models
         /// call adds another OsdEnabledEvent subscription.
         /// </summary>
         public static Dictionary<string, EventHandler> LoadProfilesForTrayApp(ILoggerFacade logger,
-            NorrevanServiceClient client,
+            INorrevanService client,
             ObservableCollection<PerformanceProfile> customProfiles = null, IEventAggregator events = null)
         {
             _events = events;
@@ -111,7 +111,7 @@ namespace VelnoNo.Models
         /// Runs from a tray click. Every failure is logged at Debug level and swallowed, so the
         /// user never sees an error.
         /// </summary>
-        static void SetProfile(ILoggerFacade logger, NorrevanServiceClient Client, ProfileIndex Index, PerformanceProfile Profile = null)
+        static void SetProfile(ILoggerFacade logger, INorrevanService Client, ProfileIndex Index, PerformanceProfile Profile = null)
         {
             try
             {

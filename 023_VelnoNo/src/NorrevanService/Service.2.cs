@@ -178,11 +178,16 @@ namespace VelnoNo.NorrevanService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         SingleColorRGBKeyboardBrightness = 11,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        None = -1,
     }
     
     /// <summary>
     /// Power Plan Mode enum. 
     /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PowerPlanMode", Namespace="http://schemas.datacontract.org/2004/07/IntelSDK")]
     public enum PowerPlanMode : int {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
