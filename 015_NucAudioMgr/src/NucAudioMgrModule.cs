@@ -64,12 +64,12 @@ namespace NucAudioMgr
             {
                 switch (feature.Type)
                 {
-                    case FeatureType.NUC_AUDIO:
+                    case FeatureType.AudioTuning:
                         _containerRegistry.RegisterForNavigation(typeof(NucAudioSummaryView), "NucAudioSummaryView");
                         _containerRegistry.RegisterForNavigation(typeof(NucAudioView), "NucAudioView");
                         // The region name is the content region prefix followed by priority and
                         // index, e.g. priority 2 and index 0 give the prefix plus "20".
-                        _regionMgr.RegisterViewWithRegion(RegionNames.CONTENT_REGION + feature.PriorityLevel.ToString() + feature.Index.ToString(), typeof(NucAudioSummaryView));
+                        _regionMgr.RegisterViewWithRegion(NavigationConstants.CONTENT_REGION + feature.PriorityLevel.ToString() + feature.Index.ToString(), typeof(NucAudioSummaryView));
                         break;
 
                     default:

@@ -15,7 +15,7 @@ namespace AlexaLightBarMgr.ViewModels
     /// </summary>
     public class AlexaLightbarViewModel : BaseSummaryViewModel
     {
-        private const IconType CARD_ICON_TYPE = IconType.Lights;
+        private const IconType CARD_ICON_TYPE = IconType.LightBar;
 
         private readonly ILoggerFacade _logger;
         private readonly IAlexaSettingsFileManager _alexaSettingsFileManager;

@@ -15,5 +15,13 @@ namespace CustomizationMgr.Enums
         Performance,
         System,
         AudioTuning,
+        BACK,
+        BatteryChargeLimit,
+        CUSTOM,
+        Intelligent_Collab_Icon,
+        KeyboardKeyLC,
+        Settings,
+        SliderBrightness,
+        customizationMgr,
     }
 }

@@ -543,9 +543,9 @@ namespace CustomizationMgr.Models
             {
                 string typeName = Path.GetFileNameWithoutExtension(file);
                 // Names must equal an enum member exactly, case-sensitive; unmatched names fall
-                // back to Default and are skipped.
+                // back to Error (0) and are skipped.
                 IconType iconType = iconTypes.FirstOrDefault(x => x.ToString().Equals(typeName));
-                if (iconType is IconType.Default)
+                if (iconType is IconType.Error)
                     continue;
 
                 // Icons render at 60 pixels high for SVG sources; raster images keep their own

@@ -1,4 +1,3 @@
-using Microsoft.Toolkit.Uwp.Notifications;
 using System.Windows.Controls;
 using System.Windows.Media;
 using static System.Windows.Application;

@@ -5,5 +5,7 @@ namespace Infrastructure.Models
         Error = -1,
         Connecting = 0,
         Success = 1,
+        Dotnet,
+        Unknown,
     }
 }

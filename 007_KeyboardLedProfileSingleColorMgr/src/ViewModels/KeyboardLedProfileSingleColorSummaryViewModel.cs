@@ -28,7 +28,7 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
 
         private const string DETAIL_CARD_NAME = KeyboardLedProfileSingleColorConstants.KEYBOARDLED_PROFILE_SINGLECOLOR_DETAIL_VIEW;
 
-        private const IconType CARD_ICON_TYPE = IconType.ICON_KEYBOARDLED_PROFILE_SINGLECOLOR;
+        private const IconType CARD_ICON_TYPE = IconType.Keyboard;
 
         private VelnoNo.Interfaces.INorrevanClient _client;
 

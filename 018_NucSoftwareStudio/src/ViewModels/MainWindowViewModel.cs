@@ -269,7 +269,7 @@ namespace NucSoftwareStudio.ViewModels
         private void SetLogo()
         {
             var logo = _resourceManager.AppLogo();
-            if (logo.Key == AppLogoType.Intel)
+            if (logo.Key == AppLogoType.Default)
             {
                 ShowIntelLogo = true;
                 RaisePropertyChanged(nameof(ShowIntelLogo));

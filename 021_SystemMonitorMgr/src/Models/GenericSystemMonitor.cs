@@ -81,11 +81,11 @@ namespace SystemMonitorMgr.Models
                 try
                 {
                     _monitor.Client.Subscribe();
-                    Subscribed = ClientState.CONNECTED;
+                    Subscribed = ClientState.Success;
                 } 
                 catch (Exception e)
                 {
-                    Subscribed = ClientState.EXCEPTION;
+                    Subscribed = ClientState.Error;
                     logger.Log(SeltezaDebugLogger.ExceptionMessageFormatter(e),
                         Category.Exception, Priority.High);
                 }

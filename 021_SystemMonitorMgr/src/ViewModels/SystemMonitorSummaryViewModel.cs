@@ -25,7 +25,7 @@ namespace SystemMonitorMgr.ViewModels
     public class SystemMonitorSummaryViewModel : NavBaseSummaryViewModel
     {
         private const string CARD_TITLE_STRING = "SystemMonitorTitleString";
-        private const IconType CARD_ICON_TYPE = IconType.SystemMon;
+        private const IconType CARD_ICON_TYPE = IconType.SystemMonitor;
 
         private readonly ISystemMonitor _monitor;
         private readonly Dictionary<SystemDataType, string> SystemInformation = new Dictionary<SystemDataType, string>();

@@ -27,7 +27,7 @@ namespace SystemMonitorMgr.Views
             InitializeComponent();
             // The icon is set after InitializeComponent, as a local value that takes priority over
             // any style setter for CustomIcon.
-            CustomIcon = customResources.GetCustomIcon(IconType.system_monitor);
+            CustomIcon = customResources.GetCustomIcon(IconType.SystemMonitor);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Infrastructure.Models.FeatureMgr;
 
 namespace VelnoNo.SupportedFeatures
 {

@@ -16,7 +16,7 @@ namespace UserPresenceMgr.ViewModels
     /// </summary>
     public class UserPresenceSimpleSummaryViewModel : BaseSummaryViewModel
     {
-        private const IconType CARD_ICON_TYPE = IconType.Lin_UserPresence;
+        private const IconType CARD_ICON_TYPE = IconType.UserPresence;
         private readonly IUserPresenceManager _userPresenceManager;
 
         private const string ENABLE_PROPERTY = "Enable";
@@ -88,7 +88,7 @@ namespace UserPresenceMgr.ViewModels
 
 
         public UserPresenceSimpleSummaryViewModel(IEventAggregator events,
-            IUserPresenceManager userPresenceManager, ICustomResourceManager resourceManager) : base(resourceManager, IconType.Lin_UserPresence)
+            IUserPresenceManager userPresenceManager, ICustomResourceManager resourceManager) : base(resourceManager, IconType.UserPresence)
         {
             _userPresenceManager = userPresenceManager;
             events.GetEvent<UserPresenceSettingUpdatedEvent>().Subscribe(UpdateValues);

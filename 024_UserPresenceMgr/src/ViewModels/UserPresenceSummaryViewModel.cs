@@ -16,7 +16,7 @@ namespace UserPresenceMgr.ViewModels
     {
         private const string CARD_TITLE_STRING = "UserPresenceTitleString";
         private const string DETAIL_CARD_NAME = "UserPresenceView";
-        private const IconType CARD_ICON_TYPE = IconType.Lin_UserPresence;
+        private const IconType CARD_ICON_TYPE = IconType.UserPresence;
         private readonly IUserPresenceManager _userPresenceManager;
         public bool Summary => true;
         public LockFeatureData LockFeatures

@@ -15,7 +15,7 @@ namespace UserPresenceMgr.ViewModels
     /// </summary>
     public class UserPresenceViewModel : BaseDetailViewModel
     {
-        private const IconType ICON_TYPE = IconType.Lin_UserPresence;
+        private const IconType ICON_TYPE = IconType.UserPresence;
         private readonly IUserPresenceManager _userPresenceManager;
 
         public bool Summary => false;
@@ -40,7 +40,7 @@ namespace UserPresenceMgr.ViewModels
         /// <summary>
         /// The icon comes from the enum directly; ICON_TYPE holds the same value.
         /// </summary>
-        public UserPresenceViewModel(IUserPresenceManager userPresenceManager, ICustomResourceManager resourceManager) : base(resourceManager, IconType.Lin_UserPresence)
+        public UserPresenceViewModel(IUserPresenceManager userPresenceManager, ICustomResourceManager resourceManager) : base(resourceManager, IconType.UserPresence)
         {
             _userPresenceManager = userPresenceManager;
         }

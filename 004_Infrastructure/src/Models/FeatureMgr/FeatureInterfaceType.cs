@@ -10,5 +10,8 @@ namespace Infrastructure.Models.FeatureMgr
         OdmSdk = 4,
         Selteza = 5,
         Alexa = 6,
+        Intel,
+        HardwareAccess,
+        AlexaLightbarService,
     }
 }

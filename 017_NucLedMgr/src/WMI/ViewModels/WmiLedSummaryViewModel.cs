@@ -97,10 +97,10 @@ namespace NucLedMgr.WMI.ViewModels
             // Only the Partner logo sets AppLogo. For every other key AppLogo stays null.
             switch (logo.Key)
             {
-                case CustomizationMgr.Enums.AppLogoType.Intel:
+                case CustomizationMgr.Enums.AppLogoType.Default:
                     ShowIntelLogo = true;
                     break;
-                case CustomizationMgr.Enums.AppLogoType.Partner:
+                case CustomizationMgr.Enums.AppLogoType.Custom:
                     ShowIntelLogo = false;
                     AppLogo = logo.Value;
                     break;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace VelnoNo.SupportedFeatures
+namespace Infrastructure.Models.FeatureMgr
 {
     /// <summary>
     /// Describes one hardware feature: its type, the interfaces that can drive it, a priority level

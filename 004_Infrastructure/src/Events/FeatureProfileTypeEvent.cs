@@ -1,0 +1,9 @@
+using Prism.Events;
+using System;
+
+namespace Infrastructure.Events
+{
+    public class FeatureProfileTypeEvent : PubSubEvent<Type>
+    {
+    }
+}

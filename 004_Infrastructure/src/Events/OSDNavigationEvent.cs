@@ -1,0 +1,9 @@
+using Infrastructure.Models.OSD;
+using Prism.Events;
+
+namespace Infrastructure.Events
+{
+    public class OSDNavigationEvent : PubSubEvent<OSDRequest>
+    {
+    }
+}

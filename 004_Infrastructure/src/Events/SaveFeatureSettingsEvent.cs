@@ -1,0 +1,9 @@
+using Infrastructure.Models;
+using Prism.Events;
+
+namespace Infrastructure.Events
+{
+    public class SaveFeatureSettingsEvent : PubSubEvent<FeatureSettings>
+    {
+    }
+}

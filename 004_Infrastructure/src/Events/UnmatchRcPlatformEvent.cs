@@ -1,0 +1,8 @@
+using Prism.Events;
+
+namespace Infrastructure.Events
+{
+    public class UnmatchRcPlatformEvent : PubSubEvent
+    {
+    }
+}

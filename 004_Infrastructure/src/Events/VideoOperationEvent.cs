@@ -1,0 +1,9 @@
+using Prism.Events;
+using System.Windows.Media;
+
+namespace Infrastructure.Events
+{
+    public class VideoOperationEvent : PubSubEvent<Brush>
+    {
+    }
+}

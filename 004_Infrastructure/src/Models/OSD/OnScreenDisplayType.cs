@@ -1,0 +1,7 @@
+namespace Infrastructure.Models.OSD
+{
+    public enum OnScreenDisplayType
+    {
+        BatteryChargeRateSetting,
+    }
+}

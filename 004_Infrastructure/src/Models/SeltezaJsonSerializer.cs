@@ -1,0 +1,98 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Serialization;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading.Tasks;
+using ErrorEventArgs = Newtonsoft.Json.Serialization.ErrorEventArgs;
+
+namespace Infrastructure.Models
+{
+    /// <summary>
+    /// Writes and reads settings files as JSON. A missing or unreadable file reads as default(T).
+    /// Type names go through KnownTypesBinder (short names, resolved only from the known types):
+    /// Serialize/Deserialize write them where the declared type differs, the *WithBinding variants
+    /// for every object.
+    /// </summary>
+    public static class SeltezaJsonSerializer
+    {
+        public static void Serialize<T>(T value, string path)
+        {
+            CreateDirectory(path);
+            // Objects held under a base type (e.g. FeatureSettings subclasses) keep their short type
+            // name, so Deserialize can restore them from its known types.
+            File.WriteAllText(path, JsonConvert.SerializeObject(value,
+                                                                new JsonSerializerSettings
+                                                                {
+                                                                    TypeNameHandling = TypeNameHandling.Auto,
+                                                                    SerializationBinder = new KnownTypesBinder()
+                                                                }));
+        }
+
+        public static T Deserialize<T>(string path, List<Type> knownTypes, EventHandler<ErrorEventArgs> errorHandler = null)
+        {
+            if (!File.Exists(path))
+                return default(T);
+
+            try
+            {
+                return JsonConvert.DeserializeObject<T>(File.ReadAllText(path),
+                                                        new JsonSerializerSettings
+                                                        {
+                                                            TypeNameHandling = TypeNameHandling.Auto,
+                                                            SerializationBinder = new KnownTypesBinder { KnownTypes = knownTypes },
+                                                            Error = errorHandler
+                                                        });
+            }
+            catch (Exception)
+            {
+                return default(T);
+            }
+        }
+
+        public static Task<T> DeserializeAsync<T>(string path, List<Type> knownTypes, EventHandler<ErrorEventArgs> errorHandler = null)
+        {
+            return Task.Run(() => Deserialize<T>(path, knownTypes, errorHandler));
+        }
+
+        public static void SerializeWithBinding(object value, string path, List<Type> knownTypes)
+        {
+            CreateDirectory(path);
+            File.WriteAllText(path, JsonConvert.SerializeObject(value, Formatting.Indented,
+                                                                new JsonSerializerSettings
+                                                                {
+                                                                    TypeNameHandling = TypeNameHandling.All,
+                                                                    SerializationBinder = new KnownTypesBinder { KnownTypes = knownTypes }
+                                                                }));
+        }
+
+        public static T DeserializeWithBinding<T>(string path, List<Type> knownTypes, EventHandler<ErrorEventArgs> errorHandler = null)
+        {
+            if (!File.Exists(path))
+                return default(T);
+
+            try
+            {
+                return JsonConvert.DeserializeObject<T>(File.ReadAllText(path),
+                                                        new JsonSerializerSettings
+                                                        {
+                                                            TypeNameHandling = TypeNameHandling.All,
+                                                            MetadataPropertyHandling = MetadataPropertyHandling.ReadAhead,
+                                                            SerializationBinder = new KnownTypesBinder { KnownTypes = knownTypes },
+                                                            Error = errorHandler
+                                                        });
+            }
+            catch (Exception)
+            {
+                return default(T);
+            }
+        }
+
+        private static void CreateDirectory(string path)
+        {
+            string directory = Path.GetDirectoryName(path);
+            if (!string.IsNullOrEmpty(directory))
+                Directory.CreateDirectory(directory);
+        }
+    }
+}
