@@ -21,7 +21,7 @@ namespace MobileBatterySettingsMgr.ViewModels
     /// </summary>
     public class BatteryChargeLimitViewModel : BindableBase
     {
-        private NorrevanServiceClient _client;
+        private INorrevanService _client;
         private ICustomResourceManager resourceManager;
         private BatteryHealthMode _SelecBatteyModeItemIndex;
         private List<BatteryHealthMode> _modes;

@@ -35,7 +35,7 @@ namespace MobileDisplayModeMgr.ViewModels
         private const string DETAIL_CARD_NAME = "MobileDisplayModeView";
         private const IconType CARD_ICON_TYPE = IconType.SliderBrightness;
 
-        private NorrevanServiceClient _client;
+        private INorrevanService _client;
         private readonly IEventAggregator _events;
         private readonly ILoggerFacade _logger;
         private MobileDisplayModeCustomSettings _customSettings;

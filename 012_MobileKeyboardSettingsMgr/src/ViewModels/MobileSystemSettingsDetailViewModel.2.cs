@@ -27,7 +27,7 @@ namespace MobileKeyboardSettingsMgr.ViewModels
     {
         private readonly IEventAggregator _events;
         private readonly ICustomResourceManager _resourceManager;
-        private readonly NorrevanServiceClient _client;
+        private readonly INorrevanService _client;
         private readonly ILoggerFacade _logger;
         private readonly ISystemMonitor _monitor;
 

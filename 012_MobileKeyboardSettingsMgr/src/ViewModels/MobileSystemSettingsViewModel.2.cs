@@ -28,7 +28,7 @@ namespace MobileKeyboardSettingsMgr.ViewModels
         private const string DETAIL_CARD_NAME = "MobileSystemSettingsDetailView";
 
         private readonly ICustomResourceManager _resourceManager;
-        private VelnoNo.NorrevanService.NorrevanServiceClient _client;
+        private VelnoNo.NorrevanService.INorrevanService _client;
 
         private readonly IEventAggregator _events;
         private readonly ILoggerFacade _logger;

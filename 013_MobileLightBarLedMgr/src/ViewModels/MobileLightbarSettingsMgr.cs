@@ -71,7 +71,7 @@ namespace MobileLightBarLedMgr.ViewModels
         private readonly IEventAggregator _events;
         private readonly ILoggerFacade _logger;
         private INorrevanClient _clientgenerator;
-        private NorrevanServiceClient _client;
+        private INorrevanService _client;
         private ObservableCollection<string> _initialIdleTimerOptions;
         private Tuple<int, int> _defaultIdleTimerValues;
         private LightbarProfile _profile;

@@ -23,7 +23,7 @@ namespace MobilePerformanceMgr.Models
 {
     class MobilePerformanceSettingsMgr : NavBaseSummaryViewModel, IMobilePerformanceSettingsMgr
     {
-        private VelnoNo.NorrevanService.NorrevanServiceClient _client;
+        private VelnoNo.NorrevanService.INorrevanService _client;
         private bool _errorMessage;
 
         private readonly IEventAggregator _events;

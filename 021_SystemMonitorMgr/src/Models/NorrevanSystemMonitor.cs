@@ -31,7 +31,7 @@ namespace SystemMonitorMgr.Models
         #region Members
         private readonly Prism.Logging.ILoggerFacade _logger;
         private readonly IEventAggregator _events;
-        private readonly NorrevanService.NorrevanServiceClient _client;
+        private readonly NorrevanService.INorrevanService _client;
         private const string USAGE_KEY = "Usage";
         private const string TEMPERATURE_KEY = "Temperature";
         /// <summary>
