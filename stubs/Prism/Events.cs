@@ -122,11 +122,6 @@ namespace Prism.Events
             lock (_subscriptions) _subscriptions.RemoveAll(s => s.Token.Equals(token));
         }
 
-        public virtual bool Contains(SubscriptionToken token)
-        {
-            lock (_subscriptions) return _subscriptions.Any(s => s.Token.Equals(token));
-        }
-
         internal void RemoveByAction(Delegate action)
         {
             lock (_subscriptions)
@@ -134,11 +129,6 @@ namespace Prism.Events
                 var s = _subscriptions.FirstOrDefault(x => x.Action.Matches(action));
                 if (s != null) _subscriptions.Remove(s);
             }
-        }
-
-        internal bool ContainsAction(Delegate action)
-        {
-            lock (_subscriptions) return _subscriptions.Any(x => x.Action.Matches(action));
         }
 
         /// <summary>Calls every live subscriber whose filter passes; drops subscribers that were collected.</summary>
@@ -215,7 +205,6 @@ namespace Prism.Events
 
         public virtual void Unsubscribe(Action subscriber) => RemoveByAction(subscriber);
 
-        public virtual bool Contains(Action subscriber) => ContainsAction(subscriber);
     }
 
     public class PubSubEvent<TPayload> : EventBase
@@ -243,6 +232,5 @@ namespace Prism.Events
 
         public virtual void Unsubscribe(Action<TPayload> subscriber) => RemoveByAction(subscriber);
 
-        public virtual bool Contains(Action<TPayload> subscriber) => ContainsAction(subscriber);
     }
 }

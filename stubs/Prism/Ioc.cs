@@ -1,7 +1,6 @@
 // Stand-in for the Prism library (Prism.Ioc), written from its callers in this tree.
 // The container itself is Unity 5.11.10; this file only hands calls on to it.
 using System;
-using Prism.Mvvm;
 using Unity;
 using Unity.Lifetime;
 
@@ -12,7 +11,6 @@ namespace Prism.Ioc
         object Resolve(Type type);
         object Resolve(Type type, string name);
         T Resolve<T>();
-        T Resolve<T>(string name);
     }
 
     public interface IContainerRegistry
@@ -43,12 +41,6 @@ namespace Prism.Ioc
 
         public static void RegisterForNavigation<TView>(this IContainerRegistry registry, string name = null) =>
             registry.RegisterForNavigation(typeof(TView), name);
-
-        public static void RegisterForNavigation<TView, TViewModel>(this IContainerRegistry registry, string name = null)
-        {
-            ViewModelLocationProvider.Register(typeof(TView), typeof(TViewModel));
-            registry.RegisterForNavigation(typeof(TView), name);
-        }
     }
 }
 
@@ -73,7 +65,6 @@ namespace Prism.Unity
         public object Resolve(Type type) => Instance.Resolve(type);
         public object Resolve(Type type, string name) => Instance.Resolve(type, name);
         public T Resolve<T>() => (T)Instance.Resolve(typeof(T));
-        public T Resolve<T>(string name) => (T)Instance.Resolve(typeof(T), name);
 
         public IContainerRegistry RegisterInstance(Type type, object instance)
         {

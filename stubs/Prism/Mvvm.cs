@@ -30,31 +30,19 @@ namespace Prism.Mvvm
     }
 
     /// <summary>
-    /// Finds and builds a view's view model: a type registered for the view, else the convention
+    /// Finds and builds a view's view model by the convention
     /// X.Views.FooView -> X.ViewModels.FooViewModel (and X.Views.Foo -> X.ViewModels.FooViewModel),
     /// built by the default factory (the container once PrismApplication has set it).
     /// </summary>
     public static class ViewModelLocationProvider
     {
-        private static readonly Dictionary<Type, Type> _typeMap = new Dictionary<Type, Type>();
         private static Func<Type, object> _defaultFactory = Activator.CreateInstance;
 
         public static void SetDefaultViewModelFactory(Func<Type, object> factory) =>
             _defaultFactory = factory ?? throw new ArgumentNullException(nameof(factory));
 
-        public static void Register(Type viewType, Type viewModelType)
-        {
-            lock (_typeMap) _typeMap[viewType] = viewModelType;
-        }
-
-        public static void Register<TView, TViewModel>() => Register(typeof(TView), typeof(TViewModel));
-
         public static Type GetViewModelType(Type viewType)
         {
-            lock (_typeMap)
-            {
-                if (_typeMap.TryGetValue(viewType, out Type mapped)) return mapped;
-            }
             string name = viewType.FullName;
             if (name == null) return null;
             name = name.Replace(".Views.", ".ViewModels.");

@@ -19,21 +19,6 @@ namespace Prism.Regions
     {
         private readonly List<KeyValuePair<string, object>> _entries = new List<KeyValuePair<string, object>>();
 
-        public NavigationParameters() { }
-
-        /// <summary>Reads a query string such as "a=1&amp;b=x" (values kept as strings).</summary>
-        public NavigationParameters(string query)
-        {
-            if (string.IsNullOrEmpty(query)) return;
-            foreach (string pair in query.TrimStart('?').Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
-            {
-                int eq = pair.IndexOf('=');
-                string key = Uri.UnescapeDataString(eq < 0 ? pair : pair.Substring(0, eq));
-                string value = eq < 0 ? null : Uri.UnescapeDataString(pair.Substring(eq + 1));
-                Add(key, value);
-            }
-        }
-
         /// <summary>The first value under the key, or null when there is none.</summary>
         public object this[string key]
         {
@@ -47,33 +32,7 @@ namespace Prism.Regions
 
         public int Count => _entries.Count;
 
-        public IEnumerable<string> Keys => _entries.Select(e => e.Key);
-
         public void Add(string key, object value) => _entries.Add(new KeyValuePair<string, object>(key, value));
-
-        public bool ContainsKey(string key) => _entries.Any(e => e.Key == key);
-
-        public T GetValue<T>(string key) => TryGetValue(key, out T value) ? value : default(T);
-
-        public bool TryGetValue<T>(string key, out T value)
-        {
-            foreach (var e in _entries)
-            {
-                if (e.Key != key) continue;
-                if (e.Value is T t)
-                {
-                    value = t;
-                    return true;
-                }
-                if (e.Value != null && e.Value is IConvertible && typeof(IConvertible).IsAssignableFrom(typeof(T)))
-                {
-                    value = (T)Convert.ChangeType(e.Value, typeof(T), System.Globalization.CultureInfo.InvariantCulture);
-                    return true;
-                }
-            }
-            value = default(T);
-            return false;
-        }
 
         public IEnumerator<KeyValuePair<string, object>> GetEnumerator() => _entries.GetEnumerator();
 
@@ -128,9 +87,7 @@ namespace Prism.Regions
         IEnumerable<object> ActiveViews { get; }
         IRegionManager RegionManager { get; }
         void Add(object view);
-        void Remove(object view);
         void Activate(object view);
-        void Deactivate(object view);
         void RequestNavigate(string target);
         void RequestNavigate(string target, NavigationParameters navigationParameters);
         void RequestNavigate(string target, Action<NavigationResult> navigationCallback);
@@ -142,7 +99,6 @@ namespace Prism.Regions
     {
         bool SingleActive { get; }
         void Add(object view);
-        void Remove(object view);
         void Activate(object view);
         void Clear();
     }
@@ -180,12 +136,6 @@ namespace Prism.Regions
             if (_host != null && !_host.SingleActive) _active.Add(view);
         }
 
-        public void Remove(object view)
-        {
-            _active.Remove(view);
-            if (_views.Remove(view)) _host?.Remove(view);
-        }
-
         public void Activate(object view)
         {
             if (!_views.Contains(view)) throw new ArgumentException("The view is not in region " + Name + ".", nameof(view));
@@ -193,8 +143,6 @@ namespace Prism.Regions
             if (!_active.Contains(view)) _active.Add(view);
             _host?.Activate(view);
         }
-
-        public void Deactivate(object view) => _active.Remove(view);
 
         public void RequestNavigate(string target) => RequestNavigate(target, null, null);
 
@@ -217,16 +165,7 @@ namespace Prism.Regions
             {
                 if (string.IsNullOrEmpty(target)) throw new ArgumentNullException(nameof(target));
                 string name = target;
-                var parameters = new NavigationParameters();
-                int q = target.IndexOf('?');
-                if (q >= 0)
-                {
-                    name = target.Substring(0, q);
-                    parameters = new NavigationParameters(target.Substring(q + 1));
-                }
-                if (navigationParameters != null)
-                    foreach (var p in navigationParameters) parameters.Add(p.Key, p.Value);
-                context = new NavigationContext(this, new Uri(target, UriKind.RelativeOrAbsolute), parameters);
+                context = new NavigationContext(this, new Uri(target, UriKind.RelativeOrAbsolute), navigationParameters);
 
                 object view = _views.FirstOrDefault(v => (v.GetType().Name == name || v.GetType().FullName == name) && IsTarget(v, context))
                               ?? CreateView(name);
@@ -275,7 +214,6 @@ namespace Prism.Regions
     {
         IRegion this[string regionName] { get; }
         void Add(IRegion region);
-        bool Remove(string regionName);
         bool ContainsRegionWithName(string regionName);
     }
 
@@ -403,11 +341,6 @@ namespace Prism.Regions
                 _manager.OnRegionAdded(region);
             }
 
-            public bool Remove(string regionName)
-            {
-                lock (_regions) return _regions.Remove(regionName);
-            }
-
             public bool ContainsRegionWithName(string regionName)
             {
                 lock (_regions) return _regions.ContainsKey(regionName);
@@ -467,10 +400,6 @@ namespace Prism.Regions
             public ContentControlHost(ContentControl control) => _control = control;
             public bool SingleActive => true;
             public void Add(object view) { }
-            public void Remove(object view)
-            {
-                if (ReferenceEquals(_control.Content, view)) _control.Content = null;
-            }
             public void Activate(object view) => _control.Content = view;
             public void Clear() => _control.Content = null;
         }
@@ -481,7 +410,6 @@ namespace Prism.Regions
             public ItemsControlHost(ItemsControl control) => _control = control;
             public bool SingleActive => false;
             public void Add(object view) => _control.Items.Add(view);
-            public void Remove(object view) => _control.Items.Remove(view);
             public void Activate(object view)
             {
                 if (_control is Selector selector) selector.SelectedItem = view;
