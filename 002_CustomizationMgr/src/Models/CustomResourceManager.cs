@@ -195,9 +195,8 @@ namespace CustomizationMgr.Models
 
         private void ApplyCustomAppTitleStrings(List<AppTitleLocation> CustomLocations, string DefaultTitleLanguage, Dictionary<string, string> CustomTitles)
         {
-            // The UI-culture dictionary is merged after the default one so it overrides it. Title
-            // keys are matched exactly as written in the file, while the UI id is lower case, so a
-            // mixed-case key such as "en-US" matches only the default-language lookup.
+            // The UI-culture dictionary is merged after the default one so it overrides it. The UI
+            // id is lower case, so title keys such as "es-ES" are matched ignoring case.
             if (!string.IsNullOrEmpty(DefaultTitleLanguage)
                 && CustomTitles.ContainsKey(DefaultTitleLanguage))
             {
@@ -208,8 +207,8 @@ namespace CustomizationMgr.Models
                 Application.Current.Resources.MergedDictionaries.Add(defaultDicionary);
             }
 
-            string currentUICultureID = GetCurrentUiCultureId();
-            if (CustomTitles.ContainsKey(currentUICultureID))
+            string currentUICultureID = CustomTitles.Keys.FirstOrDefault(key => key.Equals(GetCurrentUiCultureId(), StringComparison.OrdinalIgnoreCase));
+            if (currentUICultureID != null)
             {
                 ResourceDictionary currentDicionary = new ResourceDictionary();
                 AddTitleValue(currentDicionary, CustomLocations, AppTitleLocation.MainTitleBar, "MainTitleBarAppName", CustomTitles, currentUICultureID);
@@ -369,7 +368,7 @@ namespace CustomizationMgr.Models
             {
                 foreach (DictionaryEntry entry in reader)
                 {
-                    // Resource names such as "i18n/<culture>/strings.baml" qualify; the
+                    // Resource names such as "i18n/<culture>/strings.<culture>.baml" qualify; the
                     // second-to-last piece is taken as the culture id.
                     string[] entryPieces = entry.Key.ToString().Split(StyleLogoConstants.FILE_DELIMITERS);
                     if (entryPieces[0].Equals("i18N", StringComparison.OrdinalIgnoreCase) &&
