@@ -12,7 +12,7 @@ namespace Infrastructure.Models
     /// Writes and reads settings files as JSON. A missing or unreadable file reads as default(T).
     /// Type names go through KnownTypesBinder (short names, resolved only from the known types):
     /// Serialize/Deserialize write them where the declared type differs, the *WithBinding variants
-    /// for every object.
+    /// for every object (not for lists, so only the element types need to be known).
     /// </summary>
     public static class SeltezaJsonSerializer
     {
@@ -61,7 +61,7 @@ namespace Infrastructure.Models
             File.WriteAllText(path, JsonConvert.SerializeObject(value, Formatting.Indented,
                                                                 new JsonSerializerSettings
                                                                 {
-                                                                    TypeNameHandling = TypeNameHandling.All,
+                                                                    TypeNameHandling = TypeNameHandling.Objects,
                                                                     SerializationBinder = new KnownTypesBinder { KnownTypes = knownTypes }
                                                                 }));
         }
@@ -76,7 +76,7 @@ namespace Infrastructure.Models
                 return JsonConvert.DeserializeObject<T>(File.ReadAllText(path),
                                                         new JsonSerializerSettings
                                                         {
-                                                            TypeNameHandling = TypeNameHandling.All,
+                                                            TypeNameHandling = TypeNameHandling.Objects,
                                                             MetadataPropertyHandling = MetadataPropertyHandling.ReadAhead,
                                                             SerializationBinder = new KnownTypesBinder { KnownTypes = knownTypes },
                                                             Error = errorHandler
