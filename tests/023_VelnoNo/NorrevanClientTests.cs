@@ -59,6 +59,8 @@ namespace Tests.VelnoNo
         }
     }
 
+    // One at a time: they share Mono's WCF configuration lookup.
+    [Collection("WCF clients")]
     public class NorrevanClientTests
     {
         /// <summary>
