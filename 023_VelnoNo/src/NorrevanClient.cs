@@ -58,6 +58,7 @@ namespace VelnoNo
             _events.GetEvent<SubscribeEvent>().Subscribe(SysMonitorSubscribe);
             _events.GetEvent<SysMonViewOpenedEvent>().Subscribe(SysMonViewOpened);
             _client = new NorrevanServiceClient(_instanceContext);
+            SetErrorEvent();
             // Runs one status check right away, without waiting for the first 5-second tick.
             _ = Task.Run(() => { CheckStatus(); }).ConfigureAwait(false);
             SetTimer();
