@@ -70,6 +70,7 @@ namespace CustomizationMgr.Models
 
             _defaultCulture = new CultureInfo("en-US");
             _currentUiCulture = CultureInfo.CurrentUICulture;
+            SystemEvents.UserPreferenceChanged += UserPreferenceChanged;
 
             // Default strings and styles are merged at construction, before any custom package is
             // read.
