@@ -1,5 +1,4 @@
 using System.Windows;
-using Brinenia.Framework.Microsoft.Win32;
 
 namespace Brinenia.Framework
 {

@@ -42,6 +42,13 @@ namespace Brinenia.Framework
         protected global::Brinenia.Framework.AsyncCommandHostBase<THost, TContext, TError, TWarning, TStatus>._IPropertyHandlerPool_ PropertyHandlerPool;
 
         /// <summary>
+        /// The pool as this class sees it: the base pool, also taking handlers typed for this class.
+        /// </summary>
+        public interface _IPropertyHandlerPool_ : global::Brinenia.Framework.PropertyOwnerBase._IPropertyHandlerPool_, global::Brinenia.Framework.IBindableHandlerPoolT<global::Brinenia.Framework.AsyncCommandHostBase<THost, TContext, TError, TWarning, TStatus>, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason>
+        {
+        }
+
+        /// <summary>
         /// Pool that takes handlers typed for this base class or for the host interface and passes
         /// them on as handlers for TOwner, so both kinds go through one callback store.
         /// </summary>

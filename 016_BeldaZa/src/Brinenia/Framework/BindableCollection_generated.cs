@@ -1,8 +1,6 @@
 namespace Brinenia.Framework
 {
     using System;
-    using Brinenia.Framework.BindingSystem;
-    using Brinenia.Framework.CommonModel;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Xml.Serialization;

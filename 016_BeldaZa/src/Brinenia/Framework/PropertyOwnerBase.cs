@@ -410,6 +410,12 @@ namespace Brinenia.Framework
             base.Part1Initialize();
             _Self.SetValue(this, this);
         }
+        /// <summary>
+        ///         The pool as this class sees it: the property pool its cores notify through, taking handlers typed for PropertyOwnerBase
+        /// </summary>
+        public interface _IPropertyHandlerPool_ : IPropertyHandlerPool, IBindableHandlerPoolT<PropertyOwnerBase, IBindableProperty, PropertyHandlerCallReason>
+        {
+        }
         protected class _PropertyHandlerPool_<TOwner> : PropertyHandlerPool<TOwner>, _IPropertyHandlerPool_ where TOwner : PropertyOwnerBase
         {
             public int FindCallback(ref CallbackList Handlers, BindableHandler<PropertyOwnerBase, IBindableProperty, PropertyHandlerCallReason> Handler, Object Parameter)
@@ -450,6 +456,13 @@ namespace Brinenia.Framework
         }
 
         // Methods: Cloning
+        /// <summary>
+        ///         A new, empty instance of this type, for Clone to fill in
+        /// </summary>
+        public virtual IPropertyOwner CreateInstance()
+        {
+            return (IPropertyOwner)Activator.CreateInstance(GetType());
+        }
         public virtual IPropertyOwner Clone()
         {
             IPropertyOwner _Clone = CreateInstance();
@@ -549,6 +562,27 @@ namespace Brinenia.Framework
             BindableProperty.GetCore = _AttachedProperty_GetCore;
             BindableProperty.GetInnerCore = _AttachedProperty_GetInnerCore;
             return BindableProperty;
+        }
+        /// <summary>
+        ///         The owner's core of an attached property; the cores of attached properties up to this one are made on first use
+        /// </summary>
+        private static ref BindablePropertyCore<Object> AttachedProperty_GetCore(IPropertyOwner _Owner, IBindableProperty _Property)
+        {
+            PropertyOwnerBase Owner = (PropertyOwnerBase)_Owner;
+            int Index = _Property.AttachedIndex;
+            if (Index >= Owner.AttachedPropertyCount)
+            {
+                if (Owner.AttachedProperties == null || Index >= Owner.AttachedProperties.Length)
+                {
+                    Array.Resize(ref Owner.AttachedProperties, Math.Max(Index + 1, (Owner.AttachedProperties?.Length ?? 0) * 2));
+                }
+                for (int i = Owner.AttachedPropertyCount; i <= Index; i++)
+                {
+                    Owner.AttachedProperties[i].Initialize(Owner.TypeInfo.AttachedProperties[i]);
+                }
+                Owner.AttachedPropertyCount = Index + 1;
+            }
+            return ref Owner.AttachedProperties[Index];
         }
         private static ref BindablePropertyInnerCore AttachedProperty_GetInnerCore(IPropertyOwner _Owner, IBindableProperty _Property)
         {
@@ -905,6 +939,40 @@ namespace Brinenia.Framework
                         TypeInfo.Properties[i].RemoveChanged(this, _PropertyChangedProxy, Handle, null, false);
                     }
                     PropertyChangedProxyHandles = null;
+                }
+            }
+        }
+        event BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason> IPropertyOwner.PropertyReset
+        {
+            add
+            {
+                foreach (IBindableProperty Property in TypeInfo.Properties)
+                {
+                    Property.AddReset(this, value, null, CallbackAddPosition.Last);
+                }
+            }
+            remove
+            {
+                foreach (IBindableProperty Property in TypeInfo.Properties)
+                {
+                    Property.RemoveReset(this, value, null);
+                }
+            }
+        }
+        event BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason> IPropertyOwner.PropertySet
+        {
+            add
+            {
+                foreach (IBindableProperty Property in TypeInfo.Properties)
+                {
+                    Property.AddSet(this, value, null, CallbackAddPosition.Last);
+                }
+            }
+            remove
+            {
+                foreach (IBindableProperty Property in TypeInfo.Properties)
+                {
+                    Property.RemoveSet(this, value, null);
                 }
             }
         }
