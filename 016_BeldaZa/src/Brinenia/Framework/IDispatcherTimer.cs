@@ -2,10 +2,13 @@ using System;
 
 namespace Brinenia.Framework
 {
+    /// <summary>
+    /// Values match System.Windows.Threading.DispatcherPriority, so a WPF timer adapter can cast.
+    /// </summary>
     internal enum DispatcherPriority
     {
-        Background,
-        Normal
+        Background = 4,
+        Normal = 9
     }
 
     /// <summary>
