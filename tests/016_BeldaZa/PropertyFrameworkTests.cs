@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Brinenia.Framework;
 using Xunit;
 
-namespace Tests.BeldaZa
+namespace Tests.BrineniaFramework
 {
     /// <summary>
     /// A property owner in the framework's own form: a core field, a static descriptor wired in
