@@ -13,7 +13,7 @@ namespace TALLALIO
     /// handlers below react to those phases and keep the values in step with the processing driver
     /// through APOEndpoint and with the owning ViewModel.
     /// </summary>
-    public sealed class EndpointInfo : IWrappableViewModel
+    public sealed partial class EndpointInfo : IWrappableViewModel
     {
         internal ViewModelProperty2 __ViewModel;
         internal ApiObjectProperty __APOAPI;

@@ -1,9 +1,9 @@
 namespace TALLALIO
 {
 	/// <summary>
-	/// Empty sealed class with only a public parameterless constructor.
+	/// Sealed helper class; its drawing helpers are in Misc.2.cs.
 	/// </summary>
-	public sealed class Misc
+	public sealed partial class Misc
 	{
 		public Misc()
 		{

@@ -14,7 +14,7 @@ namespace TALLALIO
     /// Minimum..Maximum to a 0–1 level on the endpoint and back. EndpointInfo and APOEndpoint are
     /// kept in step with the parent ViewModel through paired connector callbacks.
     /// </summary>
-    public sealed class UserParamViewModel : global::TALLALIO.IWrappableViewModel
+    public sealed partial class UserParamViewModel : global::TALLALIO.IWrappableViewModel
     {
         #region Backing variables
         internal IntProperty __ListenerCount;
