@@ -821,7 +821,7 @@ namespace TALLALIO
         /// </summary>
         private void EndpointInfo_IsPowerOnChanged(object Target, CallReason callReason)
         {
-            if (this.changingUserParamId != default(USER_PARAM_ID) && callReason != CallReason.FromConstructor)
+            if (this.changingUserParamId != USER_PARAM_ID.POWER_ON && callReason != CallReason.FromConstructor)
             {
                 if (this.HasPowerOn)
                 {

@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using TALLALIO;
+using Xunit;
+
+namespace Tests.TALLALIO
+{
+    /// <summary>
+    /// Runs the engine view model against the in-memory configuration service: one endpoint with
+    /// the sliders, EQ and power switch it supports, and a default profile.
+    /// </summary>
+    [Collection("ApoService")]
+    public class EngineTests : IDisposable
+    {
+        private readonly string endpointId = "{0.0.0.00000000}." + Guid.NewGuid().ToString("B");
+
+        public EngineTests()
+        {
+            var defaults = new Dictionary<int, float>
+            {
+                { (int)USER_PARAM_ID.POWER_ON, 1f },
+                { (int)USER_PARAM_ID.ENABLE_EQ, 0f },
+                { (int)USER_PARAM_ID.BASS, 0.5f },
+                { (int)USER_PARAM_ID.DETAIL, 0.5f },
+                { (int)USER_PARAM_ID.VOICE, 0.5f },
+                { (int)USER_PARAM_ID.SURROUND, 0.5f },
+            };
+            for (int band = 0; band < 10; band++)
+                defaults[(int)USER_PARAM_ID.EQ_BAND_1 + band] = 0.5f;
+            foreach (string id in ApoService.Current.GetEndpointIds())
+                ApoService.Current.RemoveEndpoint(id);
+            ApoService.Current.AddEndpoint(endpointId, "Speakers", "Engine", "Stereo", defaults, "Default", "Default", new[] { "Music", "Movie" });
+        }
+
+        public void Dispose()
+        {
+            ApoService.Current.RemoveEndpoint(endpointId);
+        }
+
+        private static float Stored(string endpoint, USER_PARAM_ID id)
+        {
+            float value;
+            ApoService.Current.GetUserParameter(endpoint, (int)id, out value);
+            return value;
+        }
+
+        [Fact]
+        public void UserParameterSetThroughItsViewModelReachesTheEndpointAndReadsBack()
+        {
+            var vm = new ViewModel();
+            UserParamViewModel bass = vm.UserParamViewModels.Single(p => p.UserParamID == USER_PARAM_ID.BASS);
+            Assert.Equal(50.0, bass.Value, 3);
+
+            bass.Value = 80;
+            Assert.Equal(0.8f, Stored(endpointId, USER_PARAM_ID.BASS), 3);
+
+            ApoService.Current.SetUserParameter(endpointId, (int)USER_PARAM_ID.BASS, 0.25f);
+            Assert.Equal(25.0, bass.Value, 3);
+            Assert.Equal(0.25f, Stored(endpointId, USER_PARAM_ID.BASS), 3);
+        }
+
+        [Fact]
+        public void PowerSwitchOfTheViewModelReachesTheEndpoint()
+        {
+            var vm = new ViewModel();
+            Assert.True(vm.IsPowerOn);
+
+            vm.IsPowerOn = false;
+
+            Assert.Equal(0f, Stored(endpointId, USER_PARAM_ID.POWER_ON));
+            Assert.False(vm.EndpointInfo.IsPowerOn);
+        }
+
+        [Fact]
+        public void ProfileIsCopiedRenamedSelectedResetAndDeleted()
+        {
+            var vm = new ViewModel();
+            UserParamViewModel voice = vm.UserParamViewModels.Single(p => p.UserParamID == USER_PARAM_ID.VOICE);
+            Assert.Equal(new[] { "Default" }, vm.UserProfiles);
+
+            vm.APOEndpoint.CopyUserProfile(vm.UserProfile, "P2");
+            vm.APOEndpoint.SetUserProfileAlias("P2", "Mine");
+            Assert.Equal(new[] { "Default", "P2" }, vm.UserProfiles);
+            Assert.Equal("Mine", vm.EndpointInfo.UserProfileAliases["P2"]);
+
+            vm.UserProfile = "P2";
+            string current;
+            ApoService.Current.GetUserProfile(endpointId, out current);
+            Assert.Equal("P2", current);
+
+            voice.Value = 90;
+            vm.ResetUserParameters();
+            Assert.Equal(0.5f, Stored(endpointId, USER_PARAM_ID.VOICE), 3);
+            Assert.Equal(50.0, voice.Value, 3);
+
+            voice.Value = 10;
+            vm.APOEndpoint.DeleteUserProfile("P2");
+            Assert.Equal(new[] { "Default" }, vm.UserProfiles);
+            Assert.Equal("Default", vm.UserProfile);
+            Assert.Equal(50.0, voice.Value, 3);
+        }
+    }
+
+    [CollectionDefinition("ApoService", DisableParallelization = true)]
+    public class ApoServiceCollection
+    {
+    }
+}
