@@ -71,7 +71,7 @@ namespace TALLALIO
 /// <summary>
 /// Raises Idle on each timer tick, but only while at least one listener is attached.
 /// </summary>
-internal sealed class IdleProvider : IIdleProvider
+public sealed class IdleProvider : IIdleProvider
 {
 	private DispatcherTimerProxy timerProxy;
 

@@ -3,7 +3,7 @@ using System.Linq;
 using TALLALIO;
 using Xunit;
 
-namespace Tests.TALLALIO
+namespace Tests.Engine
 {
     public class AnalyserTests
     {

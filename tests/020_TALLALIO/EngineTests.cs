@@ -4,7 +4,7 @@ using System.Linq;
 using TALLALIO;
 using Xunit;
 
-namespace Tests.TALLALIO
+namespace Tests.Engine
 {
     /// <summary>
     /// Runs the engine view model against the in-memory configuration service: one endpoint with
