@@ -208,13 +208,13 @@ namespace BeldaZa
             
             public static global::Brinenia.Framework.EqualsDelegate<bool> mx;
             
-            public static global::Brinenia.Framework.GetCoreDelegateT<global::RTACapture> my;
+            public static global::Brinenia.Framework.GetCoreDelegateT<global::BeldaZa.RTACapture> my;
             
             public static global::Brinenia.Framework.GetInnerCoreDelegate mz;
             
-            public static global::Brinenia.Framework.EqualsDelegate<global::RTACapture> na;
+            public static global::Brinenia.Framework.EqualsDelegate<global::BeldaZa.RTACapture> na;
             
-            public static global::Brinenia.Framework.EqualsDelegate<global::RTACapture> nb;
+            public static global::Brinenia.Framework.EqualsDelegate<global::BeldaZa.RTACapture> nb;
             
             /// <summary>
             /// Fourteen bool groups follow in a row, 56 fields of identical types. Any getter or

@@ -1,20 +1,8 @@
 using GALTAVIA;
 using TALLALIO;
 using Brinenia.Framework;
-using BrineniaAudioProject;
-using Audio.Effect;
-using Audio.FileUtilities;
-using BrineniaAudioProject.Classes;
-using AudioWrapper;
-using BrineniaXamarin;
-using Audio.Analytics;
-using Brinenia.Framework.Reflection;
 using Newtonsoft.Json;
-using NAudio.Wave;
-using NAudioDemo.AudioPlaybackDemo;
 using System.Diagnostics;
-using NAudio.Dsp;
-using Audio.Processor;
 
 namespace BeldaZa
 {

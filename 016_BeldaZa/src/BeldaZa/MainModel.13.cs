@@ -1,6 +1,7 @@
 using Brinenia.Framework;
 using TALLALIO;
 using GALTAVIA;
+using UserParamViewModel = GALTAVIA.UserParamViewModel;
 using System.Runtime.CompilerServices;
 
 namespace BeldaZa

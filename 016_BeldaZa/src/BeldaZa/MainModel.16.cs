@@ -33,12 +33,6 @@ namespace BeldaZa {
 			}
 		}
 		/// <summary>
-		/// Returns a reference to the backing field itself rather than a copy of it, so anything
-		/// assigned through this accessor replaces the core stored on this model. The getters and
-		/// event accessors below then see that replacement.
-		/// </summary>
-		public ref BindablePropertyCore<string> _SURROUNDSlider_ValuePercentageText => ref SURROUNDSlider_ValuePercentageTextPropertyCore;
-		/// <summary>
 		/// Read-only view of the core's current value; this class declares no setter, so writes go
 		/// through the core or the ref accessor.
 		/// </summary>

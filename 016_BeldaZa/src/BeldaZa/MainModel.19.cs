@@ -1,4 +1,3 @@
-using NUC.Obdevex.NUCAudioStudioInterfaceLibrary;
 using GALTAVIA;
 using Brinenia.Framework;
 using System.Diagnostics;

@@ -4,9 +4,7 @@ using System.Linq;
 
 using Brinenia.Framework;
 
-using static Brinenia.Framework.Reflective;
 
-using BeldaZa.Properties;
 
 namespace BeldaZa
 {

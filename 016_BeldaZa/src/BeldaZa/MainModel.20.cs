@@ -2,7 +2,6 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 
 using Brinenia.Framework;
-using SECOMNUW.DesktopApp;
 using GALTAVIA;
 
 namespace BeldaZa

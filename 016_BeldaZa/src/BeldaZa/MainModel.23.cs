@@ -3,7 +3,6 @@ using System.Diagnostics;
 using TALLALIO;
 using GALTAVIA;
 using Brinenia.Framework;
-using Windows.UI;
 
 namespace BeldaZa
 {

@@ -1,6 +1,5 @@
 using TALLALIO;
 using GALTAVIA;
-using SECOMNUWM;
 using Brinenia.Framework;
 using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics;

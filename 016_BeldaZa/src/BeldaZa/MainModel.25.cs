@@ -1,6 +1,5 @@
 using System.Linq;
 using Windows.Foundation;
-using Windows.Foundation.Collections;
 using TALLALIO;
 using Brinenia.Framework;
 using GALTAVIA;

@@ -21,11 +21,6 @@ namespace BeldaZa
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         BindablePropertyCore<string> str_toast_okPropertyCore;
 
-        /// <summary>
-        /// Gets the Property Core for the <see cref="str_toast_ok"/> property.
-        /// </summary>
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public ref BindablePropertyCore<string> _str_toast_ok => ref str_toast_okPropertyCore;
 
         /// <summary>
         /// Occurs whenever the <see cref="str_toast_ok"/> gets changed.

@@ -1,5 +1,4 @@
 using Windows.Foundation;
-using Windows.Media.Effects;
 using GALTAVIA;
 using TALLALIO;
 using Brinenia.Framework;

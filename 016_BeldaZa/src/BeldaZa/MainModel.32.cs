@@ -6,7 +6,6 @@ using Microsoft.Win32.SafeHandles;
 using TALLALIO;
 using GALTAVIA;
 using Brinenia.Framework;
-using static GALTAVIA.Win32CoreAudio;
 
 namespace BeldaZa
 {

@@ -3,13 +3,6 @@ using System.Collections.Concurrent;
 using Brinenia.Framework;
 using GALTAVIA;
 using TALLALIO;
-using SECOMNUWAI;
-using SECOMNUWAI.XAudio2;
-using SECOMNUWAI.DeviceCore;
-using static GALTAVIA.VersatileExtensions;
-using static TALLALIO.ControlExtensions;
-using static SECOMNUWAI.XAudio2.ParameterExtensions;
-using static SECOMNUWAI.XAudio2.EffectExtensions;
 
 namespace BeldaZa {
     internal sealed partial class MainModel : ModelBase, IMainModel {

@@ -6,7 +6,6 @@ using GALTAVIA;
 #if NUC_DIST
 using NUC;
 #endif
-using NUC.UART;
 
 namespace BeldaZa
 {

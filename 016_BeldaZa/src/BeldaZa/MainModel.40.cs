@@ -1,27 +1,12 @@
 using System;
 using System.Linq;
 using Windows.Foundation;
-using Windows.Media;
-using Windows.Media.Capture;
 using Windows.Media.Devices;
-using Windows.Media.Audio;
-using Windows.Media.Editing;
-using Windows.Media.MediaProperties;
-using Windows.Media.Transcoding;
-using Windows.Storage;
-using Windows.Storage.Search;
 using System.Linq.Expressions;
 using System.ComponentModel;
 using Brinenia.Framework;
 using TALLALIO;
 using GALTAVIA;
-using PELTEZA.NUC.Domain.Controllers;
-using PELTEZA.NUC.Domain.Entities;
-using PELTEZA.NUC.Domain.Controllers.Permissions;
-using PELTEZA.NUC.Domain.Controllers.Calendars;
-using PELTEZA.NUC.Domain.Controllers.Contacts;
-using PELTEZA.NUC.Domain.Repositories;
-using GALTAVIA.DatabaseEntities;
 
 namespace BeldaZa
 {

@@ -5,7 +5,6 @@
 //###########################################################################
 using System;
 using Brinenia.Framework;
-using Brinenia.Framework.Execution;
 using System.ComponentModel;
 
 namespace BeldaZa

@@ -1,12 +1,9 @@
 using Brinenia.Framework;
 using TALLALIO;
 using GALTAVIA;
-using GALTAVIA.Messaging;
 using System;
 using String = System.String;
 using Type = System.Type;
-using static TALLALIO.Expression;
-using static BeldaZa.Common;
 namespace BeldaZa
 {
     #pragma warning disable 1591

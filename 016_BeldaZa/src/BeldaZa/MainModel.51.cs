@@ -1,3 +1,4 @@
+using System;
 using Brinenia.Framework;
 
 namespace BeldaZa

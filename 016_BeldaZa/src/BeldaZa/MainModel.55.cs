@@ -2,31 +2,22 @@
 using System.ComponentModel;
 
 using System.Runtime.CompilerServices;
-using static Brinenia.Framework.Bindable;
-using Windows.UI;
 using TALLALIO;
 using GALTAVIA;
 using Brinenia.Framework;
 
 using System.Security.Principal;
 
-using Common;
 using System.Xml.Schema;
 
 using Windows.Foundation;
-using Windows.Foundation.Collections;
 
-using Windows.Storage;
-using Windows.Storage.Streams;
 
-using Windows.Media.Capture;
-using Windows.Media.MediaProperties;
 using System.Media;
 using System.Security.AccessControl;
 using static BeldaZa.MainModel;
 
 
-using static GALTAVIA.HelperFunctionX;
 namespace BeldaZa
 {
 	internal sealed partial class MainModel : ModelBase,IMainModel

@@ -1,6 +1,5 @@
 using Brinenia.Framework;
 using GALTAVIA;
-using SECOMNUCDRV;
 
 namespace BeldaZa
 {

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices.WindowsRuntime;
 
-using Windows.Storage.Pickers;
-using Windows.Storage;
 
 using TALLALIO;
 using GALTAVIA;

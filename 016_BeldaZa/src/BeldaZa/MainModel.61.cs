@@ -3,11 +3,7 @@ using BeldaZa;
 using Brinenia.Framework;
 using System.Collections.Generic;
 using System.Runtime.InteropServices.WindowsRuntime;
-using Windows.Data.Xml.Dom;
 using Windows.Foundation;
-using Windows.Foundation.Collections;
-using Windows.UI;
-using Windows.UI.ViewManagement;
 
 namespace BeldaZa
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Security.Cryptography;
 using System.Windows;
-using Windows.Media.Protection;
-using Windows.Security.Cryptography;
 using Brinenia.Framework;
 using GALTAVIA;
 

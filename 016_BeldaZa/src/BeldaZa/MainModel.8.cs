@@ -7,9 +7,7 @@ namespace BeldaZa
     using Brinenia.Framework;
     using TALLALIO;
     using GALTAVIA;
-    using SECOMNUWC;
     using System.Linq;
-    using Windows.Storage;
 
 
     internal sealed partial class MainModel : ModelBase, IMainModel

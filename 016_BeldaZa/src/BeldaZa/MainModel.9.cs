@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using System.Diagnostics;
 using Brinenia.Framework;
-using GALTAVIA = SECOMNUW.DesktopApp;
-using ViewModelBase = SECOMNUW.DesktopApp.ModelBase;
+using ViewModelBase = GALTAVIA.ModelBase;
 
 namespace BeldaZa
 {

@@ -2,7 +2,6 @@ using TALLALIO;
 using GALTAVIA;
 using Brinenia.Framework;
 using System.Runtime.CompilerServices;
-using Windows.Storage;
 
 namespace BeldaZa
 {

@@ -7,20 +7,8 @@ namespace BeldaZa
     using System.Windows.Automation;
     using System.Windows.Interop;
 
-    using SECOMNUW.Toolkit;
     using Brinenia.Framework;
-    using GALTAVIA = SECOMNUW.ViewModel;
     using System.Runtime.InteropServices.WindowsRuntime;
-    using Windows.Foundation.Metadata;
-    using Windows.Foundation.Collections;
-    using Windows.UI.Composition;
-    using Windows.UI.Xaml;
-    using Windows.UI.Xaml.Controls;
-    using Windows.UI.Xaml.Controls.Primitives;
-    using Windows.UI.Xaml.Data;
-    using Windows.UI.Xaml.Input;
-    using Windows.UI.Xaml.Media;
-    using Windows.UI.Xaml.Navigation;
 
     [IsAssignableFrom(typeof(IPropertyOwner), typeof(IMainModel), false)]
     internal sealed partial class MainModel : GALTAVIA.ModelBase, IMainModel

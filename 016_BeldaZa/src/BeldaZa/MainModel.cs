@@ -3,7 +3,6 @@ using System.Linq;
 
 using Brinenia.Framework;
 
-using GALTAVIA = SECOMNUW.View;
 
 namespace BeldaZa
 {

@@ -7,8 +7,6 @@ using System.Collections;
 using System.Collections.Generic;
 using BeldaZa;
 using Windows.Foundation;
-using Windows.Storage;
-using Windows.Storage.Streams;
 
 namespace BeldaZa
 {

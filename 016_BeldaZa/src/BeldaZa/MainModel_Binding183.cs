@@ -1,7 +1,6 @@
 using System.Text;
 using Brinenia.Framework;
 using GALTAVIA;
-using SECOMNUCDRV;
 
 namespace BeldaZa
 {

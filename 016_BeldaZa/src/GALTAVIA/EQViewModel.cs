@@ -3,27 +3,10 @@ using System;
 using System.Linq;
 
 using IPropertyOwner = Brinenia.Framework.IPropertyOwner;
-using PropertyOwnerAwait = Brinenia.Framework.PropertyOwnerAwait;
-using GetterMap = Brinenia.Framework.GetterMap;
-using SetterMap = Brinenia.Framework.SetterMap;
-using PropertyHandlerPoolBase = Brinenia.Framework.PropertyHandlerPoolBase;
 using CancelEventHandler = System.ComponentModel.CancelEventHandler;
-using Collections = Brinenia.Framework.Collections;
-using NUCalcLib;
 using System.Windows;
-using Windows.UI.Popups;
-using Windows.UI.ViewManagement;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Media;
 using System.ComponentModel;
-using Windows.UI;
-using Windows.UI.Xaml.Media.Imaging;
 using Windows.Foundation;
-using Windows.UI.Xaml.Controls.Primitives;
-using Windows.UI.Xaml.Documents;
-using Windows.UI.Xaml.Input;
-using Windows.UI.Xaml.Navigation;
 
 using Exception = System.Exception;
 

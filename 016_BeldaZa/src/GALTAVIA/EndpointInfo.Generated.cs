@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Xml.Serialization;
 using Brinenia.Framework;
-using static Brinenia.Framework.BindablePropertyInnerCoreExtensions;
 
 namespace GALTAVIA
 {

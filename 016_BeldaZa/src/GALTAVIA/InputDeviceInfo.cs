@@ -1,23 +1,13 @@
 using System;
 using System.Linq;
-using TALLALIO.Models;
 using Brinenia.Framework;
 using GALTAVIA;
 
 
 using IPropertyOwner = Brinenia.Framework.IPropertyOwner;
-using PropertyOwnerAwait = Brinenia.Framework.PropertyOwnerAwait;
-using GetterMap = Brinenia.Framework.GetterMap;
-using SetterMap = Brinenia.Framework.SetterMap;
-using PropertyHandlerPoolBase = Brinenia.Framework.PropertyHandlerPoolBase;
 using CancelEventHandler = System.ComponentModel.CancelEventHandler;
-using Collections = Brinenia.Framework.Collections;
-using Windows.UI.Xaml.Controls;
 using System.ComponentModel;
 using System.Windows;
-using Windows.UI.Xaml.Controls.Primitives;
-using Windows.UI.Xaml.Input;
-using Windows.UI.Xaml.Navigation;
 
 using Exception = System.Exception;
 

@@ -6,16 +6,7 @@ using System.Xml.Schema;
 using TALLALIO;
 using System.ComponentModel;
 using System.Diagnostics;
-using Windows.Storage;
 using System.Xml.XPath;
-using Windows.UI.Xaml;
-using SupportedFormats = Brinenia.Framework.SupportedFormats;
-using MidiPatchMap = Brinenia.Framework.MidiPatchMap;
-using Windows.Security.Cryptography;
-using Windows.Security.Cryptography.Core;
-using Windows.Storage.Streams;
-using static Brinenia.Framework.Delegates;
-using static TALLALIO.XmlHelper;
 
 namespace GALTAVIA
 {

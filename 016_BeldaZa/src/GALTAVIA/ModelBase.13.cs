@@ -54,14 +54,6 @@ namespace GALTAVIA {
             }
         }
 
-        /// <summary>
-        /// This returns the backing core by reference, so callers act on the live field rather than
-        /// a copy. If the core is a struct, assigning through the result replaces the stored state
-        /// without running the public setter or its events. It is hidden from the debugger view so
-        /// the core is not shown twice beside the public property.
-        /// </summary>
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public ref BindablePropertyCore<bool> _ResetProfile_IsResponsive { get { return ref ResetProfile_IsResponsivePropertyCore; } }
 
         /// <summary>
         /// The getter and setter go only through the core, so all notifications for this value come

@@ -1,19 +1,9 @@
-using Brinenia.Common;
-using Brinenia.Data;
 using Brinenia.Framework;
 using TALLALIO;
-using TALLALIO.Common;
-using TALLALIO.Util;
-using TALLALIO.Native;
-using TALLALIO.DesktopApp;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Windows.ApplicationModel.Core;
 using Windows.Devices.Enumeration;
 using Windows.Foundation;
-using Windows.UI.Core;
-using Brinenia.Framework.Input;
-using Brinenia.Interactions;
 
 namespace GALTAVIA
 {

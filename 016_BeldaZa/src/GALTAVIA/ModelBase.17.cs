@@ -3,7 +3,6 @@ using System.Linq;
 using System.Runtime.InteropServices.WindowsRuntime;
 
 using Brinenia.Framework;
-using Brinenia.Framework.XmlSerializer;
 
 using Windows.Foundation;
 using Windows.Devices.Enumeration;

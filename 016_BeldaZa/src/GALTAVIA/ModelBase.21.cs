@@ -1,5 +1,4 @@
 using TALLALIO;
-using GALTAVIA.ViewModels;
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -12,7 +11,6 @@ namespace GALTAVIA
     using System.Xml.Serialization;
     using Brinenia.Framework;
     using TALLALIO;
-    using BrineniaCM;
 
     #pragma warning disable 659 // Object overrides Equals but not GetHashCode
     #pragma warning disable 67 // Event not used

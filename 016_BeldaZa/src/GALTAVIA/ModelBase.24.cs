@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
 using Brinenia.Framework;
-using Brinenia.Framework.WPF;
 using TALLALIO;
-using TALLALIO.DesktopApp;
 using System.Runtime.CompilerServices;
 
 namespace GALTAVIA

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Xml;
 using Windows.Devices.Enumeration;
-using Windows.Storage;
 using Brinenia.Framework;
 
 namespace GALTAVIA

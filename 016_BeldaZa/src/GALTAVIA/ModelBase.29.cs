@@ -3,8 +3,6 @@ using Windows.Devices.Enumeration;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using Brinenia.Framework;
-using TALLALIO.NETPackage;
-using Windows.UI.Popups;
 
 #pragma warning disable 1591
 

@@ -10,7 +10,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Windows.ApplicationModel.Resources;
 
 namespace GALTAVIA
 {

@@ -8,12 +8,7 @@ using System.Windows;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Windows.Devices.Enumeration;
-using Windows.Media.Audio;
-using Windows.Media.Capture;
 using Windows.Media.Devices;
-using Windows.Media.MediaProperties;
-using Windows.Media.Render;
-using Windows.Storage;
 
 namespace GALTAVIA
 {

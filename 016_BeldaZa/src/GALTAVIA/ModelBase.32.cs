@@ -2,7 +2,6 @@ using TALLALIO;
 using Brinenia.Framework;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Windows.UI.Xaml;
 
 namespace GALTAVIA
 {

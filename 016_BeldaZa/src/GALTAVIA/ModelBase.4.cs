@@ -1,7 +1,5 @@
 namespace GALTAVIA {
     using TALLALIO;
-using GALTAVIA.Properties;
-using GALTAVIA.Views;
 using Brinenia.Framework;
     using System;
     using System.ComponentModel;
@@ -10,10 +8,7 @@ using Brinenia.Framework;
     using System.Runtime.CompilerServices;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-using Windows.ApplicationModel;
 using Windows.Devices.Enumeration;
-using Windows.Storage;
-    using static TALLALIO.Extensions;
 
     internal partial class ModelBase : IPropertyOwner, INotifyPropertyChanged, IXmlSerializable, IModelBase, IViewModel {
 

@@ -1,9 +1,6 @@
 using System.Linq;
 using Brinenia.Framework;
 using TALLALIO;
-using Windows.UI.Xaml.Data;
-using Windows.UI.Xaml.Media;
-using Windows.UI.Xaml;
 using System.Threading;
 
 namespace GALTAVIA

@@ -38,16 +38,16 @@ namespace GALTAVIA
         /// and Changed then forward the two commit phases to the target, so the target commits in
         /// step with its source.
         /// </summary>
-        static private void _ModelBase_Binding68_Parameter1_Coercing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding68_Parameter1_Coercing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             ((ModelBase)Parameter).ModelBase_Binding68_Calculate();
         }
-        static private void _ModelBase_Binding68_Parameter1_Changing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding68_Parameter1_Changing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             var O = (ModelBase)Parameter;
             O._EndpointHasEarCal.BeforeApplyNewValue(O);
         }
-        static private void _ModelBase_Binding68_Parameter1_Changed(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding68_Parameter1_Changed(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             var O = (ModelBase)Parameter;
             O._EndpointHasEarCal.ApplyNewValue(O);
@@ -112,16 +112,16 @@ namespace GALTAVIA
             Target._EndpointInfo.SetNewValue(Target, EndpointInfos._CurrentItem.NewValue?.epInfo);
         }
 
-        static private void _ModelBase_Binding69_Parameter1_Coercing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding69_Parameter1_Coercing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             ((ModelBase)Parameter).ModelBase_Binding69_Calculate();
         }
-        static private void _ModelBase_Binding69_Parameter1_Changing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding69_Parameter1_Changing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             var O = ((ModelBase)Parameter).EFX;
             O._EndpointInfo.BeforeApplyNewValue(O);
         }
-        static private void _ModelBase_Binding69_Parameter1_Changed(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding69_Parameter1_Changed(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             var O = ((ModelBase)Parameter).EFX;
             O._EndpointInfo.ApplyNewValue(O);
@@ -182,16 +182,16 @@ namespace GALTAVIA
             Target._CurrentItem.SetNewValue(Target, _EndpointInfos.FirstOrDefault(ei => (object)ei.epInfo == (object)EFX._EndpointInfo.NewValue));
         }
 
-        static private void _ModelBase_Binding70_Parameter1_Coercing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding70_Parameter1_Coercing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             ((ModelBase)Parameter).ModelBase_Binding70_Calculate();
         }
-        static private void _ModelBase_Binding70_Parameter1_Changing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding70_Parameter1_Changing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             var O = ((ModelBase)Parameter).EndpointInfos;
             O._CurrentItem.BeforeApplyNewValue(O);
         }
-        static private void _ModelBase_Binding70_Parameter1_Changed(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding70_Parameter1_Changed(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             var O = ((ModelBase)Parameter).EndpointInfos;
             O._CurrentItem.ApplyNewValue(O);
@@ -262,21 +262,21 @@ namespace GALTAVIA
             this._MessagePopup_IsVisibleName.SetNewValue(this, _MessagePopup_IsVisible.NewValue ? _MessagePopup_IsVisibleName.NewValue : null);
         }
 
-        static private void _ModelBase_Binding71_Parameter1_Coercing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding71_Parameter1_Coercing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             ((ModelBase)Parameter).ModelBase_Binding71_Calculate();
         }
-        static private void _ModelBase_Binding71_Parameter1_Changing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding71_Parameter1_Changing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             var O = (ModelBase)Parameter;
             O._MessagePopup_IsVisibleName.BeforeApplyNewValue(O);
         }
-        static private void _ModelBase_Binding71_Parameter1_Changed(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding71_Parameter1_Changed(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             var O = (ModelBase)Parameter;
             O._MessagePopup_IsVisibleName.ApplyNewValue(O);
         }
-        static private void _ModelBase_Binding71_Parameter2_Coercing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding71_Parameter2_Coercing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             ((ModelBase)Parameter).ModelBase_Binding71_Calculate();
         }
@@ -284,12 +284,12 @@ namespace GALTAVIA
         /// The Parameter2 handlers repeat the Parameter1 handlers on purpose. Whichever input
         /// changes, the name is recomputed and committed the same way.
         /// </summary>
-        static private void _ModelBase_Binding71_Parameter2_Changing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding71_Parameter2_Changing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             var O = (ModelBase)Parameter;
             O._MessagePopup_IsVisibleName.BeforeApplyNewValue(O);
         }
-        static private void _ModelBase_Binding71_Parameter2_Changed(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding71_Parameter2_Changed(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             var O = (ModelBase)Parameter;
             O._MessagePopup_IsVisibleName.ApplyNewValue(O);
@@ -365,30 +365,30 @@ namespace GALTAVIA
             this._MessagePopup_IsVisibleName.SetNewValue(this, _About_IsVisible.NewValue ? "About" : _MessagePopup_IsVisibleName.NewValue == "About" ? null : _MessagePopup_IsVisibleName.NewValue);
         }
 
-        static private void _ModelBase_Binding72_Parameter1_Coercing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding72_Parameter1_Coercing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             ((ModelBase)Parameter).ModelBase_Binding72_Calculate();
         }
-        static private void _ModelBase_Binding72_Parameter1_Changing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding72_Parameter1_Changing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             var O = (ModelBase)Parameter;
             O._MessagePopup_IsVisibleName.BeforeApplyNewValue(O);
         }
-        static private void _ModelBase_Binding72_Parameter1_Changed(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding72_Parameter1_Changed(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             var O = (ModelBase)Parameter;
             O._MessagePopup_IsVisibleName.ApplyNewValue(O);
         }
-        static private void _ModelBase_Binding72_Parameter2_Coercing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding72_Parameter2_Coercing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             ((ModelBase)Parameter).ModelBase_Binding72_Calculate();
         }
-        static private void _ModelBase_Binding72_Parameter2_Changing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding72_Parameter2_Changing(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             var O = (ModelBase)Parameter;
             O._MessagePopup_IsVisibleName.BeforeApplyNewValue(O);
         }
-        static private void _ModelBase_Binding72_Parameter2_Changed(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
+        static private void ModelBase_Binding72_Parameter2_Changed(global::Brinenia.Framework.IPropertyOwner Owner, global::Brinenia.Framework.IBindableProperty Property, object Parameter, Brinenia.Framework.PropertyHandlerCallReason CallReason)
         {
             var O = (ModelBase)Parameter;
             O._MessagePopup_IsVisibleName.ApplyNewValue(O);

@@ -3,10 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Windows.Devices.Enumeration;
-using Windows.Media.Audio;
 using Windows.Media.Devices;
-using Windows.Media.Render;
-using Windows.System.Profile;
 
 namespace _IntelApoCfgWinRT
 {
