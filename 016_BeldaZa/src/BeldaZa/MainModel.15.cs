@@ -25,18 +25,18 @@ namespace BeldaZa
             // default priority. Handlers added later therefore sit behind earlier ones at the same
             // priority.
             add => VOICESlider_MinimumPropertyCore.Inner.AddChanged(
-                owner: this,
-                property: VOICESlider_MinimumProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: VOICESlider_MinimumProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             // Remove passes the same owner and property as add. A handler added for another owner
             // or property would not match this call.
             remove => VOICESlider_MinimumPropertyCore.Inner.RemoveChanged(
-                owner: this,
-                property: VOICESlider_MinimumProperty,
-                value: value);
+                Owner: this,
+                Property: VOICESlider_MinimumProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -48,14 +48,14 @@ namespace BeldaZa
             // no property or invokeOnReset argument. Remove must use the same core and owner so
             // the handler is found again.
             add => VOICESlider_MinimumPropertyCore.AddReset(
-                owner: this,
-                value: value,
-                priority: default,
-                position: CallbackAddPosition.Last);
+                Owner: this,
+                Handler: value,
+                Parameter: default,
+                AddPosition: CallbackAddPosition.Last);
 
             remove => VOICESlider_MinimumPropertyCore.RemoveReset(
-                owner: this,
-                value: value);
+                Owner: this,
+                Handler: value);
         }
 
         /// <summary>
@@ -66,14 +66,14 @@ namespace BeldaZa
             // Set handlers, like Reset, are stored on the core itself, not on Inner, so add and
             // remove must both target the core directly.
             add => VOICESlider_MinimumPropertyCore.AddSet(
-                owner: this,
-                value: value,
-                priority: default,
-                position: CallbackAddPosition.Last);
+                Owner: this,
+                Handler: value,
+                Parameter: default,
+                AddPosition: CallbackAddPosition.Last);
 
             remove => VOICESlider_MinimumPropertyCore.RemoveSet(
-                owner: this,
-                value: value);
+                Owner: this,
+                Handler: value);
         }
 
         /// <summary>
@@ -84,16 +84,16 @@ namespace BeldaZa
             // ListenerCountChanged is registered with invokeOnReset true, like Changed and
             // Coercing.
             add => VOICESlider_MinimumPropertyCore.Inner.AddListenerCountChanged(
-                owner: this,
-                property: VOICESlider_MinimumProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: VOICESlider_MinimumProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => VOICESlider_MinimumPropertyCore.Inner.RemoveListenerCountChanged(
-                owner: this,
-                property: VOICESlider_MinimumProperty,
-                value: value);
+                Owner: this,
+                Property: VOICESlider_MinimumProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -125,16 +125,16 @@ namespace BeldaZa
             // Coercing handlers can adjust a proposed Maximum before it is stored. invokeOnReset
             // true means they also take part when the property is reset.
             add => VOICESlider_MaximumPropertyCore.Inner.AddCoercing(
-                owner: this,
-                property: VOICESlider_MaximumProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: VOICESlider_MaximumProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => VOICESlider_MaximumPropertyCore.Inner.RemoveCoercing(
-                owner: this,
-                property: VOICESlider_MaximumProperty,
-                value: value);
+                Owner: this,
+                Property: VOICESlider_MaximumProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -147,12 +147,12 @@ namespace BeldaZa
             // therefore registered differently for resets; keep that difference if you copy this
             // block.
             add => VOICESlider_MaximumPropertyCore.Inner.AddChanging(
-                owner: this,
-                property: VOICESlider_MaximumProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: VOICESlider_MaximumProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: default,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             // Unlike the other remove accessors, this one passes its arguments by position and
             // adds null and true as the fourth and fifth. Keep those two values when editing, and
             // keep the argument order matched to RemoveChanging, because no names guard it.
@@ -172,16 +172,16 @@ namespace BeldaZa
             // Changed handlers run after the value is stored and, with invokeOnReset true, also on
             // reset.
             add => VOICESlider_MaximumPropertyCore.Inner.AddChanged(
-                owner: this,
-                property: VOICESlider_MaximumProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: VOICESlider_MaximumProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => VOICESlider_MaximumPropertyCore.Inner.RemoveChanged(
-                owner: this,
-                property: VOICESlider_MaximumProperty,
-                value: value);
+                Owner: this,
+                Property: VOICESlider_MaximumProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -192,14 +192,14 @@ namespace BeldaZa
             // Reset handlers are kept on the core, not on Inner. Remove must use the same owner to
             // detach them.
             add => VOICESlider_MaximumPropertyCore.AddReset(
-                owner: this,
-                value: value,
-                priority: default,
-                position: CallbackAddPosition.Last);
+                Owner: this,
+                Handler: value,
+                Parameter: default,
+                AddPosition: CallbackAddPosition.Last);
 
             remove => VOICESlider_MaximumPropertyCore.RemoveReset(
-                owner: this,
-                value: value);
+                Owner: this,
+                Handler: value);
         }
 
         /// <summary>
@@ -210,14 +210,14 @@ namespace BeldaZa
             // Set handlers live on the core and fire on assignment or reassignment, per the
             // event's own summary.
             add => VOICESlider_MaximumPropertyCore.AddSet(
-                owner: this,
-                value: value,
-                priority: default,
-                position: CallbackAddPosition.Last);
+                Owner: this,
+                Handler: value,
+                Parameter: default,
+                AddPosition: CallbackAddPosition.Last);
 
             remove => VOICESlider_MaximumPropertyCore.RemoveSet(
-                owner: this,
-                value: value);
+                Owner: this,
+                Handler: value);
         }
 
         /// <summary>
@@ -227,16 +227,16 @@ namespace BeldaZa
         {
             // Listener count handlers are registered with invokeOnReset true, like Changed.
             add => VOICESlider_MaximumPropertyCore.Inner.AddListenerCountChanged(
-                owner: this,
-                property: VOICESlider_MaximumProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: VOICESlider_MaximumProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => VOICESlider_MaximumPropertyCore.Inner.RemoveListenerCountChanged(
-                owner: this,
-                property: VOICESlider_MaximumProperty,
-                value: value);
+                Owner: this,
+                Property: VOICESlider_MaximumProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -264,16 +264,16 @@ namespace BeldaZa
             // Coercing on the text can rewrite the proposed string before it is stored. It runs on
             // reset as well.
             add => VOICESlider_ValuePercentageTextPropertyCore.Inner.AddCoercing(
-                owner: this,
-                property: VOICESlider_ValuePercentageTextProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: VOICESlider_ValuePercentageTextProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => VOICESlider_ValuePercentageTextPropertyCore.Inner.RemoveCoercing(
-                owner: this,
-                property: VOICESlider_ValuePercentageTextProperty,
-                value: value);
+                Owner: this,
+                Property: VOICESlider_ValuePercentageTextProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -284,12 +284,12 @@ namespace BeldaZa
             // invokeOnReset is left at default here, unlike the Coercing and Changed handlers on
             // this property, which pass true.
             add => VOICESlider_ValuePercentageTextPropertyCore.Inner.AddChanging(
-                owner: this,
-                property: VOICESlider_ValuePercentageTextProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: VOICESlider_ValuePercentageTextProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: default,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             // Same positional remove as the other Changing events: the null and true arguments
             // come after the handler. Keep them in this order, since the call does not use names.
             remove => VOICESlider_ValuePercentageTextPropertyCore.Inner.RemoveChanging(
@@ -308,16 +308,16 @@ namespace BeldaZa
             // Changed on the text fires after a new string is stored, and on reset because
             // invokeOnReset is true.
             add => VOICESlider_ValuePercentageTextPropertyCore.Inner.AddChanged(
-                owner: this,
-                property: VOICESlider_ValuePercentageTextProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: VOICESlider_ValuePercentageTextProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => VOICESlider_ValuePercentageTextPropertyCore.Inner.RemoveChanged(
-                owner: this,
-                property: VOICESlider_ValuePercentageTextProperty,
-                value: value);
+                Owner: this,
+                Property: VOICESlider_ValuePercentageTextProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -328,14 +328,14 @@ namespace BeldaZa
             // Reset handlers are attached to the core directly; remove must be given the same
             // owner.
             add => VOICESlider_ValuePercentageTextPropertyCore.AddReset(
-                owner: this,
-                value: value,
-                priority: default,
-                position: CallbackAddPosition.Last);
+                Owner: this,
+                Handler: value,
+                Parameter: default,
+                AddPosition: CallbackAddPosition.Last);
 
             remove => VOICESlider_ValuePercentageTextPropertyCore.RemoveReset(
-                owner: this,
-                value: value);
+                Owner: this,
+                Handler: value);
         }
 
         /// <summary>
@@ -345,14 +345,14 @@ namespace BeldaZa
         {
             // Set handlers are attached to the core directly, like Reset.
             add => VOICESlider_ValuePercentageTextPropertyCore.AddSet(
-                owner: this,
-                value: value,
-                priority: default,
-                position: CallbackAddPosition.Last);
+                Owner: this,
+                Handler: value,
+                Parameter: default,
+                AddPosition: CallbackAddPosition.Last);
 
             remove => VOICESlider_ValuePercentageTextPropertyCore.RemoveSet(
-                owner: this,
-                value: value);
+                Owner: this,
+                Handler: value);
         }
 
         /// <summary>
@@ -362,16 +362,16 @@ namespace BeldaZa
         {
             // Listener count changes on the text are also delivered on reset.
             add => VOICESlider_ValuePercentageTextPropertyCore.Inner.AddListenerCountChanged(
-                owner: this,
-                property: VOICESlider_ValuePercentageTextProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: VOICESlider_ValuePercentageTextProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => VOICESlider_ValuePercentageTextPropertyCore.Inner.RemoveListenerCountChanged(
-                owner: this,
-                property: VOICESlider_ValuePercentageTextProperty,
-                value: value);
+                Owner: this,
+                Property: VOICESlider_ValuePercentageTextProperty,
+                Handler: value);
         }
         /// <summary>
         /// Gets or sets the SURROUNDSlider_Value is value
@@ -400,16 +400,16 @@ namespace BeldaZa
             // Coercing handlers may change a proposed value before it is stored; invokeOnReset
             // true includes resets.
             add => SURROUNDSlider_ValuePropertyCore.Inner.AddCoercing(
-                owner: this,
-                property: SURROUNDSlider_ValueProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: SURROUNDSlider_ValueProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_ValuePropertyCore.Inner.RemoveCoercing(
-                owner: this,
-                property: SURROUNDSlider_ValueProperty,
-                value: value);
+                Owner: this,
+                Property: SURROUNDSlider_ValueProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -420,12 +420,12 @@ namespace BeldaZa
             // invokeOnReset stays at default for Changing, while the sibling Coercing and Changed
             // registrations on this property pass true.
             add => SURROUNDSlider_ValuePropertyCore.Inner.AddChanging(
-                owner: this,
-                property: SURROUNDSlider_ValueProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: SURROUNDSlider_ValueProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: default,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             // Positional remove with null and true after the handler, matching the other Changing
             // removes in this class. Keep the argument order as it is.
             remove => SURROUNDSlider_ValuePropertyCore.Inner.RemoveChanging(
@@ -443,16 +443,16 @@ namespace BeldaZa
         {
             // Changed handlers are appended last with default priority and also run on reset.
             add => SURROUNDSlider_ValuePropertyCore.Inner.AddChanged(
-                owner: this,
-                property: SURROUNDSlider_ValueProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: SURROUNDSlider_ValueProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_ValuePropertyCore.Inner.RemoveChanged(
-                owner: this,
-                property: SURROUNDSlider_ValueProperty,
-                value: value);
+                Owner: this,
+                Property: SURROUNDSlider_ValueProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -462,14 +462,14 @@ namespace BeldaZa
         {
             // Reset handlers are stored on the core, not Inner.
             add => SURROUNDSlider_ValuePropertyCore.AddReset(
-                owner: this,
-                value: value,
-                priority: default,
-                position: CallbackAddPosition.Last);
+                Owner: this,
+                Handler: value,
+                Parameter: default,
+                AddPosition: CallbackAddPosition.Last);
 
             remove => SURROUNDSlider_ValuePropertyCore.RemoveReset(
-                owner: this,
-                value: value);
+                Owner: this,
+                Handler: value);
         }
 
         /// <summary>
@@ -479,14 +479,14 @@ namespace BeldaZa
         {
             // Set handlers are stored on the core, not Inner.
             add => SURROUNDSlider_ValuePropertyCore.AddSet(
-                owner: this,
-                value: value,
-                priority: default,
-                position: CallbackAddPosition.Last);
+                Owner: this,
+                Handler: value,
+                Parameter: default,
+                AddPosition: CallbackAddPosition.Last);
 
             remove => SURROUNDSlider_ValuePropertyCore.RemoveSet(
-                owner: this,
-                value: value);
+                Owner: this,
+                Handler: value);
         }
 
         /// <summary>
@@ -496,16 +496,16 @@ namespace BeldaZa
         {
             // Listener count handlers also run on reset.
             add => SURROUNDSlider_ValuePropertyCore.Inner.AddListenerCountChanged(
-                owner: this,
-                property: SURROUNDSlider_ValueProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: SURROUNDSlider_ValueProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_ValuePropertyCore.Inner.RemoveListenerCountChanged(
-                owner: this,
-                property: SURROUNDSlider_ValueProperty,
-                value: value);
+                Owner: this,
+                Property: SURROUNDSlider_ValueProperty,
+                Handler: value);
         }
         /// <summary>
         /// Gets or sets the SURROUNDSlider_Minimum is value
@@ -534,16 +534,16 @@ namespace BeldaZa
         {
             // Coercing may adjust a proposed Minimum, including during reset.
             add => SURROUNDSlider_MinimumPropertyCore.Inner.AddCoercing(
-                owner: this,
-                property: SURROUNDSlider_MinimumProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: SURROUNDSlider_MinimumProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_MinimumPropertyCore.Inner.RemoveCoercing(
-                owner: this,
-                property: SURROUNDSlider_MinimumProperty,
-                value: value);
+                Owner: this,
+                Property: SURROUNDSlider_MinimumProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -554,12 +554,12 @@ namespace BeldaZa
             // Changing is registered with invokeOnReset at default, unlike Coercing and Changed,
             // which pass true.
             add => SURROUNDSlider_MinimumPropertyCore.Inner.AddChanging(
-                owner: this,
-                property: SURROUNDSlider_MinimumProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: SURROUNDSlider_MinimumProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: default,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             // Positional remove with the extra null and true arguments, like every Changing remove
             // here. The argument order must match RemoveChanging's signature.
             remove => SURROUNDSlider_MinimumPropertyCore.Inner.RemoveChanging(
@@ -577,16 +577,16 @@ namespace BeldaZa
         {
             // Changed runs after storage and on reset.
             add => SURROUNDSlider_MinimumPropertyCore.Inner.AddChanged(
-                owner: this,
-                property: SURROUNDSlider_MinimumProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: SURROUNDSlider_MinimumProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_MinimumPropertyCore.Inner.RemoveChanged(
-                owner: this,
-                property: SURROUNDSlider_MinimumProperty,
-                value: value);
+                Owner: this,
+                Property: SURROUNDSlider_MinimumProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -596,14 +596,14 @@ namespace BeldaZa
         {
             // Reset handlers are kept on the core directly.
             add => SURROUNDSlider_MinimumPropertyCore.AddReset(
-                owner: this,
-                value: value,
-                priority: default,
-                position: CallbackAddPosition.Last);
+                Owner: this,
+                Handler: value,
+                Parameter: default,
+                AddPosition: CallbackAddPosition.Last);
 
             remove => SURROUNDSlider_MinimumPropertyCore.RemoveReset(
-                owner: this,
-                value: value);
+                Owner: this,
+                Handler: value);
         }
 
         /// <summary>
@@ -613,14 +613,14 @@ namespace BeldaZa
         {
             // Set handlers are kept on the core directly.
             add => SURROUNDSlider_MinimumPropertyCore.AddSet(
-                owner: this,
-                value: value,
-                priority: default,
-                position: CallbackAddPosition.Last);
+                Owner: this,
+                Handler: value,
+                Parameter: default,
+                AddPosition: CallbackAddPosition.Last);
 
             remove => SURROUNDSlider_MinimumPropertyCore.RemoveSet(
-                owner: this,
-                value: value);
+                Owner: this,
+                Handler: value);
         }
 
         /// <summary>
@@ -630,16 +630,16 @@ namespace BeldaZa
         {
             // Listener count handlers also run on reset.
             add => SURROUNDSlider_MinimumPropertyCore.Inner.AddListenerCountChanged(
-                owner: this,
-                property: SURROUNDSlider_MinimumProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: SURROUNDSlider_MinimumProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_MinimumPropertyCore.Inner.RemoveListenerCountChanged(
-                owner: this,
-                property: SURROUNDSlider_MinimumProperty,
-                value: value);
+                Owner: this,
+                Property: SURROUNDSlider_MinimumProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -666,16 +666,16 @@ namespace BeldaZa
         {
             // Coercing may adjust a proposed Maximum, including during reset.
             add => SURROUNDSlider_MaximumPropertyCore.Inner.AddCoercing(
-                owner: this,
-                property: SURROUNDSlider_MaximumProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: SURROUNDSlider_MaximumProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_MaximumPropertyCore.Inner.RemoveCoercing(
-                owner: this,
-                property: SURROUNDSlider_MaximumProperty,
-                value: value);
+                Owner: this,
+                Property: SURROUNDSlider_MaximumProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -686,12 +686,12 @@ namespace BeldaZa
             // invokeOnReset is left at default for Changing handlers, in contrast to the true used
             // by Coercing and Changed.
             add => SURROUNDSlider_MaximumPropertyCore.Inner.AddChanging(
-                owner: this,
-                property: SURROUNDSlider_MaximumProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: SURROUNDSlider_MaximumProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: default,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             // Same positional remove pattern as the other Changing events: null and true follow
             // the handler.
             remove => SURROUNDSlider_MaximumPropertyCore.Inner.RemoveChanging(
@@ -709,16 +709,16 @@ namespace BeldaZa
         {
             // Changed runs after storage and on reset.
             add => SURROUNDSlider_MaximumPropertyCore.Inner.AddChanged(
-                owner: this,
-                property: SURROUNDSlider_MaximumProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: SURROUNDSlider_MaximumProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_MaximumPropertyCore.Inner.RemoveChanged(
-                owner: this,
-                property: SURROUNDSlider_MaximumProperty,
-                value: value);
+                Owner: this,
+                Property: SURROUNDSlider_MaximumProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -728,14 +728,14 @@ namespace BeldaZa
         {
             // Reset handlers are kept on the core directly.
             add => SURROUNDSlider_MaximumPropertyCore.AddReset(
-                owner: this,
-                value: value,
-                priority: default,
-                position: CallbackAddPosition.Last);
+                Owner: this,
+                Handler: value,
+                Parameter: default,
+                AddPosition: CallbackAddPosition.Last);
 
             remove => SURROUNDSlider_MaximumPropertyCore.RemoveReset(
-                owner: this,
-                value: value);
+                Owner: this,
+                Handler: value);
         }
 
         /// <summary>
@@ -745,14 +745,14 @@ namespace BeldaZa
         {
             // Set handlers are kept on the core directly.
             add => SURROUNDSlider_MaximumPropertyCore.AddSet(
-                owner: this,
-                value: value,
-                priority: default,
-                position: CallbackAddPosition.Last);
+                Owner: this,
+                Handler: value,
+                Parameter: default,
+                AddPosition: CallbackAddPosition.Last);
 
             remove => SURROUNDSlider_MaximumPropertyCore.RemoveSet(
-                owner: this,
-                value: value);
+                Owner: this,
+                Handler: value);
         }
 
         /// <summary>
@@ -762,16 +762,16 @@ namespace BeldaZa
         {
             // Listener count handlers also run on reset.
             add => SURROUNDSlider_MaximumPropertyCore.Inner.AddListenerCountChanged(
-                owner: this,
-                property: SURROUNDSlider_MaximumProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: SURROUNDSlider_MaximumProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_MaximumPropertyCore.Inner.RemoveListenerCountChanged(
-                owner: this,
-                property: SURROUNDSlider_MaximumProperty,
-                value: value);
+                Owner: this,
+                Property: SURROUNDSlider_MaximumProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -797,16 +797,16 @@ namespace BeldaZa
         {
             // Coercing may rewrite the proposed text, including on reset.
             add => SURROUNDSlider_ValuePercentageTextPropertyCore.Inner.AddCoercing(
-                owner: this,
-                property: SURROUNDSlider_ValuePercentageTextProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: SURROUNDSlider_ValuePercentageTextProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_ValuePercentageTextPropertyCore.Inner.RemoveCoercing(
-                owner: this,
-                property: SURROUNDSlider_ValuePercentageTextProperty,
-                value: value);
+                Owner: this,
+                Property: SURROUNDSlider_ValuePercentageTextProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -817,12 +817,12 @@ namespace BeldaZa
             // Changing keeps invokeOnReset at default, while the Coercing and Changed handlers on
             // this property pass true.
             add => SURROUNDSlider_ValuePercentageTextPropertyCore.Inner.AddChanging(
-                owner: this,
-                property: SURROUNDSlider_ValuePercentageTextProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: SURROUNDSlider_ValuePercentageTextProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: default,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             // Positional remove with null and true, kept the same as the other Changing removes in
             // this class.
             remove => SURROUNDSlider_ValuePercentageTextPropertyCore.Inner.RemoveChanging(
@@ -840,16 +840,16 @@ namespace BeldaZa
         {
             // Changed runs after storage and on reset.
             add => SURROUNDSlider_ValuePercentageTextPropertyCore.Inner.AddChanged(
-                owner: this,
-                property: SURROUNDSlider_ValuePercentageTextProperty,
-                value: value,
-                priority: default,
+                Owner: this,
+                Property: SURROUNDSlider_ValuePercentageTextProperty,
+                Handler: value,
+                Parameter: default,
                 invokeOnReset: true,
-                position: CallbackAddPosition.Last);
+                AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_ValuePercentageTextPropertyCore.Inner.RemoveChanged(
-                owner: this,
-                property: SURROUNDSlider_ValuePercentageTextProperty,
-                value: value);
+                Owner: this,
+                Property: SURROUNDSlider_ValuePercentageTextProperty,
+                Handler: value);
         }
 
         /// <summary>
@@ -860,15 +860,15 @@ namespace BeldaZa
             // Reset handlers are kept on the core directly. This property declares no Set or
             // ListenerCountChanged event here.
             add => SURROUNDSlider_ValuePercentageTextPropertyCore.AddReset(
-                owner: this,
-                value: value,
-                priority: default,
-                position: CallbackAddPosition.Last);
+                Owner: this,
+                Handler: value,
+                Parameter: default,
+                AddPosition: CallbackAddPosition.Last);
 
             // Detaching requires the same owner that was used when the handler was added.
             remove => SURROUNDSlider_ValuePercentageTextPropertyCore.RemoveReset(
-                owner: this,
-                value: value);
+                Owner: this,
+                Handler: value);
         }
         #endregion
     }

@@ -41,8 +41,8 @@ namespace BeldaZa
         /// </summary>
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> OutputLevelSlider_MaximumChanging
         {
-            [DebuggerHidden] add => OutputLevelSlider_MaximumPropertyCore.Inner.AddChanging( this, OutputLevelSlider_MaximumProperty, value, switchToSetEventIfClear:false );
-            [DebuggerHidden] remove => OutputLevelSlider_MaximumPropertyCore.Inner.RemoveChanging( this, OutputLevelSlider_MaximumProperty, value, weakReference:true );
+            [DebuggerHidden] add => OutputLevelSlider_MaximumPropertyCore.Inner.AddChanging( this, OutputLevelSlider_MaximumProperty, value, InvokeCallback:false );
+            [DebuggerHidden] remove => OutputLevelSlider_MaximumPropertyCore.Inner.RemoveChanging( this, OutputLevelSlider_MaximumProperty, value, InvokeCallback:true );
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> OutputLevelSlider_MaximumChanged
         {
@@ -102,8 +102,8 @@ namespace BeldaZa
         /// </summary>
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> LevelSlider_ValueChanging
         {
-            [DebuggerHidden] add => LevelSlider_ValuePropertyCore.Inner.AddChanging( this, LevelSlider_ValueProperty, value, switchToSetEventIfClear:false );
-            [DebuggerHidden] remove => LevelSlider_ValuePropertyCore.Inner.RemoveChanging( this, LevelSlider_ValueProperty, value, weakReference:true );
+            [DebuggerHidden] add => LevelSlider_ValuePropertyCore.Inner.AddChanging( this, LevelSlider_ValueProperty, value, InvokeCallback:false );
+            [DebuggerHidden] remove => LevelSlider_ValuePropertyCore.Inner.RemoveChanging( this, LevelSlider_ValueProperty, value, InvokeCallback:true );
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> LevelSlider_ValueChanged
         {
@@ -157,8 +157,8 @@ namespace BeldaZa
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> LevelSlider_MinimumChanging
         {
-            [DebuggerHidden] add => LevelSlider_MinimumPropertyCore.Inner.AddChanging( this, LevelSlider_MinimumProperty, value, switchToSetEventIfClear:false );
-            [DebuggerHidden] remove => LevelSlider_MinimumPropertyCore.Inner.RemoveChanging( this, LevelSlider_MinimumProperty, value, weakReference:true );
+            [DebuggerHidden] add => LevelSlider_MinimumPropertyCore.Inner.AddChanging( this, LevelSlider_MinimumProperty, value, InvokeCallback:false );
+            [DebuggerHidden] remove => LevelSlider_MinimumPropertyCore.Inner.RemoveChanging( this, LevelSlider_MinimumProperty, value, InvokeCallback:true );
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> LevelSlider_MinimumChanged
         {
@@ -202,8 +202,8 @@ namespace BeldaZa
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> LevelSlider_MaximumChanging
         {
-            [DebuggerHidden] add => LevelSlider_MaximumPropertyCore.Inner.AddChanging( this, LevelSlider_MaximumProperty, value, switchToSetEventIfClear:false );
-            [DebuggerHidden] remove => LevelSlider_MaximumPropertyCore.Inner.RemoveChanging( this, LevelSlider_MaximumProperty, value, weakReference:true );
+            [DebuggerHidden] add => LevelSlider_MaximumPropertyCore.Inner.AddChanging( this, LevelSlider_MaximumProperty, value, InvokeCallback:false );
+            [DebuggerHidden] remove => LevelSlider_MaximumPropertyCore.Inner.RemoveChanging( this, LevelSlider_MaximumProperty, value, InvokeCallback:true );
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> LevelSlider_MaximumChanged
         {
@@ -247,8 +247,8 @@ namespace BeldaZa
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_app_nameChanging
         {
-            [DebuggerHidden] add => str_main_app_namePropertyCore.Inner.AddChanging( this, str_main_app_nameProperty, value, switchToSetEventIfClear:false );
-            [DebuggerHidden] remove => str_main_app_namePropertyCore.Inner.RemoveChanging( this, str_main_app_nameProperty, value, weakReference:true );
+            [DebuggerHidden] add => str_main_app_namePropertyCore.Inner.AddChanging( this, str_main_app_nameProperty, value, InvokeCallback:false );
+            [DebuggerHidden] remove => str_main_app_namePropertyCore.Inner.RemoveChanging( this, str_main_app_nameProperty, value, InvokeCallback:true );
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_app_nameChanged
         {
@@ -288,8 +288,8 @@ namespace BeldaZa
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_aboutChanging
         {
-            [DebuggerHidden] add => str_main_aboutPropertyCore.Inner.AddChanging( this, str_main_aboutProperty, value, switchToSetEventIfClear:false );
-            [DebuggerHidden] remove => str_main_aboutPropertyCore.Inner.RemoveChanging( this, str_main_aboutProperty, value, weakReference:true );
+            [DebuggerHidden] add => str_main_aboutPropertyCore.Inner.AddChanging( this, str_main_aboutProperty, value, InvokeCallback:false );
+            [DebuggerHidden] remove => str_main_aboutPropertyCore.Inner.RemoveChanging( this, str_main_aboutProperty, value, InvokeCallback:true );
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_aboutChanged
         {
@@ -337,8 +337,8 @@ namespace BeldaZa
         /// </summary>
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_versionChanging
         {
-            [DebuggerHidden] add => str_main_versionPropertyCore.Inner.AddChanging( this, str_main_versionProperty, value, switchToSetEventIfClear:false );
-            [DebuggerHidden] remove => str_main_versionPropertyCore.Inner.RemoveChanging( this, str_main_versionProperty, value, weakReference:true );
+            [DebuggerHidden] add => str_main_versionPropertyCore.Inner.AddChanging( this, str_main_versionProperty, value, InvokeCallback:false );
+            [DebuggerHidden] remove => str_main_versionPropertyCore.Inner.RemoveChanging( this, str_main_versionProperty, value, InvokeCallback:true );
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_versionChanged
         {

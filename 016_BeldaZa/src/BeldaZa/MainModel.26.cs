@@ -89,8 +89,8 @@ namespace BeldaZa
     {
       // New handlers are added at the Last position, so they come after any handlers already
       // registered.
-      [DebuggerHidden]add { this.str_main_output_delete_profilePropertyCore.Inner.AddChanged(this, this.str_main_output_delete_profileProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_output_delete_profilePropertyCore.Inner.RemoveChanged(this, this.str_main_output_delete_profileProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_output_delete_profilePropertyCore.Inner.AddChanged(this, str_main_output_delete_profileProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_output_delete_profilePropertyCore.Inner.RemoveChanged(this, str_main_output_delete_profileProperty, value, null, false); }
     }
     /// <summary>
     /// Reset handlers go to the core directly rather than through `Inner`, and no property
@@ -117,8 +117,8 @@ namespace BeldaZa
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_output_delete_profileListenerCountChanged
     {
-      [DebuggerHidden]add { this.str_main_output_delete_profilePropertyCore.Inner.AddListenerCountChanged(this, this.str_main_output_delete_profileProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_output_delete_profilePropertyCore.Inner.RemoveListenerCountChanged(this, this.str_main_output_delete_profileProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_output_delete_profilePropertyCore.Inner.AddListenerCountChanged(this, str_main_output_delete_profileProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_output_delete_profilePropertyCore.Inner.RemoveListenerCountChanged(this, str_main_output_delete_profileProperty, value, null, false); }
     }
 
     /// <summary>
@@ -126,8 +126,8 @@ namespace BeldaZa
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_output_edit_profileCoercing
     {
-      [DebuggerHidden]add { this.str_main_output_edit_profilePropertyCore.Inner.AddCoercing(this, this.str_main_output_edit_profileProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_output_edit_profilePropertyCore.Inner.RemoveCoercing(this, this.str_main_output_edit_profileProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_output_edit_profilePropertyCore.Inner.AddCoercing(this, str_main_output_edit_profileProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_output_edit_profilePropertyCore.Inner.RemoveCoercing(this, str_main_output_edit_profileProperty, value, null, false); }
     }
     /// <summary>
     /// Changing is the one inner event whose flags are the other way round: `false` on add and
@@ -137,9 +137,9 @@ namespace BeldaZa
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_output_edit_profileChanging
     {
       // Unlike Changed, this add passes `false` as its flag.
-      [DebuggerHidden]add { this.str_main_output_edit_profilePropertyCore.Inner.AddChanging(this, this.str_main_output_edit_profileProperty, value, null, false, CallbackAddPosition.Last); }
+      [DebuggerHidden]add { this.str_main_output_edit_profilePropertyCore.Inner.AddChanging(this, str_main_output_edit_profileProperty, value, null, false, CallbackAddPosition.Last); }
       // Unlike Changed, this remove passes `true` as its flag.
-      [DebuggerHidden]remove { this.str_main_output_edit_profilePropertyCore.Inner.RemoveChanging(this, this.str_main_output_edit_profileProperty, value, null, true); }
+      [DebuggerHidden]remove { this.str_main_output_edit_profilePropertyCore.Inner.RemoveChanging(this, str_main_output_edit_profileProperty, value, null, true); }
     }
     /// <summary>
     /// This uses the same registration as the delete-profile Changed event, pointed at the
@@ -147,8 +147,8 @@ namespace BeldaZa
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_output_edit_profileChanged
     {
-      [DebuggerHidden]add { this.str_main_output_edit_profilePropertyCore.Inner.AddChanged(this, this.str_main_output_edit_profileProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_output_edit_profilePropertyCore.Inner.RemoveChanged(this, this.str_main_output_edit_profileProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_output_edit_profilePropertyCore.Inner.AddChanged(this, str_main_output_edit_profileProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_output_edit_profilePropertyCore.Inner.RemoveChanged(this, str_main_output_edit_profileProperty, value, null, false); }
     }
     /// <summary>
     /// Reset and Set for edit-profile both bypass `Inner`, the same as for every other property
@@ -170,8 +170,8 @@ namespace BeldaZa
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_output_edit_profileListenerCountChanged
     {
-      [DebuggerHidden]add { this.str_main_output_edit_profilePropertyCore.Inner.AddListenerCountChanged(this, this.str_main_output_edit_profileProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_output_edit_profilePropertyCore.Inner.RemoveListenerCountChanged(this, this.str_main_output_edit_profileProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_output_edit_profilePropertyCore.Inner.AddListenerCountChanged(this, str_main_output_edit_profileProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_output_edit_profilePropertyCore.Inner.RemoveListenerCountChanged(this, str_main_output_edit_profileProperty, value, null, false); }
     }
 
     /// <summary>
@@ -180,21 +180,21 @@ namespace BeldaZa
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_output_resetCoercing
     {
-      [DebuggerHidden]add { this.str_main_output_resetPropertyCore.Inner.AddCoercing(this, this.str_main_output_resetProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_output_resetPropertyCore.Inner.RemoveCoercing(this, this.str_main_output_resetProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_output_resetPropertyCore.Inner.AddCoercing(this, str_main_output_resetProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_output_resetPropertyCore.Inner.RemoveCoercing(this, str_main_output_resetProperty, value, null, false); }
     }
     /// <summary>
     /// The flags are inverted here in the same way as every Changing event.
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_output_resetChanging
     {
-      [DebuggerHidden]add { this.str_main_output_resetPropertyCore.Inner.AddChanging(this, this.str_main_output_resetProperty, value, null, false, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_output_resetPropertyCore.Inner.RemoveChanging(this, this.str_main_output_resetProperty, value, null, true); }
+      [DebuggerHidden]add { this.str_main_output_resetPropertyCore.Inner.AddChanging(this, str_main_output_resetProperty, value, null, false, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_output_resetPropertyCore.Inner.RemoveChanging(this, str_main_output_resetProperty, value, null, true); }
     }
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_output_resetChanged
     {
-      [DebuggerHidden]add { this.str_main_output_resetPropertyCore.Inner.AddChanged(this, this.str_main_output_resetProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_output_resetPropertyCore.Inner.RemoveChanged(this, this.str_main_output_resetProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_output_resetPropertyCore.Inner.AddChanged(this, str_main_output_resetProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_output_resetPropertyCore.Inner.RemoveChanged(this, str_main_output_resetProperty, value, null, false); }
     }
     /// <summary>
     /// Because this event is named `str_main_output_resetReset`, "Reset" here is the callback kind,
@@ -215,8 +215,8 @@ namespace BeldaZa
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_output_resetListenerCountChanged
     {
-      [DebuggerHidden]add { this.str_main_output_resetPropertyCore.Inner.AddListenerCountChanged(this, this.str_main_output_resetProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_output_resetPropertyCore.Inner.RemoveListenerCountChanged(this, this.str_main_output_resetProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_output_resetPropertyCore.Inner.AddListenerCountChanged(this, str_main_output_resetProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_output_resetPropertyCore.Inner.RemoveListenerCountChanged(this, str_main_output_resetProperty, value, null, false); }
     }
 
     /// <summary>
@@ -226,21 +226,21 @@ namespace BeldaZa
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_presetCoercing
     {
-      [DebuggerHidden]add { this.str_main_presetPropertyCore.Inner.AddCoercing(this, this.str_main_presetProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_presetPropertyCore.Inner.RemoveCoercing(this, this.str_main_presetProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_presetPropertyCore.Inner.AddCoercing(this, str_main_presetProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_presetPropertyCore.Inner.RemoveCoercing(this, str_main_presetProperty, value, null, false); }
     }
     /// <summary>
     /// The flags are inverted here in the same way as every Changing event.
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_presetChanging
     {
-      [DebuggerHidden]add { this.str_main_presetPropertyCore.Inner.AddChanging(this, this.str_main_presetProperty, value, null, false, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_presetPropertyCore.Inner.RemoveChanging(this, this.str_main_presetProperty, value, null, true); }
+      [DebuggerHidden]add { this.str_main_presetPropertyCore.Inner.AddChanging(this, str_main_presetProperty, value, null, false, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_presetPropertyCore.Inner.RemoveChanging(this, str_main_presetProperty, value, null, true); }
     }
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_presetChanged
     {
-      [DebuggerHidden]add { this.str_main_presetPropertyCore.Inner.AddChanged(this, this.str_main_presetProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_presetPropertyCore.Inner.RemoveChanged(this, this.str_main_presetProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_presetPropertyCore.Inner.AddChanged(this, str_main_presetProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_presetPropertyCore.Inner.RemoveChanged(this, str_main_presetProperty, value, null, false); }
     }
     /// <summary>
     /// Reset for preset is registered on the core directly.
@@ -257,8 +257,8 @@ namespace BeldaZa
     }
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_presetListenerCountChanged
     {
-      [DebuggerHidden]add { this.str_main_presetPropertyCore.Inner.AddListenerCountChanged(this, this.str_main_presetProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_presetPropertyCore.Inner.RemoveListenerCountChanged(this, this.str_main_presetProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_presetPropertyCore.Inner.AddListenerCountChanged(this, str_main_presetProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_presetPropertyCore.Inner.RemoveListenerCountChanged(this, str_main_presetProperty, value, null, false); }
     }
 
     /// <summary>
@@ -266,21 +266,21 @@ namespace BeldaZa
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_profileCoercing
     {
-      [DebuggerHidden]add { this.str_main_profilePropertyCore.Inner.AddCoercing(this, this.str_main_profileProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_profilePropertyCore.Inner.RemoveCoercing(this, this.str_main_profileProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_profilePropertyCore.Inner.AddCoercing(this, str_main_profileProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_profilePropertyCore.Inner.RemoveCoercing(this, str_main_profileProperty, value, null, false); }
     }
     /// <summary>
     /// The flags are inverted here in the same way as every Changing event.
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_profileChanging
     {
-      [DebuggerHidden]add { this.str_main_profilePropertyCore.Inner.AddChanging(this, this.str_main_profileProperty, value, null, false, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_profilePropertyCore.Inner.RemoveChanging(this, this.str_main_profileProperty, value, null, true); }
+      [DebuggerHidden]add { this.str_main_profilePropertyCore.Inner.AddChanging(this, str_main_profileProperty, value, null, false, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_profilePropertyCore.Inner.RemoveChanging(this, str_main_profileProperty, value, null, true); }
     }
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_profileChanged
     {
-      [DebuggerHidden]add { this.str_main_profilePropertyCore.Inner.AddChanged(this, this.str_main_profileProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_profilePropertyCore.Inner.RemoveChanged(this, this.str_main_profileProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_profilePropertyCore.Inner.AddChanged(this, str_main_profileProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_profilePropertyCore.Inner.RemoveChanged(this, str_main_profileProperty, value, null, false); }
     }
     /// <summary>
     /// Reset for profile is registered on the core directly.
@@ -297,8 +297,8 @@ namespace BeldaZa
     }
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_profileListenerCountChanged
     {
-      [DebuggerHidden]add { this.str_main_profilePropertyCore.Inner.AddListenerCountChanged(this, this.str_main_profileProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_profilePropertyCore.Inner.RemoveListenerCountChanged(this, this.str_main_profileProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_profilePropertyCore.Inner.AddListenerCountChanged(this, str_main_profileProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_profilePropertyCore.Inner.RemoveListenerCountChanged(this, str_main_profileProperty, value, null, false); }
     }
 
     /// <summary>
@@ -307,21 +307,21 @@ namespace BeldaZa
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_profile_lower_caseCoercing
     {
-      [DebuggerHidden]add { this.str_main_profile_lower_casePropertyCore.Inner.AddCoercing(this, this.str_main_profile_lower_caseProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_profile_lower_casePropertyCore.Inner.RemoveCoercing(this, this.str_main_profile_lower_caseProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_profile_lower_casePropertyCore.Inner.AddCoercing(this, str_main_profile_lower_caseProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_profile_lower_casePropertyCore.Inner.RemoveCoercing(this, str_main_profile_lower_caseProperty, value, null, false); }
     }
     /// <summary>
     /// The flags are inverted here in the same way as every Changing event.
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_profile_lower_caseChanging
     {
-      [DebuggerHidden]add { this.str_main_profile_lower_casePropertyCore.Inner.AddChanging(this, this.str_main_profile_lower_caseProperty, value, null, false, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_profile_lower_casePropertyCore.Inner.RemoveChanging(this, this.str_main_profile_lower_caseProperty, value, null, true); }
+      [DebuggerHidden]add { this.str_main_profile_lower_casePropertyCore.Inner.AddChanging(this, str_main_profile_lower_caseProperty, value, null, false, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_profile_lower_casePropertyCore.Inner.RemoveChanging(this, str_main_profile_lower_caseProperty, value, null, true); }
     }
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_profile_lower_caseChanged
     {
-      [DebuggerHidden]add { this.str_main_profile_lower_casePropertyCore.Inner.AddChanged(this, this.str_main_profile_lower_caseProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_profile_lower_casePropertyCore.Inner.RemoveChanged(this, this.str_main_profile_lower_caseProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_profile_lower_casePropertyCore.Inner.AddChanged(this, str_main_profile_lower_caseProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_profile_lower_casePropertyCore.Inner.RemoveChanged(this, str_main_profile_lower_caseProperty, value, null, false); }
     }
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_profile_lower_caseReset
     {
@@ -335,8 +335,8 @@ namespace BeldaZa
     }
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_profile_lower_caseListenerCountChanged
     {
-      [DebuggerHidden]add { this.str_main_profile_lower_casePropertyCore.Inner.AddListenerCountChanged(this, this.str_main_profile_lower_caseProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_profile_lower_casePropertyCore.Inner.RemoveListenerCountChanged(this, this.str_main_profile_lower_caseProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_profile_lower_casePropertyCore.Inner.AddListenerCountChanged(this, str_main_profile_lower_caseProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_profile_lower_casePropertyCore.Inner.RemoveListenerCountChanged(this, str_main_profile_lower_caseProperty, value, null, false); }
     }
 
     /// <summary>
@@ -345,21 +345,21 @@ namespace BeldaZa
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_resetCoercing
     {
-      [DebuggerHidden]add { this.str_main_resetPropertyCore.Inner.AddCoercing(this, this.str_main_resetProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_resetPropertyCore.Inner.RemoveCoercing(this, this.str_main_resetProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_resetPropertyCore.Inner.AddCoercing(this, str_main_resetProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_resetPropertyCore.Inner.RemoveCoercing(this, str_main_resetProperty, value, null, false); }
     }
     /// <summary>
     /// The flags are inverted here in the same way as every Changing event.
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_resetChanging
     {
-      [DebuggerHidden]add { this.str_main_resetPropertyCore.Inner.AddChanging(this, this.str_main_resetProperty, value, null, false, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_resetPropertyCore.Inner.RemoveChanging(this, this.str_main_resetProperty, value, null, true); }
+      [DebuggerHidden]add { this.str_main_resetPropertyCore.Inner.AddChanging(this, str_main_resetProperty, value, null, false, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_resetPropertyCore.Inner.RemoveChanging(this, str_main_resetProperty, value, null, true); }
     }
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_resetChanged
     {
-      [DebuggerHidden]add { this.str_main_resetPropertyCore.Inner.AddChanged(this, this.str_main_resetProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_resetPropertyCore.Inner.RemoveChanged(this, this.str_main_resetProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_resetPropertyCore.Inner.AddChanged(this, str_main_resetProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_resetPropertyCore.Inner.RemoveChanged(this, str_main_resetProperty, value, null, false); }
     }
     /// <summary>
     /// The doubled name comes from the property name plus the callback kind.
@@ -376,8 +376,8 @@ namespace BeldaZa
     }
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_resetListenerCountChanged
     {
-      [DebuggerHidden]add { this.str_main_resetPropertyCore.Inner.AddListenerCountChanged(this, this.str_main_resetProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_resetPropertyCore.Inner.RemoveListenerCountChanged(this, this.str_main_resetProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_resetPropertyCore.Inner.AddListenerCountChanged(this, str_main_resetProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_resetPropertyCore.Inner.RemoveListenerCountChanged(this, str_main_resetProperty, value, null, false); }
     }
 
     /// <summary>
@@ -386,16 +386,16 @@ namespace BeldaZa
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_eq_preset_customCoercing
     {
-      [DebuggerHidden]add { this.str_main_eq_preset_customPropertyCore.Inner.AddCoercing(this, this.str_main_eq_preset_customProperty, value, null, true, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_eq_preset_customPropertyCore.Inner.RemoveCoercing(this, this.str_main_eq_preset_customProperty, value, null, false); }
+      [DebuggerHidden]add { this.str_main_eq_preset_customPropertyCore.Inner.AddCoercing(this, str_main_eq_preset_customProperty, value, null, true, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_eq_preset_customPropertyCore.Inner.RemoveCoercing(this, str_main_eq_preset_customProperty, value, null, false); }
     }
     /// <summary>
     /// The flags are inverted here in the same way as every Changing event.
     /// </summary>
     public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_main_eq_preset_customChanging
     {
-      [DebuggerHidden]add { this.str_main_eq_preset_customPropertyCore.Inner.AddChanging(this, this.str_main_eq_preset_customProperty, value, null, false, CallbackAddPosition.Last); }
-      [DebuggerHidden]remove { this.str_main_eq_preset_customPropertyCore.Inner.RemoveChanging(this, this.str_main_eq_preset_customProperty, value, null, true); }
+      [DebuggerHidden]add { this.str_main_eq_preset_customPropertyCore.Inner.AddChanging(this, str_main_eq_preset_customProperty, value, null, false, CallbackAddPosition.Last); }
+      [DebuggerHidden]remove { this.str_main_eq_preset_customPropertyCore.Inner.RemoveChanging(this, str_main_eq_preset_customProperty, value, null, true); }
     }
   }
 }

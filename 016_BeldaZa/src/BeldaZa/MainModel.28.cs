@@ -30,7 +30,7 @@ namespace BeldaZa
             // callOnSubscription is true, so the core is asked to invoke the handler as part of
             // subscribing. A subscriber must be ready to run before the += statement returns.
             [DebuggerHidden]
-            add => str_toast_okPropertyCore.Inner.AddChanged(this, str_toast_okProperty, value, callOnSubscription: true);
+            add => str_toast_okPropertyCore.Inner.AddChanged(this, str_toast_okProperty, value, InvokeCallback: true);
             // Remove passes the same owner and property identifier as add. Changing one without
             // the other would leave the handler registered.
             [DebuggerHidden]
@@ -68,10 +68,10 @@ namespace BeldaZa
         /// </summary>
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_toast_okListenerCountChanged
         {
-            // ListenerCountChanged also passes callOnSubscription: true. Adding this handler can
+            // ListenerCountChanged also passes InvokeCallback: true. Adding this handler can
             // therefore report a count that already includes the new listener.
             [DebuggerHidden]
-            add => str_toast_okPropertyCore.Inner.AddListenerCountChanged(this, str_toast_okProperty, value, callOnSubscription: true);
+            add => str_toast_okPropertyCore.Inner.AddListenerCountChanged(this, str_toast_okProperty, value, InvokeCallback: true);
             [DebuggerHidden]
             remove => str_toast_okPropertyCore.Inner.RemoveListenerCountChanged(this, str_toast_okProperty, value);
         }
@@ -106,7 +106,7 @@ namespace BeldaZa
             // callOnSubscription is true here as well, so a Coercing handler may run during
             // subscription itself, not only when a value arrives.
             [DebuggerHidden]
-            add => str_toast_questionPropertyCore.Inner.AddCoercing(this, str_toast_questionProperty, value, callOnSubscription: true);
+            add => str_toast_questionPropertyCore.Inner.AddCoercing(this, str_toast_questionProperty, value, InvokeCallback: true);
             [DebuggerHidden]
             remove => str_toast_questionPropertyCore.Inner.RemoveCoercing(this, str_toast_questionProperty, value);
         }
@@ -133,10 +133,10 @@ namespace BeldaZa
         /// </summary>
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_toast_questionChanged
         {
-            // Changed passes callOnSubscription: true, so a new subscriber can be called once
+            // Changed passes InvokeCallback: true, so a new subscriber can be called once
             // immediately with the current state.
             [DebuggerHidden]
-            add => str_toast_questionPropertyCore.Inner.AddChanged(this, str_toast_questionProperty, value, callOnSubscription: true);
+            add => str_toast_questionPropertyCore.Inner.AddChanged(this, str_toast_questionProperty, value, InvokeCallback: true);
             [DebuggerHidden]
             remove => str_toast_questionPropertyCore.Inner.RemoveChanged(this, str_toast_questionProperty, value);
         }
@@ -175,7 +175,7 @@ namespace BeldaZa
             // callOnSubscription is true, matching the Changed event. A listener-count handler can
             // be invoked while it is being attached.
             [DebuggerHidden]
-            add => str_toast_questionPropertyCore.Inner.AddListenerCountChanged(this, str_toast_questionProperty, value, callOnSubscription: true);
+            add => str_toast_questionPropertyCore.Inner.AddListenerCountChanged(this, str_toast_questionProperty, value, InvokeCallback: true);
             [DebuggerHidden]
             remove => str_toast_questionPropertyCore.Inner.RemoveListenerCountChanged(this, str_toast_questionProperty, value);
         }
@@ -212,10 +212,10 @@ namespace BeldaZa
         /// </summary>
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_toast_speakersCoercing
         {
-            // Coercing passes callOnSubscription: true, the same as the str_toast_question block.
+            // Coercing passes InvokeCallback: true, the same as the str_toast_question block.
             // Handlers must tolerate being invoked from inside +=.
             [DebuggerHidden]
-            add => str_toast_speakersPropertyCore.Inner.AddCoercing(this, str_toast_speakersProperty, value, callOnSubscription: true);
+            add => str_toast_speakersPropertyCore.Inner.AddCoercing(this, str_toast_speakersProperty, value, InvokeCallback: true);
             [DebuggerHidden]
             remove => str_toast_speakersPropertyCore.Inner.RemoveCoercing(this, str_toast_speakersProperty, value);
         }
@@ -241,10 +241,10 @@ namespace BeldaZa
         /// </summary>
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> str_toast_speakersChanged
         {
-            // Changed passes callOnSubscription: true, so a new subscriber can be called once
+            // Changed passes InvokeCallback: true, so a new subscriber can be called once
             // immediately with the current state.
             [DebuggerHidden]
-            add => str_toast_speakersPropertyCore.Inner.AddChanged(this, str_toast_speakersProperty, value, callOnSubscription: true);
+            add => str_toast_speakersPropertyCore.Inner.AddChanged(this, str_toast_speakersProperty, value, InvokeCallback: true);
             [DebuggerHidden]
             remove => str_toast_speakersPropertyCore.Inner.RemoveChanged(this, str_toast_speakersProperty, value);
         }
@@ -283,7 +283,7 @@ namespace BeldaZa
             // callOnSubscription is true, matching the Changed event. A listener-count handler can
             // be invoked while it is being attached.
             [DebuggerHidden]
-            add => str_toast_speakersPropertyCore.Inner.AddListenerCountChanged(this, str_toast_speakersProperty, value, callOnSubscription: true);
+            add => str_toast_speakersPropertyCore.Inner.AddListenerCountChanged(this, str_toast_speakersProperty, value, InvokeCallback: true);
             [DebuggerHidden]
             remove => str_toast_speakersPropertyCore.Inner.RemoveListenerCountChanged(this, str_toast_speakersProperty, value);
         }

@@ -26,40 +26,40 @@ namespace BeldaZa
             // pair as it stands when editing either side.
             add => LevelMeter_IsEnabledPropertyCore.Inner.AddCoercing(
                 this, LevelMeter_IsEnabledProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
-            // The remove side passes runFirst: false while add passes true. Copy this pairing
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
+            // The remove side passes InvokeCallback: false while add passes true. Copy this pairing
             // exactly when adding a new setting.
             remove => LevelMeter_IsEnabledPropertyCore.Inner.RemoveCoercing(
                 this, LevelMeter_IsEnabledProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         /// <summary>
-        /// Changing is the one kind whose flags are reversed: add passes runFirst: false and remove
+        /// Changing is the one kind whose flags are reversed: add passes InvokeCallback: false and remove
         /// passes true. Keep that reversal when editing it.
         /// </summary>
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> LevelMeter_IsEnabledChanging
         {
-            // The handler is appended last with runFirst: false, unlike the Coercing and Changed
+            // The handler is appended last with InvokeCallback: false, unlike the Coercing and Changed
             // handlers.
             add => LevelMeter_IsEnabledPropertyCore.Inner.AddChanging(
                 this, LevelMeter_IsEnabledProperty,
-                value: value, key: null, runFirst: false, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: false, AddPosition: CallbackAddPosition.Last);
             remove => LevelMeter_IsEnabledPropertyCore.Inner.RemoveChanging(
                 this, LevelMeter_IsEnabledProperty,
-                value: value, key: null, runFirst: true);
+                Handler: value, Parameter: null, InvokeCallback: true);
         }
         /// <summary>
-        /// Changed handlers are appended last and registered with runFirst: true on add, like
+        /// Changed handlers are appended last and registered with InvokeCallback: true on add, like
         /// Coercing.
         /// </summary>
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> LevelMeter_IsEnabledChanged
         {
             add => LevelMeter_IsEnabledPropertyCore.Inner.AddChanged(
                 this, LevelMeter_IsEnabledProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => LevelMeter_IsEnabledPropertyCore.Inner.RemoveChanged(
                 this, LevelMeter_IsEnabledProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         /// <summary>
         /// Reset and Set handlers go directly on the core rather than its Inner, and pass neither
@@ -70,10 +70,10 @@ namespace BeldaZa
             // The handler is appended last. Nothing else sets the order here.
             add => LevelMeter_IsEnabledPropertyCore.AddReset(
                 this,
-                value: value, key: null, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, AddPosition: CallbackAddPosition.Last);
             remove => LevelMeter_IsEnabledPropertyCore.RemoveReset(
                 this,
-                value: value, key: null);
+                Handler: value, Parameter: null);
         }
         /// <summary>
         /// This uses the same core-level path as Reset, so it follows the same ordering rules.
@@ -82,10 +82,10 @@ namespace BeldaZa
         {
             add => LevelMeter_IsEnabledPropertyCore.AddSet(
                 this,
-                value: value, key: null, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, AddPosition: CallbackAddPosition.Last);
             remove => LevelMeter_IsEnabledPropertyCore.RemoveSet(
                 this,
-                value: value, key: null);
+                Handler: value, Parameter: null);
         }
         /// <summary>
         /// ListenerCountChanged uses the Inner path with the same flag pairing as Coercing and
@@ -95,10 +95,10 @@ namespace BeldaZa
         {
             add => LevelMeter_IsEnabledPropertyCore.Inner.AddListenerCountChanged(
                 this, LevelMeter_IsEnabledProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => LevelMeter_IsEnabledPropertyCore.Inner.RemoveListenerCountChanged(
                 this, LevelMeter_IsEnabledProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         /// <summary>
         /// This hides the raw core from debugger views so the setting is not shown twice.
@@ -127,10 +127,10 @@ namespace BeldaZa
         {
             add => VersionNumberTextPropertyCore.Inner.AddCoercing(
                 this, VersionNumberTextProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => VersionNumberTextPropertyCore.Inner.RemoveCoercing(
                 this, VersionNumberTextProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         /// <summary>
         /// The reversed runFirst flags apply here too: false on add, true on remove.
@@ -139,19 +139,19 @@ namespace BeldaZa
         {
             add => VersionNumberTextPropertyCore.Inner.AddChanging(
                 this, VersionNumberTextProperty,
-                value: value, key: null, runFirst: false, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: false, AddPosition: CallbackAddPosition.Last);
             remove => VersionNumberTextPropertyCore.Inner.RemoveChanging(
                 this, VersionNumberTextProperty,
-                value: value, key: null, runFirst: true);
+                Handler: value, Parameter: null, InvokeCallback: true);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> VersionNumberTextChanged
         {
             add => VersionNumberTextPropertyCore.Inner.AddChanged(
                 this, VersionNumberTextProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => VersionNumberTextPropertyCore.Inner.RemoveChanged(
                 this, VersionNumberTextProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         /// <summary>
         /// This goes through the core-level path with no property descriptor.
@@ -160,28 +160,28 @@ namespace BeldaZa
         {
             add => VersionNumberTextPropertyCore.AddReset(
                 this,
-                value: value, key: null, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, AddPosition: CallbackAddPosition.Last);
             remove => VersionNumberTextPropertyCore.RemoveReset(
                 this,
-                value: value, key: null);
+                Handler: value, Parameter: null);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> VersionNumberTextSet
         {
             add => VersionNumberTextPropertyCore.AddSet(
                 this,
-                value: value, key: null, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, AddPosition: CallbackAddPosition.Last);
             remove => VersionNumberTextPropertyCore.RemoveSet(
                 this,
-                value: value, key: null);
+                Handler: value, Parameter: null);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> VersionNumberTextListenerCountChanged
         {
             add => VersionNumberTextPropertyCore.Inner.AddListenerCountChanged(
                 this, VersionNumberTextProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => VersionNumberTextPropertyCore.Inner.RemoveListenerCountChanged(
                 this, VersionNumberTextProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         /// <summary>
         /// The ref access is hidden from the debugger. Writes through it skip SetValue and so raise
@@ -202,10 +202,10 @@ namespace BeldaZa
         {
             add => VersionTextPropertyCore.Inner.AddCoercing(
                 this, VersionTextProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => VersionTextPropertyCore.Inner.RemoveCoercing(
                 this, VersionTextProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         /// <summary>
         /// Changing keeps the reversed flags: false on add, true on remove.
@@ -214,46 +214,46 @@ namespace BeldaZa
         {
             add => VersionTextPropertyCore.Inner.AddChanging(
                 this, VersionTextProperty,
-                value: value, key: null, runFirst: false, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: false, AddPosition: CallbackAddPosition.Last);
             remove => VersionTextPropertyCore.Inner.RemoveChanging(
                 this, VersionTextProperty,
-                value: value, key: null, runFirst: true);
+                Handler: value, Parameter: null, InvokeCallback: true);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> VersionTextChanged
         {
             add => VersionTextPropertyCore.Inner.AddChanged(
                 this, VersionTextProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => VersionTextPropertyCore.Inner.RemoveChanged(
                 this, VersionTextProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> VersionTextReset
         {
             add => VersionTextPropertyCore.AddReset(
                 this,
-                value: value, key: null, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, AddPosition: CallbackAddPosition.Last);
             remove => VersionTextPropertyCore.RemoveReset(
                 this,
-                value: value, key: null);
+                Handler: value, Parameter: null);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> VersionTextSet
         {
             add => VersionTextPropertyCore.AddSet(
                 this,
-                value: value, key: null, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, AddPosition: CallbackAddPosition.Last);
             remove => VersionTextPropertyCore.RemoveSet(
                 this,
-                value: value, key: null);
+                Handler: value, Parameter: null);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> VersionTextListenerCountChanged
         {
             add => VersionTextPropertyCore.Inner.AddListenerCountChanged(
                 this, VersionTextProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => VersionTextPropertyCore.Inner.RemoveListenerCountChanged(
                 this, VersionTextProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         /// <summary>
         /// This returns the storage by reference, so callers act on the field, not a copy.
@@ -275,10 +275,10 @@ namespace BeldaZa
         {
             add => VersionText2PropertyCore.Inner.AddCoercing(
                 this, VersionText2Property,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => VersionText2PropertyCore.Inner.RemoveCoercing(
                 this, VersionText2Property,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         /// <summary>
         /// The reversed runFirst pairing applies here as well.
@@ -287,46 +287,46 @@ namespace BeldaZa
         {
             add => VersionText2PropertyCore.Inner.AddChanging(
                 this, VersionText2Property,
-                value: value, key: null, runFirst: false, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: false, AddPosition: CallbackAddPosition.Last);
             remove => VersionText2PropertyCore.Inner.RemoveChanging(
                 this, VersionText2Property,
-                value: value, key: null, runFirst: true);
+                Handler: value, Parameter: null, InvokeCallback: true);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> VersionText2Changed
         {
             add => VersionText2PropertyCore.Inner.AddChanged(
                 this, VersionText2Property,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => VersionText2PropertyCore.Inner.RemoveChanged(
                 this, VersionText2Property,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> VersionText2Reset
         {
             add => VersionText2PropertyCore.AddReset(
                 this,
-                value: value, key: null, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, AddPosition: CallbackAddPosition.Last);
             remove => VersionText2PropertyCore.RemoveReset(
                 this,
-                value: value, key: null);
+                Handler: value, Parameter: null);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> VersionText2Set
         {
             add => VersionText2PropertyCore.AddSet(
                 this,
-                value: value, key: null, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, AddPosition: CallbackAddPosition.Last);
             remove => VersionText2PropertyCore.RemoveSet(
                 this,
-                value: value, key: null);
+                Handler: value, Parameter: null);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> VersionText2ListenerCountChanged
         {
             add => VersionText2PropertyCore.Inner.AddListenerCountChanged(
                 this, VersionText2Property,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => VersionText2PropertyCore.Inner.RemoveListenerCountChanged(
                 this, VersionText2Property,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         /// <summary>
         /// This is hidden from the debugger and returned by reference.
@@ -347,10 +347,10 @@ namespace BeldaZa
         {
             add => EnableEQPropertyCore.Inner.AddCoercing(
                 this, EnableEQProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => EnableEQPropertyCore.Inner.RemoveCoercing(
                 this, EnableEQProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         /// <summary>
         /// Changing keeps the reversed runFirst flags on add and remove.
@@ -359,46 +359,46 @@ namespace BeldaZa
         {
             add => EnableEQPropertyCore.Inner.AddChanging(
                 this, EnableEQProperty,
-                value: value, key: null, runFirst: false, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: false, AddPosition: CallbackAddPosition.Last);
             remove => EnableEQPropertyCore.Inner.RemoveChanging(
                 this, EnableEQProperty,
-                value: value, key: null, runFirst: true);
+                Handler: value, Parameter: null, InvokeCallback: true);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> EnableEQChanged
         {
             add => EnableEQPropertyCore.Inner.AddChanged(
                 this, EnableEQProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => EnableEQPropertyCore.Inner.RemoveChanged(
                 this, EnableEQProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> EnableEQReset
         {
             add => EnableEQPropertyCore.AddReset(
                 this,
-                value: value, key: null, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, AddPosition: CallbackAddPosition.Last);
             remove => EnableEQPropertyCore.RemoveReset(
                 this,
-                value: value, key: null);
+                Handler: value, Parameter: null);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> EnableEQSet
         {
             add => EnableEQPropertyCore.AddSet(
                 this,
-                value: value, key: null, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, AddPosition: CallbackAddPosition.Last);
             remove => EnableEQPropertyCore.RemoveSet(
                 this,
-                value: value, key: null);
+                Handler: value, Parameter: null);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> EnableEQListenerCountChanged
         {
             add => EnableEQPropertyCore.Inner.AddListenerCountChanged(
                 this, EnableEQProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => EnableEQPropertyCore.Inner.RemoveListenerCountChanged(
                 this, EnableEQProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         /// <summary>
         /// This returns the core by reference. Writes through it raise no notifications.
@@ -419,10 +419,10 @@ namespace BeldaZa
         {
             add => RecordRTAPropertyCore.Inner.AddCoercing(
                 this, RecordRTAProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => RecordRTAPropertyCore.Inner.RemoveCoercing(
                 this, RecordRTAProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         /// <summary>
         /// Changing keeps the reversed runFirst flags.
@@ -431,46 +431,46 @@ namespace BeldaZa
         {
             add => RecordRTAPropertyCore.Inner.AddChanging(
                 this, RecordRTAProperty,
-                value: value, key: null, runFirst: false, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: false, AddPosition: CallbackAddPosition.Last);
             remove => RecordRTAPropertyCore.Inner.RemoveChanging(
                 this, RecordRTAProperty,
-                value: value, key: null, runFirst: true);
+                Handler: value, Parameter: null, InvokeCallback: true);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> RecordRTAChanged
         {
             add => RecordRTAPropertyCore.Inner.AddChanged(
                 this, RecordRTAProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => RecordRTAPropertyCore.Inner.RemoveChanged(
                 this, RecordRTAProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> RecordRTAReset
         {
             add => RecordRTAPropertyCore.AddReset(
                 this,
-                value: value, key: null, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, AddPosition: CallbackAddPosition.Last);
             remove => RecordRTAPropertyCore.RemoveReset(
                 this,
-                value: value, key: null);
+                Handler: value, Parameter: null);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> RecordRTASet
         {
             add => RecordRTAPropertyCore.AddSet(
                 this,
-                value: value, key: null, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, AddPosition: CallbackAddPosition.Last);
             remove => RecordRTAPropertyCore.RemoveSet(
                 this,
-                value: value, key: null);
+                Handler: value, Parameter: null);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> RecordRTAListenerCountChanged
         {
             add => RecordRTAPropertyCore.Inner.AddListenerCountChanged(
                 this, RecordRTAProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => RecordRTAPropertyCore.Inner.RemoveListenerCountChanged(
                 this, RecordRTAProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         /// <summary>
         /// This returns the core by reference and hides it from the debugger.
@@ -492,10 +492,10 @@ namespace BeldaZa
         {
             add => TabButtonEQ_IsCheckedPropertyCore.Inner.AddCoercing(
                 this, TabButtonEQ_IsCheckedProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => TabButtonEQ_IsCheckedPropertyCore.Inner.RemoveCoercing(
                 this, TabButtonEQ_IsCheckedProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         /// <summary>
         /// Changing keeps the reversed runFirst flags: false on add, true on remove.
@@ -504,19 +504,19 @@ namespace BeldaZa
         {
             add => TabButtonEQ_IsCheckedPropertyCore.Inner.AddChanging(
                 this, TabButtonEQ_IsCheckedProperty,
-                value: value, key: null, runFirst: false, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: false, AddPosition: CallbackAddPosition.Last);
             remove => TabButtonEQ_IsCheckedPropertyCore.Inner.RemoveChanging(
                 this, TabButtonEQ_IsCheckedProperty,
-                value: value, key: null, runFirst: true);
+                Handler: value, Parameter: null, InvokeCallback: true);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> TabButtonEQ_IsCheckedChanged
         {
             add => TabButtonEQ_IsCheckedPropertyCore.Inner.AddChanged(
                 this, TabButtonEQ_IsCheckedProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => TabButtonEQ_IsCheckedPropertyCore.Inner.RemoveChanged(
                 this, TabButtonEQ_IsCheckedProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
         /// <summary>
         /// Reset handlers are added at core level and appended last.
@@ -525,19 +525,19 @@ namespace BeldaZa
         {
             add => TabButtonEQ_IsCheckedPropertyCore.AddReset(
                 this,
-                value: value, key: null, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, AddPosition: CallbackAddPosition.Last);
             remove => TabButtonEQ_IsCheckedPropertyCore.RemoveReset(
                 this,
-                value: value, key: null);
+                Handler: value, Parameter: null);
         }
         public event BindableHandler<MainModel, IBindableProperty, PropertyHandlerCallReason> TabButtonEQ_IsCheckedSet
         {
             add => TabButtonEQ_IsCheckedPropertyCore.AddSet(
                 this,
-                value: value, key: null, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, AddPosition: CallbackAddPosition.Last);
             remove => TabButtonEQ_IsCheckedPropertyCore.RemoveSet(
                 this,
-                value: value, key: null);
+                Handler: value, Parameter: null);
         }
         /// <summary>
         /// This keeps the same runFirst pairing as Coercing and Changed.
@@ -546,10 +546,10 @@ namespace BeldaZa
         {
             add => TabButtonEQ_IsCheckedPropertyCore.Inner.AddListenerCountChanged(
                 this, TabButtonEQ_IsCheckedProperty,
-                value: value, key: null, runFirst: true, position: CallbackAddPosition.Last);
+                Handler: value, Parameter: null, InvokeCallback: true, AddPosition: CallbackAddPosition.Last);
             remove => TabButtonEQ_IsCheckedPropertyCore.Inner.RemoveListenerCountChanged(
                 this, TabButtonEQ_IsCheckedProperty,
-                value: value, key: null, runFirst: false);
+                Handler: value, Parameter: null, InvokeCallback: false);
         }
     }
 }

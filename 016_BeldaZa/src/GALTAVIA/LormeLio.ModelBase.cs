@@ -30,9 +30,9 @@ namespace GALTAVIA
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> MainProfileMenu_SelectedIndexCoercing
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.MainProfileMenu_SelectedIndexPropertyCore.Inner.AddCoercing(this, this.MainProfileMenu_SelectedIndexProperty, value);
+            add => this.MainProfileMenu_SelectedIndexPropertyCore.Inner.AddCoercing(this, MainProfileMenu_SelectedIndexProperty, value);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.MainProfileMenu_SelectedIndexPropertyCore.Inner.RemoveCoercing(this, this.MainProfileMenu_SelectedIndexProperty, value);
+            remove => this.MainProfileMenu_SelectedIndexPropertyCore.Inner.RemoveCoercing(this, MainProfileMenu_SelectedIndexProperty, value);
         }
         
         /// <summary>
@@ -42,17 +42,17 @@ namespace GALTAVIA
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> MainProfileMenu_SelectedIndexChanging
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.MainProfileMenu_SelectedIndexPropertyCore.Inner.AddChanging(this, this.MainProfileMenu_SelectedIndexProperty, value, null, false);
+            add => this.MainProfileMenu_SelectedIndexPropertyCore.Inner.AddChanging(this, MainProfileMenu_SelectedIndexProperty, value, null, false);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.MainProfileMenu_SelectedIndexPropertyCore.Inner.RemoveChanging(this, this.MainProfileMenu_SelectedIndexProperty, value, null, true);
+            remove => this.MainProfileMenu_SelectedIndexPropertyCore.Inner.RemoveChanging(this, MainProfileMenu_SelectedIndexProperty, value, null, true);
         }
         
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> MainProfileMenu_SelectedIndexChanged
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.MainProfileMenu_SelectedIndexPropertyCore.Inner.AddChanged(this, this.MainProfileMenu_SelectedIndexProperty, value);
+            add => this.MainProfileMenu_SelectedIndexPropertyCore.Inner.AddChanged(this, MainProfileMenu_SelectedIndexProperty, value);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.MainProfileMenu_SelectedIndexPropertyCore.Inner.RemoveChanged(this, this.MainProfileMenu_SelectedIndexProperty, value);
+            remove => this.MainProfileMenu_SelectedIndexPropertyCore.Inner.RemoveChanged(this, MainProfileMenu_SelectedIndexProperty, value);
         }
         
         /// <summary>
@@ -86,9 +86,9 @@ namespace GALTAVIA
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> MainProfileMenu_SelectedIndexListenerCountChanged
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.MainProfileMenu_SelectedIndexPropertyCore.Inner.AddListenerCountChanged(this, this.MainProfileMenu_SelectedIndexProperty, value);
+            add => this.MainProfileMenu_SelectedIndexPropertyCore.Inner.AddListenerCountChanged(this, MainProfileMenu_SelectedIndexProperty, value);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.MainProfileMenu_SelectedIndexPropertyCore.Inner.RemoveListenerCountChanged(this, this.MainProfileMenu_SelectedIndexProperty, value);
+            remove => this.MainProfileMenu_SelectedIndexPropertyCore.Inner.RemoveListenerCountChanged(this, MainProfileMenu_SelectedIndexProperty, value);
         }
         
         /// <summary>
@@ -117,9 +117,9 @@ namespace GALTAVIA
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> MainProfileMenu_SelectedItemCoercing
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.MainProfileMenu_SelectedItemPropertyCore.Inner.AddCoercing(this, this.MainProfileMenu_SelectedItemProperty, value);
+            add => this.MainProfileMenu_SelectedItemPropertyCore.Inner.AddCoercing(this, MainProfileMenu_SelectedItemProperty, value);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.MainProfileMenu_SelectedItemPropertyCore.Inner.RemoveCoercing(this, this.MainProfileMenu_SelectedItemProperty, value);
+            remove => this.MainProfileMenu_SelectedItemPropertyCore.Inner.RemoveCoercing(this, MainProfileMenu_SelectedItemProperty, value);
         }
         
         /// <summary>
@@ -129,17 +129,17 @@ namespace GALTAVIA
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> MainProfileMenu_SelectedItemChanging
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.MainProfileMenu_SelectedItemPropertyCore.Inner.AddChanging(this, this.MainProfileMenu_SelectedItemProperty, value, null, false);
+            add => this.MainProfileMenu_SelectedItemPropertyCore.Inner.AddChanging(this, MainProfileMenu_SelectedItemProperty, value, null, false);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.MainProfileMenu_SelectedItemPropertyCore.Inner.RemoveChanging(this, this.MainProfileMenu_SelectedItemProperty, value, null, true);
+            remove => this.MainProfileMenu_SelectedItemPropertyCore.Inner.RemoveChanging(this, MainProfileMenu_SelectedItemProperty, value, null, true);
         }
         
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> MainProfileMenu_SelectedItemChanged
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.MainProfileMenu_SelectedItemPropertyCore.Inner.AddChanged(this, this.MainProfileMenu_SelectedItemProperty, value);
+            add => this.MainProfileMenu_SelectedItemPropertyCore.Inner.AddChanged(this, MainProfileMenu_SelectedItemProperty, value);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.MainProfileMenu_SelectedItemPropertyCore.Inner.RemoveChanged(this, this.MainProfileMenu_SelectedItemProperty, value);
+            remove => this.MainProfileMenu_SelectedItemPropertyCore.Inner.RemoveChanged(this, MainProfileMenu_SelectedItemProperty, value);
         }
         
         /// <summary>
@@ -164,9 +164,9 @@ namespace GALTAVIA
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> MainProfileMenu_SelectedItemListenerCountChanged
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.MainProfileMenu_SelectedItemPropertyCore.Inner.AddListenerCountChanged(this, this.MainProfileMenu_SelectedItemProperty, value);
+            add => this.MainProfileMenu_SelectedItemPropertyCore.Inner.AddListenerCountChanged(this, MainProfileMenu_SelectedItemProperty, value);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.MainProfileMenu_SelectedItemPropertyCore.Inner.RemoveListenerCountChanged(this, this.MainProfileMenu_SelectedItemProperty, value);
+            remove => this.MainProfileMenu_SelectedItemPropertyCore.Inner.RemoveListenerCountChanged(this, MainProfileMenu_SelectedItemProperty, value);
         }
         
         /// <summary>
@@ -217,9 +217,9 @@ namespace GALTAVIA
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> About_ClickListenerCountChanged
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.About_ClickPropertyCore.Inner.AddListenerCountChanged(this, this.About_ClickProperty, value);
+            add => this.About_ClickPropertyCore.Inner.AddListenerCountChanged(this, About_ClickProperty, value);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.About_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, this.About_ClickProperty, value);
+            remove => this.About_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, About_ClickProperty, value);
         }
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -258,9 +258,9 @@ namespace GALTAVIA
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> MainProfileMenu_ItemClickListenerCountChanged
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.MainProfileMenu_ItemClickPropertyCore.Inner.AddListenerCountChanged(this, this.MainProfileMenu_ItemClickProperty, value);
+            add => this.MainProfileMenu_ItemClickPropertyCore.Inner.AddListenerCountChanged(this, MainProfileMenu_ItemClickProperty, value);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.MainProfileMenu_ItemClickPropertyCore.Inner.RemoveListenerCountChanged(this, this.MainProfileMenu_ItemClickProperty, value);
+            remove => this.MainProfileMenu_ItemClickPropertyCore.Inner.RemoveListenerCountChanged(this, MainProfileMenu_ItemClickProperty, value);
         }
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -293,9 +293,9 @@ namespace GALTAVIA
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> MainProfileMenu_AddItemClickListenerCountChanged
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.MainProfileMenu_AddItemClickPropertyCore.Inner.AddListenerCountChanged(this, this.MainProfileMenu_AddItemClickProperty, value);
+            add => this.MainProfileMenu_AddItemClickPropertyCore.Inner.AddListenerCountChanged(this, MainProfileMenu_AddItemClickProperty, value);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.MainProfileMenu_AddItemClickPropertyCore.Inner.RemoveListenerCountChanged(this, this.MainProfileMenu_AddItemClickProperty, value);
+            remove => this.MainProfileMenu_AddItemClickPropertyCore.Inner.RemoveListenerCountChanged(this, MainProfileMenu_AddItemClickProperty, value);
         }
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -335,9 +335,9 @@ namespace GALTAVIA
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> MainProfileMenu_EditItemClickListenerCountChanged
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.MainProfileMenu_EditItemClickPropertyCore.Inner.AddListenerCountChanged(this, this.MainProfileMenu_EditItemClickProperty, value);
+            add => this.MainProfileMenu_EditItemClickPropertyCore.Inner.AddListenerCountChanged(this, MainProfileMenu_EditItemClickProperty, value);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.MainProfileMenu_EditItemClickPropertyCore.Inner.RemoveListenerCountChanged(this, this.MainProfileMenu_EditItemClickProperty, value);
+            remove => this.MainProfileMenu_EditItemClickPropertyCore.Inner.RemoveListenerCountChanged(this, MainProfileMenu_EditItemClickProperty, value);
         }
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -371,9 +371,9 @@ namespace GALTAVIA
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> MainProfileMenu_EditItemClick2ListenerCountChanged
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.MainProfileMenu_EditItemClick2PropertyCore.Inner.AddListenerCountChanged(this, this.MainProfileMenu_EditItemClick2Property, value);
+            add => this.MainProfileMenu_EditItemClick2PropertyCore.Inner.AddListenerCountChanged(this, MainProfileMenu_EditItemClick2Property, value);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.MainProfileMenu_EditItemClick2PropertyCore.Inner.RemoveListenerCountChanged(this, this.MainProfileMenu_EditItemClick2Property, value);
+            remove => this.MainProfileMenu_EditItemClick2PropertyCore.Inner.RemoveListenerCountChanged(this, MainProfileMenu_EditItemClick2Property, value);
         }
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -407,9 +407,9 @@ namespace GALTAVIA
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> ResetProfile_ClickListenerCountChanged
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.ResetProfile_ClickPropertyCore.Inner.AddListenerCountChanged(this, this.ResetProfile_ClickProperty, value);
+            add => this.ResetProfile_ClickPropertyCore.Inner.AddListenerCountChanged(this, ResetProfile_ClickProperty, value);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.ResetProfile_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, this.ResetProfile_ClickProperty, value);
+            remove => this.ResetProfile_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, ResetProfile_ClickProperty, value);
         }
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -442,9 +442,9 @@ namespace GALTAVIA
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> ResetAll_ClickListenerCountChanged
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.ResetAll_ClickPropertyCore.Inner.AddListenerCountChanged(this, this.ResetAll_ClickProperty, value);
+            add => this.ResetAll_ClickPropertyCore.Inner.AddListenerCountChanged(this, ResetAll_ClickProperty, value);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.ResetAll_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, this.ResetAll_ClickProperty, value);
+            remove => this.ResetAll_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, ResetAll_ClickProperty, value);
         }
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -478,9 +478,9 @@ namespace GALTAVIA
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> MessagePopupCloseButton_ClickListenerCountChanged
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.MessagePopupCloseButton_ClickPropertyCore.Inner.AddListenerCountChanged(this, this.MessagePopupCloseButton_ClickProperty, value);
+            add => this.MessagePopupCloseButton_ClickPropertyCore.Inner.AddListenerCountChanged(this, MessagePopupCloseButton_ClickProperty, value);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.MessagePopupCloseButton_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, this.MessagePopupCloseButton_ClickProperty, value);
+            remove => this.MessagePopupCloseButton_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, MessagePopupCloseButton_ClickProperty, value);
         }
         
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -505,9 +505,9 @@ namespace GALTAVIA
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> MessagePopup_IsVisibleCoercing
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.MessagePopup_IsVisiblePropertyCore.Inner.AddCoercing(this, this.MessagePopup_IsVisibleProperty, value);
+            add => this.MessagePopup_IsVisiblePropertyCore.Inner.AddCoercing(this, MessagePopup_IsVisibleProperty, value);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.MessagePopup_IsVisiblePropertyCore.Inner.RemoveCoercing(this, this.MessagePopup_IsVisibleProperty, value);
+            remove => this.MessagePopup_IsVisiblePropertyCore.Inner.RemoveCoercing(this, MessagePopup_IsVisibleProperty, value);
         }
         
         /// <summary>
@@ -516,17 +516,17 @@ namespace GALTAVIA
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> MessagePopup_IsVisibleChanging
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.MessagePopup_IsVisiblePropertyCore.Inner.AddChanging(this, this.MessagePopup_IsVisibleProperty, value, null, false);
+            add => this.MessagePopup_IsVisiblePropertyCore.Inner.AddChanging(this, MessagePopup_IsVisibleProperty, value, null, false);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.MessagePopup_IsVisiblePropertyCore.Inner.RemoveChanging(this, this.MessagePopup_IsVisibleProperty, value, null, true);
+            remove => this.MessagePopup_IsVisiblePropertyCore.Inner.RemoveChanging(this, MessagePopup_IsVisibleProperty, value, null, true);
         }
         
         public event global::Brinenia.Framework.BindableHandler<global::GALTAVIA.ModelBase, global::Brinenia.Framework.IBindableProperty, global::Brinenia.Framework.PropertyHandlerCallReason> MessagePopup_IsVisibleChanged
         {
             [global::System.Diagnostics.DebuggerHidden]
-            add => this.MessagePopup_IsVisiblePropertyCore.Inner.AddChanged(this, this.MessagePopup_IsVisibleProperty, value);
+            add => this.MessagePopup_IsVisiblePropertyCore.Inner.AddChanged(this, MessagePopup_IsVisibleProperty, value);
             [global::System.Diagnostics.DebuggerHidden]
-            remove => this.MessagePopup_IsVisiblePropertyCore.Inner.RemoveChanged(this, this.MessagePopup_IsVisibleProperty, value);
+            remove => this.MessagePopup_IsVisiblePropertyCore.Inner.RemoveChanged(this, MessagePopup_IsVisibleProperty, value);
         }
         
         /// <summary>

@@ -35,14 +35,14 @@ namespace GALTAVIA
                 // registration in this file does the opposite. Keep each add and its matching
                 // remove paired exactly as written, because the core receives these flags and they
                 // differ from the usual pattern.
-                this.EditProfileName_ProfileAliasPropertyCore.Inner.AddChanging(this, this.EditProfileName_ProfileAliasProperty, value, null, false, CallbackAddPosition.Last);
+                this.EditProfileName_ProfileAliasPropertyCore.Inner.AddChanging(this, EditProfileName_ProfileAliasProperty, value, null, false, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
                 // Mirrors the flags of the add above, inverted. The delegate and the property
                 // handle must match the ones given to AddChanging.
-                this.EditProfileName_ProfileAliasPropertyCore.Inner.RemoveChanging(this, this.EditProfileName_ProfileAliasProperty, value, null, true);
+                this.EditProfileName_ProfileAliasPropertyCore.Inner.RemoveChanging(this, EditProfileName_ProfileAliasProperty, value, null, true);
             }
         }
         
@@ -54,12 +54,12 @@ namespace GALTAVIA
                 // CallbackAddPosition.Last appends the handler, so it runs after handlers that
                 // subscribed earlier. Subscription order therefore controls the order in which
                 // handlers run.
-                this.EditProfileName_ProfileAliasPropertyCore.Inner.AddChanged(this, this.EditProfileName_ProfileAliasProperty, value, null, true, CallbackAddPosition.Last);
+                this.EditProfileName_ProfileAliasPropertyCore.Inner.AddChanged(this, EditProfileName_ProfileAliasProperty, value, null, true, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.EditProfileName_ProfileAliasPropertyCore.Inner.RemoveChanged(this, this.EditProfileName_ProfileAliasProperty, value, null, false);
+                this.EditProfileName_ProfileAliasPropertyCore.Inner.RemoveChanged(this, EditProfileName_ProfileAliasProperty, value, null, false);
             }
         }
         
@@ -102,12 +102,12 @@ namespace GALTAVIA
             {
                 // Raised when the number of subscribers changes. Subscribing to it from inside a
                 // handler of that same count event can therefore re-enter it.
-                this.EditProfileName_ProfileAliasPropertyCore.Inner.AddListenerCountChanged(this, this.EditProfileName_ProfileAliasProperty, value, null, true, CallbackAddPosition.Last);
+                this.EditProfileName_ProfileAliasPropertyCore.Inner.AddListenerCountChanged(this, EditProfileName_ProfileAliasProperty, value, null, true, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.EditProfileName_ProfileAliasPropertyCore.Inner.RemoveListenerCountChanged(this, this.EditProfileName_ProfileAliasProperty, value, null, false);
+                this.EditProfileName_ProfileAliasPropertyCore.Inner.RemoveListenerCountChanged(this, EditProfileName_ProfileAliasProperty, value, null, false);
             }
         }
         /// <summary>
@@ -126,12 +126,12 @@ namespace GALTAVIA
             add
             {
                 // Coercing uses the add-true, remove-false flag pair, unlike Changing.
-                this.EditProfileName_TextPropertyCore.Inner.AddCoercing(this, this.EditProfileName_TextProperty, value, null, true, CallbackAddPosition.Last);
+                this.EditProfileName_TextPropertyCore.Inner.AddCoercing(this, EditProfileName_TextProperty, value, null, true, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.EditProfileName_TextPropertyCore.Inner.RemoveCoercing(this, this.EditProfileName_TextProperty, value, null, false);
+                this.EditProfileName_TextPropertyCore.Inner.RemoveCoercing(this, EditProfileName_TextProperty, value, null, false);
             }
         }
         
@@ -140,12 +140,12 @@ namespace GALTAVIA
             [DebuggerHidden]
             add
             {
-                this.EditProfileName_TextPropertyCore.Inner.AddChanging(this, this.EditProfileName_TextProperty, value, null, false, CallbackAddPosition.Last);
+                this.EditProfileName_TextPropertyCore.Inner.AddChanging(this, EditProfileName_TextProperty, value, null, false, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.EditProfileName_TextPropertyCore.Inner.RemoveChanging(this, this.EditProfileName_TextProperty, value, null, true);
+                this.EditProfileName_TextPropertyCore.Inner.RemoveChanging(this, EditProfileName_TextProperty, value, null, true);
             }
         }
         
@@ -154,12 +154,12 @@ namespace GALTAVIA
             [DebuggerHidden]
             add
             {
-                this.EditProfileName_TextPropertyCore.Inner.AddChanged(this, this.EditProfileName_TextProperty, value, null, true, CallbackAddPosition.Last);
+                this.EditProfileName_TextPropertyCore.Inner.AddChanged(this, EditProfileName_TextProperty, value, null, true, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.EditProfileName_TextPropertyCore.Inner.RemoveChanged(this, this.EditProfileName_TextProperty, value, null, false);
+                this.EditProfileName_TextPropertyCore.Inner.RemoveChanged(this, EditProfileName_TextProperty, value, null, false);
             }
         }
         
@@ -196,12 +196,12 @@ namespace GALTAVIA
             [DebuggerHidden]
             add
             {
-                this.EditProfileName_TextPropertyCore.Inner.AddListenerCountChanged(this, this.EditProfileName_TextProperty, value, null, true, CallbackAddPosition.Last);
+                this.EditProfileName_TextPropertyCore.Inner.AddListenerCountChanged(this, EditProfileName_TextProperty, value, null, true, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.EditProfileName_TextPropertyCore.Inner.RemoveListenerCountChanged(this, this.EditProfileName_TextProperty, value, null, false);
+                this.EditProfileName_TextPropertyCore.Inner.RemoveListenerCountChanged(this, EditProfileName_TextProperty, value, null, false);
             }
         }
         /// <summary>
@@ -236,12 +236,12 @@ namespace GALTAVIA
             [DebuggerHidden]
             add
             {
-                this.EditProfileCancel_ClickPropertyCore.Inner.AddListenerCountChanged(this, this.EditProfileCancel_ClickProperty, value, null, true, CallbackAddPosition.Last);
+                this.EditProfileCancel_ClickPropertyCore.Inner.AddListenerCountChanged(this, EditProfileCancel_ClickProperty, value, null, true, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.EditProfileCancel_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, this.EditProfileCancel_ClickProperty, value, null, false);
+                this.EditProfileCancel_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, EditProfileCancel_ClickProperty, value, null, false);
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -266,12 +266,12 @@ namespace GALTAVIA
             [DebuggerHidden]
             add
             {
-                this.EditProfileDelete_ClickPropertyCore.Inner.AddListenerCountChanged(this, this.EditProfileDelete_ClickProperty, value, null, true, CallbackAddPosition.Last);
+                this.EditProfileDelete_ClickPropertyCore.Inner.AddListenerCountChanged(this, EditProfileDelete_ClickProperty, value, null, true, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.EditProfileDelete_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, this.EditProfileDelete_ClickProperty, value, null, false);
+                this.EditProfileDelete_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, EditProfileDelete_ClickProperty, value, null, false);
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -296,12 +296,12 @@ namespace GALTAVIA
             [DebuggerHidden]
             add
             {
-                this.EditProfileOk_ClickPropertyCore.Inner.AddListenerCountChanged(this, this.EditProfileOk_ClickProperty, value, null, true, CallbackAddPosition.Last);
+                this.EditProfileOk_ClickPropertyCore.Inner.AddListenerCountChanged(this, EditProfileOk_ClickProperty, value, null, true, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.EditProfileOk_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, this.EditProfileOk_ClickProperty, value, null, false);
+                this.EditProfileOk_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, EditProfileOk_ClickProperty, value, null, false);
             }
         }
         /// <summary>
@@ -319,12 +319,12 @@ namespace GALTAVIA
             [DebuggerHidden]
             add
             {
-                this.EditProfileOk_IsEnabledPropertyCore.Inner.AddCoercing(this, this.EditProfileOk_IsEnabledProperty, value, null, true, CallbackAddPosition.Last);
+                this.EditProfileOk_IsEnabledPropertyCore.Inner.AddCoercing(this, EditProfileOk_IsEnabledProperty, value, null, true, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.EditProfileOk_IsEnabledPropertyCore.Inner.RemoveCoercing(this, this.EditProfileOk_IsEnabledProperty, value, null, false);
+                this.EditProfileOk_IsEnabledPropertyCore.Inner.RemoveCoercing(this, EditProfileOk_IsEnabledProperty, value, null, false);
             }
         }
         
@@ -335,12 +335,12 @@ namespace GALTAVIA
             {
                 // Same inverted flag pair as the other Changing events: false on add, true on
                 // remove.
-                this.EditProfileOk_IsEnabledPropertyCore.Inner.AddChanging(this, this.EditProfileOk_IsEnabledProperty, value, null, false, CallbackAddPosition.Last);
+                this.EditProfileOk_IsEnabledPropertyCore.Inner.AddChanging(this, EditProfileOk_IsEnabledProperty, value, null, false, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.EditProfileOk_IsEnabledPropertyCore.Inner.RemoveChanging(this, this.EditProfileOk_IsEnabledProperty, value, null, true);
+                this.EditProfileOk_IsEnabledPropertyCore.Inner.RemoveChanging(this, EditProfileOk_IsEnabledProperty, value, null, true);
             }
         }
         
@@ -349,12 +349,12 @@ namespace GALTAVIA
             [DebuggerHidden]
             add
             {
-                this.EditProfileOk_IsEnabledPropertyCore.Inner.AddChanged(this, this.EditProfileOk_IsEnabledProperty, value, null, true, CallbackAddPosition.Last);
+                this.EditProfileOk_IsEnabledPropertyCore.Inner.AddChanged(this, EditProfileOk_IsEnabledProperty, value, null, true, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.EditProfileOk_IsEnabledPropertyCore.Inner.RemoveChanged(this, this.EditProfileOk_IsEnabledProperty, value, null, false);
+                this.EditProfileOk_IsEnabledPropertyCore.Inner.RemoveChanged(this, EditProfileOk_IsEnabledProperty, value, null, false);
             }
         }
         
@@ -391,12 +391,12 @@ namespace GALTAVIA
             [DebuggerHidden]
             add
             {
-                this.EditProfileOk_IsEnabledPropertyCore.Inner.AddListenerCountChanged(this, this.EditProfileOk_IsEnabledProperty, value, null, true, CallbackAddPosition.Last);
+                this.EditProfileOk_IsEnabledPropertyCore.Inner.AddListenerCountChanged(this, EditProfileOk_IsEnabledProperty, value, null, true, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.EditProfileOk_IsEnabledPropertyCore.Inner.RemoveListenerCountChanged(this, this.EditProfileOk_IsEnabledProperty, value, null, false);
+                this.EditProfileOk_IsEnabledPropertyCore.Inner.RemoveListenerCountChanged(this, EditProfileOk_IsEnabledProperty, value, null, false);
             }
         }
         /// <summary>
@@ -425,12 +425,12 @@ namespace GALTAVIA
             [DebuggerHidden]
             add
             {
-                this.DeleteProfileYes_ClickPropertyCore.Inner.AddListenerCountChanged(this, this.DeleteProfileYes_ClickProperty, value, null, true, CallbackAddPosition.Last);
+                this.DeleteProfileYes_ClickPropertyCore.Inner.AddListenerCountChanged(this, DeleteProfileYes_ClickProperty, value, null, true, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.DeleteProfileYes_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, this.DeleteProfileYes_ClickProperty, value, null, false);
+                this.DeleteProfileYes_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, DeleteProfileYes_ClickProperty, value, null, false);
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -455,12 +455,12 @@ namespace GALTAVIA
             [DebuggerHidden]
             add
             {
-                this.DeleteProfileNo_ClickPropertyCore.Inner.AddListenerCountChanged(this, this.DeleteProfileNo_ClickProperty, value, null, true, CallbackAddPosition.Last);
+                this.DeleteProfileNo_ClickPropertyCore.Inner.AddListenerCountChanged(this, DeleteProfileNo_ClickProperty, value, null, true, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.DeleteProfileNo_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, this.DeleteProfileNo_ClickProperty, value, null, false);
+                this.DeleteProfileNo_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, DeleteProfileNo_ClickProperty, value, null, false);
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -485,12 +485,12 @@ namespace GALTAVIA
             [DebuggerHidden]
             add
             {
-                this.ResetProfileYes_ClickPropertyCore.Inner.AddListenerCountChanged(this, this.ResetProfileYes_ClickProperty, value, null, true, CallbackAddPosition.Last);
+                this.ResetProfileYes_ClickPropertyCore.Inner.AddListenerCountChanged(this, ResetProfileYes_ClickProperty, value, null, true, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.ResetProfileYes_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, this.ResetProfileYes_ClickProperty, value, null, false);
+                this.ResetProfileYes_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, ResetProfileYes_ClickProperty, value, null, false);
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -515,12 +515,12 @@ namespace GALTAVIA
             [DebuggerHidden]
             add
             {
-                this.ResetProfileNo_ClickPropertyCore.Inner.AddListenerCountChanged(this, this.ResetProfileNo_ClickProperty, value, null, true, CallbackAddPosition.Last);
+                this.ResetProfileNo_ClickPropertyCore.Inner.AddListenerCountChanged(this, ResetProfileNo_ClickProperty, value, null, true, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.ResetProfileNo_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, this.ResetProfileNo_ClickProperty, value, null, false);
+                this.ResetProfileNo_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, ResetProfileNo_ClickProperty, value, null, false);
             }
         }
         /// <summary>
@@ -548,12 +548,12 @@ namespace GALTAVIA
             [DebuggerHidden]
             add
             {
-                this.ResetAllYes_ClickPropertyCore.Inner.AddListenerCountChanged(this, this.ResetAllYes_ClickProperty, value, null, true, CallbackAddPosition.Last);
+                this.ResetAllYes_ClickPropertyCore.Inner.AddListenerCountChanged(this, ResetAllYes_ClickProperty, value, null, true, CallbackAddPosition.Last);
             }
             [DebuggerHidden]
             remove
             {
-                this.ResetAllYes_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, this.ResetAllYes_ClickProperty, value, null, false);
+                this.ResetAllYes_ClickPropertyCore.Inner.RemoveListenerCountChanged(this, ResetAllYes_ClickProperty, value, null, false);
             }
         }
         
