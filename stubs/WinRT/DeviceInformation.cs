@@ -31,6 +31,14 @@ namespace Windows.Devices.Enumeration
 
         public DeviceInformationKind Kind { get; internal set; }
 
+        public bool IsEnabled { get; internal set; }
+
+        public bool IsDefault { get; internal set; }
+
+        public EnclosureLocation EnclosureLocation { get; internal set; }
+
+        public DeviceInformationPairing Pairing { get; internal set; }
+
         public static Task<DeviceInformationCollection> FindAllAsync(string aqsFilter)
         {
             return Task.FromResult(new DeviceInformationCollection());
@@ -40,6 +48,47 @@ namespace Windows.Devices.Enumeration
         {
             return new DeviceWatcher();
         }
+    }
+
+    public enum Panel
+    {
+        Unknown,
+        Front,
+        Back,
+        Top,
+        Bottom,
+        Left,
+        Right,
+    }
+
+    public sealed class EnclosureLocation
+    {
+        public bool InDock { get; internal set; }
+
+        public bool InLid { get; internal set; }
+
+        public Panel Panel { get; internal set; }
+
+        public uint RotationAngleInDegreesClockwise { get; internal set; }
+
+        public int Ordinal { get; internal set; }
+    }
+
+    public enum DevicePairingProtectionLevel
+    {
+        Default,
+        None,
+        Encryption,
+        EncryptionAndAuthentication,
+    }
+
+    public sealed class DeviceInformationPairing
+    {
+        public bool CanPair { get; internal set; }
+
+        public bool IsPaired { get; internal set; }
+
+        public DevicePairingProtectionLevel ProtectionLevel { get; internal set; }
     }
 
     public sealed class DeviceInformationCollection : IReadOnlyList<DeviceInformation>

@@ -29,7 +29,7 @@ namespace BeldaZa
                 Property: VOICESlider_MinimumProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             // Remove passes the same owner and property as add. A handler added for another owner
             // or property would not match this call.
@@ -88,7 +88,7 @@ namespace BeldaZa
                 Property: VOICESlider_MinimumProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => VOICESlider_MinimumPropertyCore.Inner.RemoveListenerCountChanged(
                 Owner: this,
@@ -129,7 +129,7 @@ namespace BeldaZa
                 Property: VOICESlider_MaximumProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => VOICESlider_MaximumPropertyCore.Inner.RemoveCoercing(
                 Owner: this,
@@ -151,7 +151,7 @@ namespace BeldaZa
                 Property: VOICESlider_MaximumProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: default,
+                InvokeCallback: default,
                 AddPosition: CallbackAddPosition.Last);
             // Unlike the other remove accessors, this one passes its arguments by position and
             // adds null and true as the fourth and fifth. Keep those two values when editing, and
@@ -176,7 +176,7 @@ namespace BeldaZa
                 Property: VOICESlider_MaximumProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => VOICESlider_MaximumPropertyCore.Inner.RemoveChanged(
                 Owner: this,
@@ -231,7 +231,7 @@ namespace BeldaZa
                 Property: VOICESlider_MaximumProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => VOICESlider_MaximumPropertyCore.Inner.RemoveListenerCountChanged(
                 Owner: this,
@@ -268,7 +268,7 @@ namespace BeldaZa
                 Property: VOICESlider_ValuePercentageTextProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => VOICESlider_ValuePercentageTextPropertyCore.Inner.RemoveCoercing(
                 Owner: this,
@@ -288,7 +288,7 @@ namespace BeldaZa
                 Property: VOICESlider_ValuePercentageTextProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: default,
+                InvokeCallback: default,
                 AddPosition: CallbackAddPosition.Last);
             // Same positional remove as the other Changing events: the null and true arguments
             // come after the handler. Keep them in this order, since the call does not use names.
@@ -312,7 +312,7 @@ namespace BeldaZa
                 Property: VOICESlider_ValuePercentageTextProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => VOICESlider_ValuePercentageTextPropertyCore.Inner.RemoveChanged(
                 Owner: this,
@@ -366,7 +366,7 @@ namespace BeldaZa
                 Property: VOICESlider_ValuePercentageTextProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => VOICESlider_ValuePercentageTextPropertyCore.Inner.RemoveListenerCountChanged(
                 Owner: this,
@@ -404,7 +404,7 @@ namespace BeldaZa
                 Property: SURROUNDSlider_ValueProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_ValuePropertyCore.Inner.RemoveCoercing(
                 Owner: this,
@@ -424,7 +424,7 @@ namespace BeldaZa
                 Property: SURROUNDSlider_ValueProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: default,
+                InvokeCallback: default,
                 AddPosition: CallbackAddPosition.Last);
             // Positional remove with null and true after the handler, matching the other Changing
             // removes in this class. Keep the argument order as it is.
@@ -447,7 +447,7 @@ namespace BeldaZa
                 Property: SURROUNDSlider_ValueProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_ValuePropertyCore.Inner.RemoveChanged(
                 Owner: this,
@@ -500,7 +500,7 @@ namespace BeldaZa
                 Property: SURROUNDSlider_ValueProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_ValuePropertyCore.Inner.RemoveListenerCountChanged(
                 Owner: this,
@@ -538,7 +538,7 @@ namespace BeldaZa
                 Property: SURROUNDSlider_MinimumProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_MinimumPropertyCore.Inner.RemoveCoercing(
                 Owner: this,
@@ -558,7 +558,7 @@ namespace BeldaZa
                 Property: SURROUNDSlider_MinimumProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: default,
+                InvokeCallback: default,
                 AddPosition: CallbackAddPosition.Last);
             // Positional remove with the extra null and true arguments, like every Changing remove
             // here. The argument order must match RemoveChanging's signature.
@@ -581,7 +581,7 @@ namespace BeldaZa
                 Property: SURROUNDSlider_MinimumProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_MinimumPropertyCore.Inner.RemoveChanged(
                 Owner: this,
@@ -634,7 +634,7 @@ namespace BeldaZa
                 Property: SURROUNDSlider_MinimumProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_MinimumPropertyCore.Inner.RemoveListenerCountChanged(
                 Owner: this,
@@ -670,7 +670,7 @@ namespace BeldaZa
                 Property: SURROUNDSlider_MaximumProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_MaximumPropertyCore.Inner.RemoveCoercing(
                 Owner: this,
@@ -690,7 +690,7 @@ namespace BeldaZa
                 Property: SURROUNDSlider_MaximumProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: default,
+                InvokeCallback: default,
                 AddPosition: CallbackAddPosition.Last);
             // Same positional remove pattern as the other Changing events: null and true follow
             // the handler.
@@ -713,7 +713,7 @@ namespace BeldaZa
                 Property: SURROUNDSlider_MaximumProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_MaximumPropertyCore.Inner.RemoveChanged(
                 Owner: this,
@@ -766,7 +766,7 @@ namespace BeldaZa
                 Property: SURROUNDSlider_MaximumProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_MaximumPropertyCore.Inner.RemoveListenerCountChanged(
                 Owner: this,
@@ -801,7 +801,7 @@ namespace BeldaZa
                 Property: SURROUNDSlider_ValuePercentageTextProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_ValuePercentageTextPropertyCore.Inner.RemoveCoercing(
                 Owner: this,
@@ -821,7 +821,7 @@ namespace BeldaZa
                 Property: SURROUNDSlider_ValuePercentageTextProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: default,
+                InvokeCallback: default,
                 AddPosition: CallbackAddPosition.Last);
             // Positional remove with null and true, kept the same as the other Changing removes in
             // this class.
@@ -844,7 +844,7 @@ namespace BeldaZa
                 Property: SURROUNDSlider_ValuePercentageTextProperty,
                 Handler: value,
                 Parameter: default,
-                invokeOnReset: true,
+                InvokeCallback: true,
                 AddPosition: CallbackAddPosition.Last);
             remove => SURROUNDSlider_ValuePercentageTextPropertyCore.Inner.RemoveChanged(
                 Owner: this,

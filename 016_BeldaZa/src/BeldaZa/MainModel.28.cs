@@ -13,7 +13,7 @@ namespace BeldaZa
         /// </summary>
         /// <value>The identifier for the <see cref="str_toast_ok"/> dependency property.</value>
         public static BindableProperty<string> str_toast_okProperty =
-            BindableProperty<string>.Register<MainModel>(nameof(str_toast_ok), default(string), null, null, null, null);
+            new BindableProperty<string>(typeof(MainModel), nameof(str_toast_ok), default(string), BindablePropertyFlags.XmlIgnore);
 
         /// <summary>
         /// Provides the property core for the <see cref="str_toast_ok"/> property.
@@ -84,7 +84,7 @@ namespace BeldaZa
         /// </summary>
         /// <value>The identifier for the <see cref="str_toast_question"/> dependency property.</value>
         public static BindableProperty<string> str_toast_questionProperty =
-            BindableProperty<string>.Register<MainModel>(nameof(str_toast_question), default(string), null, null, null, null);
+            new BindableProperty<string>(typeof(MainModel), nameof(str_toast_question), default(string), BindablePropertyFlags.XmlIgnore);
 
         /// <summary>
         /// Provides the property core for the <see cref="str_toast_question"/> property.
@@ -193,7 +193,7 @@ namespace BeldaZa
         /// </summary>
         /// <value>The identifier for the <see cref="str_toast_speakers"/> dependency property.</value>
         public static BindableProperty<string> str_toast_speakersProperty =
-            BindableProperty<string>.Register<MainModel>(nameof(str_toast_speakers), default(string), null, null, null, null);
+            new BindableProperty<string>(typeof(MainModel), nameof(str_toast_speakers), default(string), BindablePropertyFlags.XmlIgnore);
 
         /// <summary>
         /// Provides the property core for the <see cref="str_toast_speakers"/> property.

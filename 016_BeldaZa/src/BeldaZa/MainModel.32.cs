@@ -5,6 +5,7 @@ using Microsoft.Win32;
 using Microsoft.Win32.SafeHandles;
 using TALLALIO;
 using GALTAVIA;
+using static GALTAVIA.Win32CoreAudio;
 using Brinenia.Framework;
 
 namespace BeldaZa

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using TALLALIO;
 using GALTAVIA;
+using UserParamViewModel = GALTAVIA.UserParamViewModel;
 using Brinenia.Framework;
 
 namespace BeldaZa

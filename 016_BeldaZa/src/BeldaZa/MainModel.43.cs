@@ -2,6 +2,7 @@ namespace BeldaZa
 {
     using TALLALIO;
     using GALTAVIA;
+    using UserParamViewModel = GALTAVIA.UserParamViewModel;
     using Brinenia.Framework;
     using System;
     using System.Linq;

@@ -68,13 +68,10 @@ namespace BeldaZa
 
         private void MainModel_UIThreadDispatcherSet(IPropertyOwner Owner, IBindableProperty Property, Object Parameter, PropertyHandlerCallReason CallReason)
         {
-            // The EFX view model skips endpoints that have no presets, and its "Off" content type
-            // is removed so it cannot be selected.
-            ViewModel EFXViewModel = new ViewModel(new WinRTViewModelWrapperProvider(this))
-            {
-                SkipEndpointsWithoutPresets = true,
-                APOType = "EFX"
-            };
+            // The EFX view model is the engine that hosts this model (it set EFX when it created
+            // it); its "Off" content type is removed so it cannot be selected.
+            ViewModel EFXViewModel = EFX;
+            EFXViewModel.APOType = "EFX";
             EFXViewModel.ContentTypes.Remove("Off");
             this.EFXs.Add(EFXViewModel);
 

@@ -25,7 +25,7 @@ namespace BeldaZa {
             private set {
                 // Replacing the model goes through the core's Value, so bound views see the new
                 // instance rather than keeping the old one.
-                BASSModelPropertyCore.Value = value;
+                BASSModelPropertyCore.SetValue(this, value);
             }
         }
 
@@ -39,7 +39,7 @@ namespace BeldaZa {
             // Private like the BASS model setter: the DETAIL model instance is owned by this
             // class.
             private set {
-                DETAILModelPropertyCore.Value = value;
+                DETAILModelPropertyCore.SetValue(this, value);
             }
         }
 
@@ -52,7 +52,7 @@ namespace BeldaZa {
             }
             // Private: the VOICE model instance is chosen only inside this class.
             private set {
-                VOICEModelPropertyCore.Value = value;
+                VOICEModelPropertyCore.SetValue(this, value);
             }
         }
 
@@ -65,7 +65,7 @@ namespace BeldaZa {
             }
             // Private: the SURROUND model instance is chosen only inside this class.
             private set {
-                SURROUNDModelPropertyCore.Value = value;
+                SURROUNDModelPropertyCore.SetValue(this, value);
             }
         }
 
@@ -82,7 +82,7 @@ namespace BeldaZa {
             set {
                 // Nothing here updates BASSSlider_ValuePercentageText; that text changes only when
                 // its own setter is called.
-                BASSSlider_ValuePropertyCore.Value = value;
+                BASSSlider_ValuePropertyCore.SetValue(this, value);
             }
         }
 
@@ -96,7 +96,7 @@ namespace BeldaZa {
             // Minimum and maximum are set independently and never compared, so a caller that sets
             // a minimum above the current maximum leaves an inverted range in place.
             set {
-                BASSSlider_MinimumPropertyCore.Value = value;
+                BASSSlider_MinimumPropertyCore.SetValue(this, value);
             }
         }
 
@@ -108,7 +108,7 @@ namespace BeldaZa {
                 return BASSSlider_MaximumPropertyCore.Value;
             }
             set {
-                BASSSlider_MaximumPropertyCore.Value = value;
+                BASSSlider_MaximumPropertyCore.SetValue(this, value);
             }
         }
 

@@ -25,23 +25,23 @@ namespace BeldaZa
                 // Each removal passes back the handle stored when the callback was added. The
                 // handle is then reset to 0, so a stored handle is nonzero only while its callback
                 // is registered.
-                this._PowerButton1_IsChecked.RemoveCoercing(this, this._MainModel_Binding22_Parameter1_Coercing, this.MainModel_Binding22_Parameter1_Coercing_CallbackHandle, this, false);
+                this._PowerButton1_IsChecked.RemoveCoercing(this, _MainModel_Binding22_Parameter1_Coercing, this.MainModel_Binding22_Parameter1_Coercing_CallbackHandle, this, false);
                 this.MainModel_Binding22_Parameter1_Coercing_CallbackHandle = 0;
-                this._PowerButton1_IsChecked.RemoveChanging(this, this._MainModel_Binding22_Parameter1_Changing, this.MainModel_Binding22_Parameter1_Changing_CallbackHandle, this, false);
+                this._PowerButton1_IsChecked.RemoveChanging(this, _MainModel_Binding22_Parameter1_Changing, this.MainModel_Binding22_Parameter1_Changing_CallbackHandle, this, false);
                 this.MainModel_Binding22_Parameter1_Changing_CallbackHandle = 0;
-                this._PowerButton1_IsChecked.RemoveChanged(this, this._MainModel_Binding22_Parameter1_Changed, this.MainModel_Binding22_Parameter1_Changed_CallbackHandle, this, false);
+                this._PowerButton1_IsChecked.RemoveChanged(this, _MainModel_Binding22_Parameter1_Changed, this.MainModel_Binding22_Parameter1_Changed_CallbackHandle, this, false);
                 this.MainModel_Binding22_Parameter1_Changed_CallbackHandle = 0;
-                this._EnableEQ.RemoveCoercing(this, this._MainModel_Binding22_Parameter2_Coercing, this.MainModel_Binding22_Parameter2_Coercing_CallbackHandle, this, false);
+                this._EnableEQ.RemoveCoercing(this, _MainModel_Binding22_Parameter2_Coercing, this.MainModel_Binding22_Parameter2_Coercing_CallbackHandle, this, false);
                 this.MainModel_Binding22_Parameter2_Coercing_CallbackHandle = 0;
-                this._EnableEQ.RemoveChanging(this, this._MainModel_Binding22_Parameter2_Changing, this.MainModel_Binding22_Parameter2_Changing_CallbackHandle, this, false);
+                this._EnableEQ.RemoveChanging(this, _MainModel_Binding22_Parameter2_Changing, this.MainModel_Binding22_Parameter2_Changing_CallbackHandle, this, false);
                 this.MainModel_Binding22_Parameter2_Changing_CallbackHandle = 0;
-                this._EnableEQ.RemoveChanged(this, this._MainModel_Binding22_Parameter2_Changed, this.MainModel_Binding22_Parameter2_Changed_CallbackHandle, this, false);
+                this._EnableEQ.RemoveChanged(this, _MainModel_Binding22_Parameter2_Changed, this.MainModel_Binding22_Parameter2_Changed_CallbackHandle, this, false);
                 this.MainModel_Binding22_Parameter2_Changed_CallbackHandle = 0;
-                this._HasOutputDeviceInfo.RemoveCoercing(this, this._MainModel_Binding22_Parameter3_Coercing, this.MainModel_Binding22_Parameter3_Coercing_CallbackHandle, this, false);
+                this._HasOutputDeviceInfo.RemoveCoercing(this, _MainModel_Binding22_Parameter3_Coercing, this.MainModel_Binding22_Parameter3_Coercing_CallbackHandle, this, false);
                 this.MainModel_Binding22_Parameter3_Coercing_CallbackHandle = 0;
-                this._HasOutputDeviceInfo.RemoveChanging(this, this._MainModel_Binding22_Parameter3_Changing, this.MainModel_Binding22_Parameter3_Changing_CallbackHandle, this, false);
+                this._HasOutputDeviceInfo.RemoveChanging(this, _MainModel_Binding22_Parameter3_Changing, this.MainModel_Binding22_Parameter3_Changing_CallbackHandle, this, false);
                 this.MainModel_Binding22_Parameter3_Changing_CallbackHandle = 0;
-                this._HasOutputDeviceInfo.RemoveChanged(this, this._MainModel_Binding22_Parameter3_Changed, this.MainModel_Binding22_Parameter3_Changed_CallbackHandle, this, false);
+                this._HasOutputDeviceInfo.RemoveChanged(this, _MainModel_Binding22_Parameter3_Changed, this.MainModel_Binding22_Parameter3_Changed_CallbackHandle, this, false);
                 this.MainModel_Binding22_Parameter3_Changed_CallbackHandle = 0;
                 // Only reference-typed targets go back to their default on teardown. A value-typed
                 // target keeps its last computed value after the binding stops updating it.
@@ -65,15 +65,15 @@ namespace BeldaZa
             {
                 // All nine callbacks are added at the end of each property's list. Other handlers
                 // already on these properties therefore run before this binding sees a change.
-                this.MainModel_Binding22_Parameter1_Coercing_CallbackHandle = this._PowerButton1_IsChecked.AddCoercing(this, this._MainModel_Binding22_Parameter1_Coercing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding22_Parameter1_Changing_CallbackHandle = this._PowerButton1_IsChecked.AddChanging(this, this._MainModel_Binding22_Parameter1_Changing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding22_Parameter1_Changed_CallbackHandle = this._PowerButton1_IsChecked.AddChanged(this, this._MainModel_Binding22_Parameter1_Changed, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding22_Parameter2_Coercing_CallbackHandle = this._EnableEQ.AddCoercing(this, this._MainModel_Binding22_Parameter2_Coercing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding22_Parameter2_Changing_CallbackHandle = this._EnableEQ.AddChanging(this, this._MainModel_Binding22_Parameter2_Changing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding22_Parameter2_Changed_CallbackHandle = this._EnableEQ.AddChanged(this, this._MainModel_Binding22_Parameter2_Changed, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding22_Parameter3_Coercing_CallbackHandle = this._HasOutputDeviceInfo.AddCoercing(this, this._MainModel_Binding22_Parameter3_Coercing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding22_Parameter3_Changing_CallbackHandle = this._HasOutputDeviceInfo.AddChanging(this, this._MainModel_Binding22_Parameter3_Changing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding22_Parameter3_Changed_CallbackHandle = this._HasOutputDeviceInfo.AddChanged(this, this._MainModel_Binding22_Parameter3_Changed, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding22_Parameter1_Coercing_CallbackHandle = this._PowerButton1_IsChecked.AddCoercing(this, _MainModel_Binding22_Parameter1_Coercing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding22_Parameter1_Changing_CallbackHandle = this._PowerButton1_IsChecked.AddChanging(this, _MainModel_Binding22_Parameter1_Changing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding22_Parameter1_Changed_CallbackHandle = this._PowerButton1_IsChecked.AddChanged(this, _MainModel_Binding22_Parameter1_Changed, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding22_Parameter2_Coercing_CallbackHandle = this._EnableEQ.AddCoercing(this, _MainModel_Binding22_Parameter2_Coercing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding22_Parameter2_Changing_CallbackHandle = this._EnableEQ.AddChanging(this, _MainModel_Binding22_Parameter2_Changing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding22_Parameter2_Changed_CallbackHandle = this._EnableEQ.AddChanged(this, _MainModel_Binding22_Parameter2_Changed, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding22_Parameter3_Coercing_CallbackHandle = this._HasOutputDeviceInfo.AddCoercing(this, _MainModel_Binding22_Parameter3_Coercing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding22_Parameter3_Changing_CallbackHandle = this._HasOutputDeviceInfo.AddChanging(this, _MainModel_Binding22_Parameter3_Changing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding22_Parameter3_Changed_CallbackHandle = this._HasOutputDeviceInfo.AddChanged(this, _MainModel_Binding22_Parameter3_Changed, this, false, CallbackAddPosition.Last);
                 // The value is computed and applied right after subscribing, so the target is
                 // correct even if no input changes afterwards. Leaving this out would leave the
                 // target at its previous or default value until the first change.
@@ -189,23 +189,23 @@ namespace BeldaZa
             int MainModel_Binding23_DependencyCounter_InitVarCounter = 4;
             if (MainModel_Binding23_DependencyCounter_InitVar == MainModel_Binding23_DependencyCounter_InitVarCounter)
             {
-                this._PowerButton1_IsChecked.RemoveCoercing(this, this._MainModel_Binding23_Parameter1_Coercing, this.MainModel_Binding23_Parameter1_Coercing_CallbackHandle, this, false);
+                this._PowerButton1_IsChecked.RemoveCoercing(this, _MainModel_Binding23_Parameter1_Coercing, this.MainModel_Binding23_Parameter1_Coercing_CallbackHandle, this, false);
                 this.MainModel_Binding23_Parameter1_Coercing_CallbackHandle = 0;
-                this._PowerButton1_IsChecked.RemoveChanging(this, this._MainModel_Binding23_Parameter1_Changing, this.MainModel_Binding23_Parameter1_Changing_CallbackHandle, this, false);
+                this._PowerButton1_IsChecked.RemoveChanging(this, _MainModel_Binding23_Parameter1_Changing, this.MainModel_Binding23_Parameter1_Changing_CallbackHandle, this, false);
                 this.MainModel_Binding23_Parameter1_Changing_CallbackHandle = 0;
-                this._PowerButton1_IsChecked.RemoveChanged(this, this._MainModel_Binding23_Parameter1_Changed, this.MainModel_Binding23_Parameter1_Changed_CallbackHandle, this, false);
+                this._PowerButton1_IsChecked.RemoveChanged(this, _MainModel_Binding23_Parameter1_Changed, this.MainModel_Binding23_Parameter1_Changed_CallbackHandle, this, false);
                 this.MainModel_Binding23_Parameter1_Changed_CallbackHandle = 0;
-                this._EnableInput.RemoveCoercing(this, this._MainModel_Binding23_Parameter2_Coercing, this.MainModel_Binding23_Parameter2_Coercing_CallbackHandle, this, false);
+                this._EnableInput.RemoveCoercing(this, _MainModel_Binding23_Parameter2_Coercing, this.MainModel_Binding23_Parameter2_Coercing_CallbackHandle, this, false);
                 this.MainModel_Binding23_Parameter2_Coercing_CallbackHandle = 0;
-                this._EnableInput.RemoveChanging(this, this._MainModel_Binding23_Parameter2_Changing, this.MainModel_Binding23_Parameter2_Changing_CallbackHandle, this, false);
+                this._EnableInput.RemoveChanging(this, _MainModel_Binding23_Parameter2_Changing, this.MainModel_Binding23_Parameter2_Changing_CallbackHandle, this, false);
                 this.MainModel_Binding23_Parameter2_Changing_CallbackHandle = 0;
-                this._EnableInput.RemoveChanged(this, this._MainModel_Binding23_Parameter2_Changed, this.MainModel_Binding23_Parameter2_Changed_CallbackHandle, this, false);
+                this._EnableInput.RemoveChanged(this, _MainModel_Binding23_Parameter2_Changed, this.MainModel_Binding23_Parameter2_Changed_CallbackHandle, this, false);
                 this.MainModel_Binding23_Parameter2_Changed_CallbackHandle = 0;
-                this._HasInputDeviceInfo.RemoveCoercing(this, this._MainModel_Binding23_Parameter3_Coercing, this.MainModel_Binding23_Parameter3_Coercing_CallbackHandle, this, false);
+                this._HasInputDeviceInfo.RemoveCoercing(this, _MainModel_Binding23_Parameter3_Coercing, this.MainModel_Binding23_Parameter3_Coercing_CallbackHandle, this, false);
                 this.MainModel_Binding23_Parameter3_Coercing_CallbackHandle = 0;
-                this._HasInputDeviceInfo.RemoveChanging(this, this._MainModel_Binding23_Parameter3_Changing, this.MainModel_Binding23_Parameter3_Changing_CallbackHandle, this, false);
+                this._HasInputDeviceInfo.RemoveChanging(this, _MainModel_Binding23_Parameter3_Changing, this.MainModel_Binding23_Parameter3_Changing_CallbackHandle, this, false);
                 this.MainModel_Binding23_Parameter3_Changing_CallbackHandle = 0;
-                this._HasInputDeviceInfo.RemoveChanged(this, this._MainModel_Binding23_Parameter3_Changed, this.MainModel_Binding23_Parameter3_Changed_CallbackHandle, this, false);
+                this._HasInputDeviceInfo.RemoveChanged(this, _MainModel_Binding23_Parameter3_Changed, this.MainModel_Binding23_Parameter3_Changed_CallbackHandle, this, false);
                 this.MainModel_Binding23_Parameter3_Changed_CallbackHandle = 0;
                 if (this._TabButtonInput_IsVisible.IsReferenceType)
                 {
@@ -224,15 +224,15 @@ namespace BeldaZa
             System.Int32 MainModel_Binding23_DependencyCounter_IncrVar = ++MainModel_Binding23_DependencyCounter;
             if (MainModel_Binding23_DependencyCounter_IncrVar == 4)
             {
-                this.MainModel_Binding23_Parameter1_Coercing_CallbackHandle = this._PowerButton1_IsChecked.AddCoercing(this, this._MainModel_Binding23_Parameter1_Coercing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding23_Parameter1_Changing_CallbackHandle = this._PowerButton1_IsChecked.AddChanging(this, this._MainModel_Binding23_Parameter1_Changing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding23_Parameter1_Changed_CallbackHandle = this._PowerButton1_IsChecked.AddChanged(this, this._MainModel_Binding23_Parameter1_Changed, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding23_Parameter2_Coercing_CallbackHandle = this._EnableInput.AddCoercing(this, this._MainModel_Binding23_Parameter2_Coercing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding23_Parameter2_Changing_CallbackHandle = this._EnableInput.AddChanging(this, this._MainModel_Binding23_Parameter2_Changing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding23_Parameter2_Changed_CallbackHandle = this._EnableInput.AddChanged(this, this._MainModel_Binding23_Parameter2_Changed, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding23_Parameter3_Coercing_CallbackHandle = this._HasInputDeviceInfo.AddCoercing(this, this._MainModel_Binding23_Parameter3_Coercing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding23_Parameter3_Changing_CallbackHandle = this._HasInputDeviceInfo.AddChanging(this, this._MainModel_Binding23_Parameter3_Changing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding23_Parameter3_Changed_CallbackHandle = this._HasInputDeviceInfo.AddChanged(this, this._MainModel_Binding23_Parameter3_Changed, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding23_Parameter1_Coercing_CallbackHandle = this._PowerButton1_IsChecked.AddCoercing(this, _MainModel_Binding23_Parameter1_Coercing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding23_Parameter1_Changing_CallbackHandle = this._PowerButton1_IsChecked.AddChanging(this, _MainModel_Binding23_Parameter1_Changing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding23_Parameter1_Changed_CallbackHandle = this._PowerButton1_IsChecked.AddChanged(this, _MainModel_Binding23_Parameter1_Changed, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding23_Parameter2_Coercing_CallbackHandle = this._EnableInput.AddCoercing(this, _MainModel_Binding23_Parameter2_Coercing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding23_Parameter2_Changing_CallbackHandle = this._EnableInput.AddChanging(this, _MainModel_Binding23_Parameter2_Changing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding23_Parameter2_Changed_CallbackHandle = this._EnableInput.AddChanged(this, _MainModel_Binding23_Parameter2_Changed, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding23_Parameter3_Coercing_CallbackHandle = this._HasInputDeviceInfo.AddCoercing(this, _MainModel_Binding23_Parameter3_Coercing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding23_Parameter3_Changing_CallbackHandle = this._HasInputDeviceInfo.AddChanging(this, _MainModel_Binding23_Parameter3_Changing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding23_Parameter3_Changed_CallbackHandle = this._HasInputDeviceInfo.AddChanged(this, _MainModel_Binding23_Parameter3_Changed, this, false, CallbackAddPosition.Last);
                 this.MainModel_Binding23_Calculate();
                 this._TabButtonInput_IsVisible.BeforeApplyNewValue(this);
                 this._TabButtonInput_IsVisible.ApplyNewValue(this);
@@ -324,23 +324,23 @@ namespace BeldaZa
             int MainModel_Binding24_DependencyCounter_InitVarCounter = 4;
             if (MainModel_Binding24_DependencyCounter_InitVar == MainModel_Binding24_DependencyCounter_InitVarCounter)
             {
-                this._PowerButton1_IsChecked.RemoveCoercing(this, this._MainModel_Binding24_Parameter1_Coercing, this.MainModel_Binding24_Parameter1_Coercing_CallbackHandle, this, false);
+                this._PowerButton1_IsChecked.RemoveCoercing(this, _MainModel_Binding24_Parameter1_Coercing, this.MainModel_Binding24_Parameter1_Coercing_CallbackHandle, this, false);
                 this.MainModel_Binding24_Parameter1_Coercing_CallbackHandle = 0;
-                this._PowerButton1_IsChecked.RemoveChanging(this, this._MainModel_Binding24_Parameter1_Changing, this.MainModel_Binding24_Parameter1_Changing_CallbackHandle, this, false);
+                this._PowerButton1_IsChecked.RemoveChanging(this, _MainModel_Binding24_Parameter1_Changing, this.MainModel_Binding24_Parameter1_Changing_CallbackHandle, this, false);
                 this.MainModel_Binding24_Parameter1_Changing_CallbackHandle = 0;
-                this._PowerButton1_IsChecked.RemoveChanged(this, this._MainModel_Binding24_Parameter1_Changed, this.MainModel_Binding24_Parameter1_Changed_CallbackHandle, this, false);
+                this._PowerButton1_IsChecked.RemoveChanged(this, _MainModel_Binding24_Parameter1_Changed, this.MainModel_Binding24_Parameter1_Changed_CallbackHandle, this, false);
                 this.MainModel_Binding24_Parameter1_Changed_CallbackHandle = 0;
-                this._EnableInput.RemoveCoercing(this, this._MainModel_Binding24_Parameter2_Coercing, this.MainModel_Binding24_Parameter2_Coercing_CallbackHandle, this, false);
+                this._EnableInput.RemoveCoercing(this, _MainModel_Binding24_Parameter2_Coercing, this.MainModel_Binding24_Parameter2_Coercing_CallbackHandle, this, false);
                 this.MainModel_Binding24_Parameter2_Coercing_CallbackHandle = 0;
-                this._EnableInput.RemoveChanging(this, this._MainModel_Binding24_Parameter2_Changing, this.MainModel_Binding24_Parameter2_Changing_CallbackHandle, this, false);
+                this._EnableInput.RemoveChanging(this, _MainModel_Binding24_Parameter2_Changing, this.MainModel_Binding24_Parameter2_Changing_CallbackHandle, this, false);
                 this.MainModel_Binding24_Parameter2_Changing_CallbackHandle = 0;
-                this._EnableInput.RemoveChanged(this, this._MainModel_Binding24_Parameter2_Changed, this.MainModel_Binding24_Parameter2_Changed_CallbackHandle, this, false);
+                this._EnableInput.RemoveChanged(this, _MainModel_Binding24_Parameter2_Changed, this.MainModel_Binding24_Parameter2_Changed_CallbackHandle, this, false);
                 this.MainModel_Binding24_Parameter2_Changed_CallbackHandle = 0;
-                this._HasInputDeviceInfo.RemoveCoercing(this, this._MainModel_Binding24_Parameter3_Coercing, this.MainModel_Binding24_Parameter3_Coercing_CallbackHandle, this, false);
+                this._HasInputDeviceInfo.RemoveCoercing(this, _MainModel_Binding24_Parameter3_Coercing, this.MainModel_Binding24_Parameter3_Coercing_CallbackHandle, this, false);
                 this.MainModel_Binding24_Parameter3_Coercing_CallbackHandle = 0;
-                this._HasInputDeviceInfo.RemoveChanging(this, this._MainModel_Binding24_Parameter3_Changing, this.MainModel_Binding24_Parameter3_Changing_CallbackHandle, this, false);
+                this._HasInputDeviceInfo.RemoveChanging(this, _MainModel_Binding24_Parameter3_Changing, this.MainModel_Binding24_Parameter3_Changing_CallbackHandle, this, false);
                 this.MainModel_Binding24_Parameter3_Changing_CallbackHandle = 0;
-                this._HasInputDeviceInfo.RemoveChanged(this, this._MainModel_Binding24_Parameter3_Changed, this.MainModel_Binding24_Parameter3_Changed_CallbackHandle, this, false);
+                this._HasInputDeviceInfo.RemoveChanged(this, _MainModel_Binding24_Parameter3_Changed, this.MainModel_Binding24_Parameter3_Changed_CallbackHandle, this, false);
                 this.MainModel_Binding24_Parameter3_Changed_CallbackHandle = 0;
                 if (this._TabButtonInput_Disabled_IsVisible.IsReferenceType)
                 {
@@ -359,15 +359,15 @@ namespace BeldaZa
             System.Int32 MainModel_Binding24_DependencyCounter_IncrVar = ++MainModel_Binding24_DependencyCounter;
             if (MainModel_Binding24_DependencyCounter_IncrVar == 4)
             {
-                this.MainModel_Binding24_Parameter1_Coercing_CallbackHandle = this._PowerButton1_IsChecked.AddCoercing(this, this._MainModel_Binding24_Parameter1_Coercing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding24_Parameter1_Changing_CallbackHandle = this._PowerButton1_IsChecked.AddChanging(this, this._MainModel_Binding24_Parameter1_Changing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding24_Parameter1_Changed_CallbackHandle = this._PowerButton1_IsChecked.AddChanged(this, this._MainModel_Binding24_Parameter1_Changed, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding24_Parameter2_Coercing_CallbackHandle = this._EnableInput.AddCoercing(this, this._MainModel_Binding24_Parameter2_Coercing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding24_Parameter2_Changing_CallbackHandle = this._EnableInput.AddChanging(this, this._MainModel_Binding24_Parameter2_Changing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding24_Parameter2_Changed_CallbackHandle = this._EnableInput.AddChanged(this, this._MainModel_Binding24_Parameter2_Changed, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding24_Parameter3_Coercing_CallbackHandle = this._HasInputDeviceInfo.AddCoercing(this, this._MainModel_Binding24_Parameter3_Coercing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding24_Parameter3_Changing_CallbackHandle = this._HasInputDeviceInfo.AddChanging(this, this._MainModel_Binding24_Parameter3_Changing, this, false, CallbackAddPosition.Last);
-                this.MainModel_Binding24_Parameter3_Changed_CallbackHandle = this._HasInputDeviceInfo.AddChanged(this, this._MainModel_Binding24_Parameter3_Changed, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding24_Parameter1_Coercing_CallbackHandle = this._PowerButton1_IsChecked.AddCoercing(this, _MainModel_Binding24_Parameter1_Coercing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding24_Parameter1_Changing_CallbackHandle = this._PowerButton1_IsChecked.AddChanging(this, _MainModel_Binding24_Parameter1_Changing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding24_Parameter1_Changed_CallbackHandle = this._PowerButton1_IsChecked.AddChanged(this, _MainModel_Binding24_Parameter1_Changed, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding24_Parameter2_Coercing_CallbackHandle = this._EnableInput.AddCoercing(this, _MainModel_Binding24_Parameter2_Coercing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding24_Parameter2_Changing_CallbackHandle = this._EnableInput.AddChanging(this, _MainModel_Binding24_Parameter2_Changing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding24_Parameter2_Changed_CallbackHandle = this._EnableInput.AddChanged(this, _MainModel_Binding24_Parameter2_Changed, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding24_Parameter3_Coercing_CallbackHandle = this._HasInputDeviceInfo.AddCoercing(this, _MainModel_Binding24_Parameter3_Coercing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding24_Parameter3_Changing_CallbackHandle = this._HasInputDeviceInfo.AddChanging(this, _MainModel_Binding24_Parameter3_Changing, this, false, CallbackAddPosition.Last);
+                this.MainModel_Binding24_Parameter3_Changed_CallbackHandle = this._HasInputDeviceInfo.AddChanged(this, _MainModel_Binding24_Parameter3_Changed, this, false, CallbackAddPosition.Last);
                 this.MainModel_Binding24_Calculate();
                 this._TabButtonInput_Disabled_IsVisible.BeforeApplyNewValue(this);
                 this._TabButtonInput_Disabled_IsVisible.ApplyNewValue(this);

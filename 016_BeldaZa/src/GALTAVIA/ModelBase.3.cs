@@ -267,12 +267,7 @@ namespace GALTAVIA
         /// </summary>
         public virtual void ResetCurrentProfile()
         {
-            (IViewModel SECOMNUW_IViewModel, IAPOEndpoint SECOMNUW_IAPOEndpoint) Reference;
-            if ((Reference.SECOMNUW_IViewModel = this as IViewModel) is { } SECOMNUW_IViewModel &&
-                (Reference.SECOMNUW_IAPOEndpoint = SECOMNUW_IViewModel.APOEndpoint) is { } SECOMNUW_IAPOEndpoint)
-            {
-                SECOMNUW_IAPOEndpoint.ResetUserParameters();
-            }
+            EFX?.APOEndpoint?.ResetUserParameters();
         }
         private void ModelBase_ResetProfileNo_ClickTriggered(IPropertyOwner Owner, IBindableProperty Property, object Parameter, PropertyHandlerCallReason CallReason)
         {

@@ -1,3 +1,4 @@
+using TALLALIO_INotifyingPropertyExtensions = GALTAVIA.SECOMNUW_INotifyingPropertyExtensions;
 using System.ComponentModel;
 using System.Linq;
 using System.Xml.Schema;

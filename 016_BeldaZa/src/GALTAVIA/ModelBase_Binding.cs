@@ -22,9 +22,9 @@ namespace GALTAVIA
         // The three callbacks are registered in framework order, coercing then changing then
         // changed, all at the end of the existing callback list. The handles returned here are the
         // only way the matching Remove calls can find these registrations again.
-        this.ModelBase_Binding24_Parameter0_Coercing_CallbackHandle = @this._MainInputMenu_SelectedItem.AddCoercing<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding24_Parameter0_Coercing), (object) this, false, CallbackAddPosition.Last);
-        this.ModelBase_Binding24_Parameter0_Changing_CallbackHandle = @this._MainInputMenu_SelectedItem.AddChanging<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding24_Parameter0_Changing), (object) this, false, CallbackAddPosition.Last);
-        this.ModelBase_Binding24_Parameter0_Changed_CallbackHandle = @this._MainInputMenu_SelectedItem.AddChanged<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding24_Parameter0_Changed), (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding24_Parameter0_Coercing_CallbackHandle = @this._MainInputMenu_SelectedItem.AddCoercing<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding24_Parameter0_Coercing, (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding24_Parameter0_Changing_CallbackHandle = @this._MainInputMenu_SelectedItem.AddChanging<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding24_Parameter0_Changing, (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding24_Parameter0_Changed_CallbackHandle = @this._MainInputMenu_SelectedItem.AddChanged<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding24_Parameter0_Changed, (object) this, false, CallbackAddPosition.Last);
         BindableCollection<ModelBase, InputDeviceInfo> bindableCollection = this.InputMediaDeviceInfos;
         // The initial value is computed before BeforeApplyNewValue and ApplyNewValue run. That way
         // the list's current item already matches the menu when the link becomes active, instead
@@ -98,13 +98,13 @@ namespace GALTAVIA
       if (this.ModelBase_Binding25_DependencyCounter-- == 2)
       {
         BindableCollection<ModelBase, InputDeviceInfo> bindableCollection = this.InputMediaDeviceInfos;
-        bindableCollection._CurrentItemIndex.RemoveCoercing<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding25_Parameter0_Coercing), this.ModelBase_Binding25_Parameter0_Coercing_CallbackHandle, (object) this, false);
+        bindableCollection._CurrentItemIndex.RemoveCoercing<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding25_Parameter0_Coercing, this.ModelBase_Binding25_Parameter0_Coercing_CallbackHandle, (object) this, false);
         // The handle is zeroed after removal so a stale handle is never reused. The next attach
         // stores a fresh one.
         this.ModelBase_Binding25_Parameter0_Coercing_CallbackHandle = 0;
-        bindableCollection._CurrentItemIndex.RemoveChanging<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding25_Parameter0_Changing), this.ModelBase_Binding25_Parameter0_Changing_CallbackHandle, (object) this, false);
+        bindableCollection._CurrentItemIndex.RemoveChanging<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding25_Parameter0_Changing, this.ModelBase_Binding25_Parameter0_Changing_CallbackHandle, (object) this, false);
         this.ModelBase_Binding25_Parameter0_Changing_CallbackHandle = 0;
-        bindableCollection._CurrentItemIndex.RemoveChanged<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding25_Parameter0_Changed), this.ModelBase_Binding25_Parameter0_Changed_CallbackHandle, (object) this, false);
+        bindableCollection._CurrentItemIndex.RemoveChanged<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding25_Parameter0_Changed, this.ModelBase_Binding25_Parameter0_Changed_CallbackHandle, (object) this, false);
         this.ModelBase_Binding25_Parameter0_Changed_CallbackHandle = 0;
         ModelBase modelBase = this;
         // The property is put back to its default only when it holds a reference type. A
@@ -123,9 +123,9 @@ namespace GALTAVIA
       if (++this.ModelBase_Binding25_DependencyCounter == 2)
       {
         BindableCollection<ModelBase, InputDeviceInfo> bindableCollection = this.InputMediaDeviceInfos;
-        this.ModelBase_Binding25_Parameter0_Coercing_CallbackHandle = bindableCollection._CurrentItemIndex.AddCoercing<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding25_Parameter0_Coercing), (object) this, false, CallbackAddPosition.Last);
-        this.ModelBase_Binding25_Parameter0_Changing_CallbackHandle = bindableCollection._CurrentItemIndex.AddChanging<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding25_Parameter0_Changing), (object) this, false, CallbackAddPosition.Last);
-        this.ModelBase_Binding25_Parameter0_Changed_CallbackHandle = bindableCollection._CurrentItemIndex.AddChanged<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding25_Parameter0_Changed), (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding25_Parameter0_Coercing_CallbackHandle = bindableCollection._CurrentItemIndex.AddCoercing<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding25_Parameter0_Coercing, (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding25_Parameter0_Changing_CallbackHandle = bindableCollection._CurrentItemIndex.AddChanging<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding25_Parameter0_Changing, (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding25_Parameter0_Changed_CallbackHandle = bindableCollection._CurrentItemIndex.AddChanged<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding25_Parameter0_Changed, (object) this, false, CallbackAddPosition.Last);
         // The menu is seeded from the list's current index straight after attaching, so both sides
         // start equal.
         ModelBase @this = this;
@@ -183,11 +183,11 @@ namespace GALTAVIA
       if (this.ModelBase_Binding26_DependencyCounter-- == 2)
       {
         ModelBase @this = this;
-        @this._MainInputMenu_SelectedIndex.RemoveCoercing<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding26_Parameter0_Coercing), this.ModelBase_Binding26_Parameter0_Coercing_CallbackHandle, (object) this, false);
+        @this._MainInputMenu_SelectedIndex.RemoveCoercing<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding26_Parameter0_Coercing, this.ModelBase_Binding26_Parameter0_Coercing_CallbackHandle, (object) this, false);
         this.ModelBase_Binding26_Parameter0_Coercing_CallbackHandle = 0;
-        @this._MainInputMenu_SelectedIndex.RemoveChanging<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding26_Parameter0_Changing), this.ModelBase_Binding26_Parameter0_Changing_CallbackHandle, (object) this, false);
+        @this._MainInputMenu_SelectedIndex.RemoveChanging<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding26_Parameter0_Changing, this.ModelBase_Binding26_Parameter0_Changing_CallbackHandle, (object) this, false);
         this.ModelBase_Binding26_Parameter0_Changing_CallbackHandle = 0;
-        @this._MainInputMenu_SelectedIndex.RemoveChanged<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding26_Parameter0_Changed), this.ModelBase_Binding26_Parameter0_Changed_CallbackHandle, (object) this, false);
+        @this._MainInputMenu_SelectedIndex.RemoveChanged<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding26_Parameter0_Changed, this.ModelBase_Binding26_Parameter0_Changed_CallbackHandle, (object) this, false);
         this.ModelBase_Binding26_Parameter0_Changed_CallbackHandle = 0;
       }
     }
@@ -201,9 +201,9 @@ namespace GALTAVIA
       if (++this.ModelBase_Binding26_DependencyCounter == 2)
       {
         ModelBase @this = this;
-        this.ModelBase_Binding26_Parameter0_Coercing_CallbackHandle = @this._MainInputMenu_SelectedIndex.AddCoercing<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding26_Parameter0_Coercing), (object) this, false, CallbackAddPosition.Last);
-        this.ModelBase_Binding26_Parameter0_Changing_CallbackHandle = @this._MainInputMenu_SelectedIndex.AddChanging<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding26_Parameter0_Changing), (object) this, false, CallbackAddPosition.Last);
-        this.ModelBase_Binding26_Parameter0_Changed_CallbackHandle = @this._MainInputMenu_SelectedIndex.AddChanged<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding26_Parameter0_Changed), (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding26_Parameter0_Coercing_CallbackHandle = @this._MainInputMenu_SelectedIndex.AddCoercing<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding26_Parameter0_Coercing, (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding26_Parameter0_Changing_CallbackHandle = @this._MainInputMenu_SelectedIndex.AddChanging<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding26_Parameter0_Changing, (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding26_Parameter0_Changed_CallbackHandle = @this._MainInputMenu_SelectedIndex.AddChanged<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding26_Parameter0_Changed, (object) this, false, CallbackAddPosition.Last);
         BindableCollection<ModelBase, InputDeviceInfo> bindableCollection = this.InputMediaDeviceInfos;
         this.ModelBase_Binding26_Calculate();
         bindableCollection._CurrentItemIndex.BeforeApplyNewValue<BindableCollection<ModelBase, InputDeviceInfo>>(bindableCollection);
@@ -257,11 +257,11 @@ namespace GALTAVIA
       if (this.ModelBase_Binding27_DependencyCounter-- == 2)
       {
         BindableCollection<ModelBase, OutputDeviceInfo> bindableCollection = this.OutputMediaDeviceInfos;
-        bindableCollection._CurrentItem.RemoveCoercing<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding27_Parameter0_Coercing), this.ModelBase_Binding27_Parameter0_Coercing_CallbackHandle, (object) this, false);
+        bindableCollection._CurrentItem.RemoveCoercing<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding27_Parameter0_Coercing, this.ModelBase_Binding27_Parameter0_Coercing_CallbackHandle, (object) this, false);
         this.ModelBase_Binding27_Parameter0_Coercing_CallbackHandle = 0;
-        bindableCollection._CurrentItem.RemoveChanging<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding27_Parameter0_Changing), this.ModelBase_Binding27_Parameter0_Changing_CallbackHandle, (object) this, false);
+        bindableCollection._CurrentItem.RemoveChanging<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding27_Parameter0_Changing, this.ModelBase_Binding27_Parameter0_Changing_CallbackHandle, (object) this, false);
         this.ModelBase_Binding27_Parameter0_Changing_CallbackHandle = 0;
-        bindableCollection._CurrentItem.RemoveChanged<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding27_Parameter0_Changed), this.ModelBase_Binding27_Parameter0_Changed_CallbackHandle, (object) this, false);
+        bindableCollection._CurrentItem.RemoveChanged<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding27_Parameter0_Changed, this.ModelBase_Binding27_Parameter0_Changed_CallbackHandle, (object) this, false);
         this.ModelBase_Binding27_Parameter0_Changed_CallbackHandle = 0;
         ModelBase modelBase = this;
         // The output menu's selected item is reset only when it holds a reference type. Otherwise
@@ -280,9 +280,9 @@ namespace GALTAVIA
       if (++this.ModelBase_Binding27_DependencyCounter == 2)
       {
         BindableCollection<ModelBase, OutputDeviceInfo> bindableCollection = this.OutputMediaDeviceInfos;
-        this.ModelBase_Binding27_Parameter0_Coercing_CallbackHandle = bindableCollection._CurrentItem.AddCoercing<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding27_Parameter0_Coercing), (object) this, false, CallbackAddPosition.Last);
-        this.ModelBase_Binding27_Parameter0_Changing_CallbackHandle = bindableCollection._CurrentItem.AddChanging<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding27_Parameter0_Changing), (object) this, false, CallbackAddPosition.Last);
-        this.ModelBase_Binding27_Parameter0_Changed_CallbackHandle = bindableCollection._CurrentItem.AddChanged<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding27_Parameter0_Changed), (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding27_Parameter0_Coercing_CallbackHandle = bindableCollection._CurrentItem.AddCoercing<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding27_Parameter0_Coercing, (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding27_Parameter0_Changing_CallbackHandle = bindableCollection._CurrentItem.AddChanging<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding27_Parameter0_Changing, (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding27_Parameter0_Changed_CallbackHandle = bindableCollection._CurrentItem.AddChanged<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding27_Parameter0_Changed, (object) this, false, CallbackAddPosition.Last);
         ModelBase @this = this;
         @this.ModelBase_Binding27_Calculate();
         @this._MainOutputMenu_SelectedItem.BeforeApplyNewValue<ModelBase>(@this);
@@ -336,11 +336,11 @@ namespace GALTAVIA
       if (this.ModelBase_Binding28_DependencyCounter-- == 2)
       {
         ModelBase @this = this;
-        @this._MainOutputMenu_SelectedItem.RemoveCoercing<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding28_Parameter0_Coercing), this.ModelBase_Binding28_Parameter0_Coercing_CallbackHandle, (object) this, false);
+        @this._MainOutputMenu_SelectedItem.RemoveCoercing<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding28_Parameter0_Coercing, this.ModelBase_Binding28_Parameter0_Coercing_CallbackHandle, (object) this, false);
         this.ModelBase_Binding28_Parameter0_Coercing_CallbackHandle = 0;
-        @this._MainOutputMenu_SelectedItem.RemoveChanging<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding28_Parameter0_Changing), this.ModelBase_Binding28_Parameter0_Changing_CallbackHandle, (object) this, false);
+        @this._MainOutputMenu_SelectedItem.RemoveChanging<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding28_Parameter0_Changing, this.ModelBase_Binding28_Parameter0_Changing_CallbackHandle, (object) this, false);
         this.ModelBase_Binding28_Parameter0_Changing_CallbackHandle = 0;
-        @this._MainOutputMenu_SelectedItem.RemoveChanged<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding28_Parameter0_Changed), this.ModelBase_Binding28_Parameter0_Changed_CallbackHandle, (object) this, false);
+        @this._MainOutputMenu_SelectedItem.RemoveChanged<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding28_Parameter0_Changed, this.ModelBase_Binding28_Parameter0_Changed_CallbackHandle, (object) this, false);
         this.ModelBase_Binding28_Parameter0_Changed_CallbackHandle = 0;
       }
     }
@@ -354,9 +354,9 @@ namespace GALTAVIA
       if (++this.ModelBase_Binding28_DependencyCounter == 2)
       {
         ModelBase @this = this;
-        this.ModelBase_Binding28_Parameter0_Coercing_CallbackHandle = @this._MainOutputMenu_SelectedItem.AddCoercing<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding28_Parameter0_Coercing), (object) this, false, CallbackAddPosition.Last);
-        this.ModelBase_Binding28_Parameter0_Changing_CallbackHandle = @this._MainOutputMenu_SelectedItem.AddChanging<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding28_Parameter0_Changing), (object) this, false, CallbackAddPosition.Last);
-        this.ModelBase_Binding28_Parameter0_Changed_CallbackHandle = @this._MainOutputMenu_SelectedItem.AddChanged<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding28_Parameter0_Changed), (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding28_Parameter0_Coercing_CallbackHandle = @this._MainOutputMenu_SelectedItem.AddCoercing<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding28_Parameter0_Coercing, (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding28_Parameter0_Changing_CallbackHandle = @this._MainOutputMenu_SelectedItem.AddChanging<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding28_Parameter0_Changing, (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding28_Parameter0_Changed_CallbackHandle = @this._MainOutputMenu_SelectedItem.AddChanged<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding28_Parameter0_Changed, (object) this, false, CallbackAddPosition.Last);
         BindableCollection<ModelBase, OutputDeviceInfo> bindableCollection = this.OutputMediaDeviceInfos;
         this.ModelBase_Binding28_Calculate();
         bindableCollection._CurrentItem.BeforeApplyNewValue<BindableCollection<ModelBase, OutputDeviceInfo>>(bindableCollection);
@@ -410,11 +410,11 @@ namespace GALTAVIA
       if (this.ModelBase_Binding29_DependencyCounter-- == 2)
       {
         BindableCollection<ModelBase, OutputDeviceInfo> bindableCollection = this.OutputMediaDeviceInfos;
-        bindableCollection._CurrentItemIndex.RemoveCoercing<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding29_Parameter0_Coercing), this.ModelBase_Binding29_Parameter0_Coercing_CallbackHandle, (object) this, false);
+        bindableCollection._CurrentItemIndex.RemoveCoercing<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding29_Parameter0_Coercing, this.ModelBase_Binding29_Parameter0_Coercing_CallbackHandle, (object) this, false);
         this.ModelBase_Binding29_Parameter0_Coercing_CallbackHandle = 0;
-        bindableCollection._CurrentItemIndex.RemoveChanging<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding29_Parameter0_Changing), this.ModelBase_Binding29_Parameter0_Changing_CallbackHandle, (object) this, false);
+        bindableCollection._CurrentItemIndex.RemoveChanging<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding29_Parameter0_Changing, this.ModelBase_Binding29_Parameter0_Changing_CallbackHandle, (object) this, false);
         this.ModelBase_Binding29_Parameter0_Changing_CallbackHandle = 0;
-        bindableCollection._CurrentItemIndex.RemoveChanged<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding29_Parameter0_Changed), this.ModelBase_Binding29_Parameter0_Changed_CallbackHandle, (object) this, false);
+        bindableCollection._CurrentItemIndex.RemoveChanged<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding29_Parameter0_Changed, this.ModelBase_Binding29_Parameter0_Changed_CallbackHandle, (object) this, false);
         this.ModelBase_Binding29_Parameter0_Changed_CallbackHandle = 0;
         ModelBase modelBase = this;
         // The output menu's selected index is reset only when it holds a reference type. A
@@ -432,9 +432,9 @@ namespace GALTAVIA
       if (++this.ModelBase_Binding29_DependencyCounter == 2)
       {
         BindableCollection<ModelBase, OutputDeviceInfo> bindableCollection = this.OutputMediaDeviceInfos;
-        this.ModelBase_Binding29_Parameter0_Coercing_CallbackHandle = bindableCollection._CurrentItemIndex.AddCoercing<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding29_Parameter0_Coercing), (object) this, false, CallbackAddPosition.Last);
-        this.ModelBase_Binding29_Parameter0_Changing_CallbackHandle = bindableCollection._CurrentItemIndex.AddChanging<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding29_Parameter0_Changing), (object) this, false, CallbackAddPosition.Last);
-        this.ModelBase_Binding29_Parameter0_Changed_CallbackHandle = bindableCollection._CurrentItemIndex.AddChanged<IPropertyOwner>((IPropertyOwner) bindableCollection, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding29_Parameter0_Changed), (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding29_Parameter0_Coercing_CallbackHandle = bindableCollection._CurrentItemIndex.AddCoercing<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding29_Parameter0_Coercing, (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding29_Parameter0_Changing_CallbackHandle = bindableCollection._CurrentItemIndex.AddChanging<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding29_Parameter0_Changing, (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding29_Parameter0_Changed_CallbackHandle = bindableCollection._CurrentItemIndex.AddChanged<IPropertyOwner>((IPropertyOwner) bindableCollection, ModelBase._ModelBase_Binding29_Parameter0_Changed, (object) this, false, CallbackAddPosition.Last);
         ModelBase @this = this;
         @this.ModelBase_Binding29_Calculate();
         @this._MainOutputMenu_SelectedIndex.BeforeApplyNewValue<ModelBase>(@this);
@@ -488,11 +488,11 @@ namespace GALTAVIA
       if (this.ModelBase_Binding30_DependencyCounter-- == 2)
       {
         ModelBase @this = this;
-        @this._MainOutputMenu_SelectedIndex.RemoveCoercing<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding30_Parameter0_Coercing), this.ModelBase_Binding30_Parameter0_Coercing_CallbackHandle, (object) this, false);
+        @this._MainOutputMenu_SelectedIndex.RemoveCoercing<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding30_Parameter0_Coercing, this.ModelBase_Binding30_Parameter0_Coercing_CallbackHandle, (object) this, false);
         this.ModelBase_Binding30_Parameter0_Coercing_CallbackHandle = 0;
-        @this._MainOutputMenu_SelectedIndex.RemoveChanging<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding30_Parameter0_Changing), this.ModelBase_Binding30_Parameter0_Changing_CallbackHandle, (object) this, false);
+        @this._MainOutputMenu_SelectedIndex.RemoveChanging<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding30_Parameter0_Changing, this.ModelBase_Binding30_Parameter0_Changing_CallbackHandle, (object) this, false);
         this.ModelBase_Binding30_Parameter0_Changing_CallbackHandle = 0;
-        @this._MainOutputMenu_SelectedIndex.RemoveChanged<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding30_Parameter0_Changed), this.ModelBase_Binding30_Parameter0_Changed_CallbackHandle, (object) this, false);
+        @this._MainOutputMenu_SelectedIndex.RemoveChanged<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding30_Parameter0_Changed, this.ModelBase_Binding30_Parameter0_Changed_CallbackHandle, (object) this, false);
         this.ModelBase_Binding30_Parameter0_Changed_CallbackHandle = 0;
       }
     }
@@ -505,9 +505,9 @@ namespace GALTAVIA
       if (++this.ModelBase_Binding30_DependencyCounter == 2)
       {
         ModelBase @this = this;
-        this.ModelBase_Binding30_Parameter0_Coercing_CallbackHandle = @this._MainOutputMenu_SelectedIndex.AddCoercing<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding30_Parameter0_Coercing), (object) this, false, CallbackAddPosition.Last);
-        this.ModelBase_Binding30_Parameter0_Changing_CallbackHandle = @this._MainOutputMenu_SelectedIndex.AddChanging<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding30_Parameter0_Changing), (object) this, false, CallbackAddPosition.Last);
-        this.ModelBase_Binding30_Parameter0_Changed_CallbackHandle = @this._MainOutputMenu_SelectedIndex.AddChanged<IPropertyOwner>((IPropertyOwner) @this, new PropertyChangeHandler<IPropertyOwner>(ModelBase._ModelBase_Binding30_Parameter0_Changed), (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding30_Parameter0_Coercing_CallbackHandle = @this._MainOutputMenu_SelectedIndex.AddCoercing<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding30_Parameter0_Coercing, (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding30_Parameter0_Changing_CallbackHandle = @this._MainOutputMenu_SelectedIndex.AddChanging<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding30_Parameter0_Changing, (object) this, false, CallbackAddPosition.Last);
+        this.ModelBase_Binding30_Parameter0_Changed_CallbackHandle = @this._MainOutputMenu_SelectedIndex.AddChanged<IPropertyOwner>((IPropertyOwner) @this, ModelBase._ModelBase_Binding30_Parameter0_Changed, (object) this, false, CallbackAddPosition.Last);
         BindableCollection<ModelBase, OutputDeviceInfo> bindableCollection = this.OutputMediaDeviceInfos;
         // The value is computed before the apply pair, so the list takes the menu's index as soon
         // as the link starts.

@@ -134,12 +134,12 @@ namespace GALTAVIA
 		/// EndpointInfo is read-only here and is copied by Binding95 from Model.EFX. It stays at
 		/// its default until both Model and Model._EFX have been set.
 		/// </summary>
-		public static BindableProperty<EndpointInfo> EndpointInfoProperty = new BindableProperty<EndpointInfo>(typeof(UserProfile), "EndpointInfo", null, BindablePropertyFlags.XmlIgnore);
+		public static BindableProperty<TALLALIO.EndpointInfo> EndpointInfoProperty = new BindableProperty<TALLALIO.EndpointInfo>(typeof(UserProfile), "EndpointInfo", null, BindablePropertyFlags.XmlIgnore);
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private BindablePropertyCore<EndpointInfo> EndpointInfoPropertyCore;
+		private BindablePropertyCore<TALLALIO.EndpointInfo> EndpointInfoPropertyCore;
 
-		public EndpointInfo EndpointInfo { [DebuggerHidden] get { return EndpointInfoPropertyCore.Value; } }
+		public TALLALIO.EndpointInfo EndpointInfo { [DebuggerHidden] get { return EndpointInfoPropertyCore.Value; } }
 
 		public event BindableHandler<UserProfile, IBindableProperty, PropertyHandlerCallReason> EndpointInfoCoercing { [DebuggerHidden] add { EndpointInfoPropertyCore.Inner.AddCoercing(this, EndpointInfoProperty, value); } [DebuggerHidden] remove { EndpointInfoPropertyCore.Inner.RemoveCoercing(this, EndpointInfoProperty, value); } }
 		public event BindableHandler<UserProfile, IBindableProperty, PropertyHandlerCallReason> EndpointInfoChanging { [DebuggerHidden] add { EndpointInfoPropertyCore.Inner.AddChanging(this, EndpointInfoProperty, value); } [DebuggerHidden] remove { EndpointInfoPropertyCore.Inner.RemoveChanging(this, EndpointInfoProperty, value); } }
@@ -149,7 +149,7 @@ namespace GALTAVIA
 		public event BindableHandler<UserProfile, IBindableProperty, PropertyHandlerCallReason> EndpointInfoListenerCountChanged { [DebuggerHidden] add { EndpointInfoPropertyCore.Inner.AddListenerCountChanged(this, EndpointInfoProperty, value); } [DebuggerHidden] remove { EndpointInfoPropertyCore.Inner.RemoveListenerCountChanged(this, EndpointInfoProperty, value); } }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never),]
-		public ref BindablePropertyCore<EndpointInfo> _EndpointInfo { get { return ref this.EndpointInfoPropertyCore; } }
+		public ref BindablePropertyCore<TALLALIO.EndpointInfo> _EndpointInfo { get { return ref this.EndpointInfoPropertyCore; } }
 
 		/// <summary>
 		/// Read-only mirror of EndpointInfo.UserProfileAliases, kept in sync by Binding96. It is
@@ -604,7 +604,7 @@ namespace GALTAVIA
 		private void UserProfile_Binding95_Calculate()
 		{
 			var target = this;
-			target._EndpointInfo.SetNewValue(target, (EndpointInfo)Model.EFX._EndpointInfo.NewValue);
+			target._EndpointInfo.SetNewValue(target, (TALLALIO.EndpointInfo)Model.EFX._EndpointInfo.NewValue);
 		}
 
 		private static void UserProfile_Binding95_Parameter0_Coercing(IPropertyOwner Owner, IBindableProperty Property, object Parameter, PropertyHandlerCallReason CallReason)

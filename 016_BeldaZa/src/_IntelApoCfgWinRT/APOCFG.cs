@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Windows.Devices.Enumeration;
 using Windows.Media.Devices;
+using Windows.System.Profile;
 
 namespace _IntelApoCfgWinRT
 {
