@@ -5,15 +5,33 @@ using UserParamViewModel = GALTAVIA.UserParamViewModel;
 namespace BeldaZa
 {
     /// <summary>
-    /// Members of MainModel that the shipped pieces use and no piece declares: the ref accessors of
-    /// the cores MainModel.62 declares, the shared EQ slider range and the About support link
-    /// handler.
+    /// Members of MainModel that the shipped pieces use and no piece declares: the factory the engine
+    /// calls, the values of the descriptors MainModel.24 declares, the ref accessors of the cores
+    /// MainModel.62 declares, the shared EQ slider range and the About support link handler.
     /// </summary>
     internal sealed partial class MainModel
     {
         /// <summary>The range of every EQ band slider, in dB, as the engine's EQ bands have it.</summary>
         private const double EQSliderMin = -12.0;
         private const double EQSliderMax = 12.0;
+
+        /// <summary>The descriptors MainModel.24 declares without a value.</summary>
+        static MainModel()
+        {
+            str_main_levelProperty = new BindableProperty<string>(typeof(MainModel), nameof(str_main_level), default(string), BindablePropertyFlags.XmlIgnore);
+            str_main_modeProperty = new BindableProperty<string>(typeof(MainModel), nameof(str_main_mode), default(string), BindablePropertyFlags.XmlIgnore);
+            str_main_mode_offProperty = new BindableProperty<string>(typeof(MainModel), nameof(str_main_mode_off), default(string), BindablePropertyFlags.XmlIgnore);
+            str_main_mode_gamingProperty = new BindableProperty<string>(typeof(MainModel), nameof(str_main_mode_gaming), default(string), BindablePropertyFlags.XmlIgnore);
+            str_main_mode_movieProperty = new BindableProperty<string>(typeof(MainModel), nameof(str_main_mode_movie), default(string), BindablePropertyFlags.XmlIgnore);
+            str_main_mode_musicProperty = new BindableProperty<string>(typeof(MainModel), nameof(str_main_mode_music), default(string), BindablePropertyFlags.XmlIgnore);
+            str_main_mode_voiceProperty = new BindableProperty<string>(typeof(MainModel), nameof(str_main_mode_voice), default(string), BindablePropertyFlags.XmlIgnore);
+        }
+
+        /// <summary>Made by the engine view model, which finds this class by name (TALLALIO.ViewModel).</summary>
+        public static MainModel Create()
+        {
+            return new MainModel();
+        }
 
         public ref BindablePropertyCore<UserParamViewModel> _BASSModel => ref BASSModelPropertyCore;
         public ref BindablePropertyCore<UserParamViewModel> _DETAILModel => ref DETAILModelPropertyCore;
