@@ -70,6 +70,24 @@ namespace Tests.AudioModel
             Console.WriteLine("BASS " + model.BASSSlider_Value + " power " + model.IsPowerOn + " btn " + model.PowerButton1_IsChecked + " bassmodel " + (model.BASSModel != null));
             model.BASSSlider_Value = 80;
             Console.WriteLine("stored " + Stored(endpointId, USER_PARAM_ID.BASS));
+            model.IsPowerOn = false;
+            Console.WriteLine("power stored " + Stored(endpointId, USER_PARAM_ID.POWER_ON) + " engine " + engine.IsPowerOn + " btn " + model.PowerButton1_IsChecked);
+            model.PowerButton1_IsChecked = true;
+            Console.WriteLine("after btn: power stored " + Stored(endpointId, USER_PARAM_ID.POWER_ON) + " engine " + engine.IsPowerOn + " model " + model.IsPowerOn);
+            Console.WriteLine("eq count " + model.EQViewModels.Count + " eq1 " + model.EQSlider1_Value + " presets " + (MainModel.EQPresets == null));
+            model.EQSlider1_Value = 6;
+            Console.WriteLine("band1 stored " + Stored(endpointId, USER_PARAM_ID.EQ_BAND_1) + " engine " + engine.EQViewModels[0].Value);
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "en-US_Resources.txt"), "<root><data name=\"str_main_default\"><value>Flat</value></data></root>");
+            engine.AssetsDirectory = dir;
+            engine.StringsDirectory = dir;
+            model.SelectedLanguage = "en-US";
+            Console.WriteLine("sp " + (model.StringProvider != null) + " items " + string.Join(",", model.MainEQPresetsMenu_ItemsSource ?? new string[0]) + " idx " + model.MainEQPresetsMenu_SelectedItemIndex);
+            model.EQSlider2_Value = 3;
+            Console.WriteLine("idx after band " + model.MainEQPresetsMenu_SelectedItemIndex);
+            model.MainEQPresetsMenu_SelectedItemIndex = 0;
+            Console.WriteLine("after preset: band1 stored " + Stored(endpointId, USER_PARAM_ID.EQ_BAND_1) + " band2 " + Stored(endpointId, USER_PARAM_ID.EQ_BAND_1 + 1) + " slider1 " + model.EQSlider1_Value + " idx " + model.MainEQPresetsMenu_SelectedItemIndex);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Brinenia.Framework;
 using GALTAVIA;
 using UserParamViewModel = GALTAVIA.UserParamViewModel;
@@ -15,9 +16,16 @@ namespace BeldaZa
         private const double EQSliderMin = -12.0;
         private const double EQSliderMax = 12.0;
 
-        /// <summary>The descriptors MainModel.24 declares without a value.</summary>
+        /// <summary>The EQ preset table and the descriptors MainModel.24 declares without a value.</summary>
         static MainModel()
         {
+            // The EQ preset table: string name of the preset and its band values in dB. Only the
+            // flat preset can be written here; the band values of the genre presets named by the
+            // str_main_eq_* strings are not in the shipped code.
+            EQPresets = new Dictionary<string, double[]>
+            {
+                { "str_main_default", new double[10] },
+            };
             str_main_levelProperty = new BindableProperty<string>(typeof(MainModel), nameof(str_main_level), default(string), BindablePropertyFlags.XmlIgnore);
             str_main_modeProperty = new BindableProperty<string>(typeof(MainModel), nameof(str_main_mode), default(string), BindablePropertyFlags.XmlIgnore);
             str_main_mode_offProperty = new BindableProperty<string>(typeof(MainModel), nameof(str_main_mode_off), default(string), BindablePropertyFlags.XmlIgnore);

@@ -174,15 +174,15 @@ namespace GALTAVIA
         /// were registered. Removal needs the same wrapper instance, and a newly built lambda would
         /// not match it. Entries are keyed by handler and parameter only, not by property.
         /// </summary>
-        static Dictionary<BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason>, Dictionary<object, (long Handle, TALLALIO.PropertyHandler Handler)>> PropertyCoercingHandlers = new Dictionary<BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason>, Dictionary<object, (long Handle, TALLALIO.PropertyHandler Handler)>>();
-        static Dictionary<BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason>, Dictionary<object, (long Handle, TALLALIO.PropertyHandler Handler)>> PropertyChangingHandlers = new Dictionary<BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason>, Dictionary<object, (long Handle, TALLALIO.PropertyHandler Handler)>>();
-        static Dictionary<BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason>, Dictionary<object, (long Handle, TALLALIO.PropertyHandler Handler)>> PropertyChangedHandlers = new Dictionary<BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason>, Dictionary<object, (long Handle, TALLALIO.PropertyHandler Handler)>>();
+        static Dictionary<BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason>, Dictionary<(INotifyingProperty, object), (long Handle, TALLALIO.PropertyHandler Handler)>> PropertyCoercingHandlers = new Dictionary<BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason>, Dictionary<(INotifyingProperty, object), (long Handle, TALLALIO.PropertyHandler Handler)>>();
+        static Dictionary<BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason>, Dictionary<(INotifyingProperty, object), (long Handle, TALLALIO.PropertyHandler Handler)>> PropertyChangingHandlers = new Dictionary<BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason>, Dictionary<(INotifyingProperty, object), (long Handle, TALLALIO.PropertyHandler Handler)>>();
+        static Dictionary<BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason>, Dictionary<(INotifyingProperty, object), (long Handle, TALLALIO.PropertyHandler Handler)>> PropertyChangedHandlers = new Dictionary<BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason>, Dictionary<(INotifyingProperty, object), (long Handle, TALLALIO.PropertyHandler Handler)>>();
 
         public static int AddCoercing(this INotifyingProperty Property, object Owner, BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason> Handler, 
             object Parameter = null, bool InvokeCallback = true, CallbackAddPosition AddPosition = CallbackAddPosition.Last)
         {
             if (!PropertyCoercingHandlers.TryGetValue(Handler, out var Dictionary))
-                PropertyCoercingHandlers[Handler] = Dictionary = new Dictionary<object, (long Handle, TALLALIO.PropertyHandler Handler)>();
+                PropertyCoercingHandlers[Handler] = Dictionary = new Dictionary<(INotifyingProperty, object), (long Handle, TALLALIO.PropertyHandler Handler)>();
 
             // The wrapper passes null for owner and property. It maps CallReason.Direct to Direct
             // and any other reason to Indirect.
@@ -192,9 +192,9 @@ namespace GALTAVIA
 
             // Registering the same handler and parameter again overwrites the stored entry, so
             // only the latest wrapper can be removed through this table.
-            Dictionary[Parameter] = (Handle, _Handler);
+            Dictionary[(Property, Parameter)] = (Handle, _Handler);
 
-            return 123;
+            return (int)Handle;
         }
 
         public static void RemoveCoercing(this INotifyingProperty Property, object Owner, BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason> Handler,
@@ -202,11 +202,11 @@ namespace GALTAVIA
         {
             // Nothing happens when the handler and parameter were never registered here. The
             // CallbackHandle argument is not used for the lookup.
-            if (PropertyCoercingHandlers.TryGetValue(Handler, out var Dictionary) && Dictionary.TryGetValue(Parameter, out var _Handler))
+            if (PropertyCoercingHandlers.TryGetValue(Handler, out var Dictionary) && Dictionary.TryGetValue((Property, Parameter), out var _Handler))
             {
                 Property.RemoveCoercing(_Handler.Handler, _Handler.Handle, InvokeCallback);
 
-                Dictionary.Remove(Parameter);
+                Dictionary.Remove((Property, Parameter));
 
                 // The outer entry is dropped once its last parameter is gone, so the table does
                 // not keep dead handler keys.
@@ -219,13 +219,13 @@ namespace GALTAVIA
             object Parameter = null, bool InvokeCallback = false, CallbackAddPosition AddPosition = CallbackAddPosition.Last)
         {
             if (!PropertyChangingHandlers.TryGetValue(Handler, out var Dictionary))
-                PropertyChangingHandlers[Handler] = Dictionary = new Dictionary<object, (long Handle, TALLALIO.PropertyHandler Handler)>();
+                PropertyChangingHandlers[Handler] = Dictionary = new Dictionary<(INotifyingProperty, object), (long Handle, TALLALIO.PropertyHandler Handler)>();
 
             var Handle = Property.AddChanging(_Changing, InvokeCallback);
 
-            Dictionary[Parameter] = (Handle, _Changing);
+            Dictionary[(Property, Parameter)] = (Handle, _Changing);
 
-            return 456;
+            return (int)Handle;
         }
 
         /// <summary>
@@ -241,11 +241,11 @@ namespace GALTAVIA
         public static void RemoveChanging(this INotifyingProperty Property, object Owner, BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason> Handler, 
             int CallbackHandle, object Parameter = null, bool InvokeCallback = true)
         {
-            if (PropertyChangingHandlers.TryGetValue(Handler, out var Dictionary) && Dictionary.TryGetValue(Parameter, out var _Handler))
+            if (PropertyChangingHandlers.TryGetValue(Handler, out var Dictionary) && Dictionary.TryGetValue((Property, Parameter), out var _Handler))
             {
                 Property.RemoveChanging(_Handler.Handler, _Handler.Handle, InvokeCallback);
 
-                Dictionary.Remove(Parameter);
+                Dictionary.Remove((Property, Parameter));
 
                 if (!Dictionary.Any())
                     PropertyChangingHandlers.Remove(Handler);
@@ -256,13 +256,13 @@ namespace GALTAVIA
             object Parameter = null, bool InvokeCallback = true, CallbackAddPosition AddPosition = CallbackAddPosition.Last)
         {
             if (!PropertyChangedHandlers.TryGetValue(Handler, out var Dictionary))
-                PropertyChangedHandlers[Handler] = Dictionary = new Dictionary<object, (long Handle, TALLALIO.PropertyHandler Handler)>();
+                PropertyChangedHandlers[Handler] = Dictionary = new Dictionary<(INotifyingProperty, object), (long Handle, TALLALIO.PropertyHandler Handler)>();
 
             var Handle = Property.AddChanged(_Changed, InvokeCallback);
 
-            Dictionary[Parameter] = (Handle, _Changed);
+            Dictionary[(Property, Parameter)] = (Handle, _Changed);
 
-            return 789;
+            return (int)Handle;
         }
 
         public static int AddChanged(this INotifyingProperty Property, object Owner, BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason> Handler,
@@ -274,11 +274,11 @@ namespace GALTAVIA
         public static void RemoveChanged(this INotifyingProperty Property, object Owner, BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason> Handler, 
             int CallbackHandle, object Parameter = null, bool InvokeCallback = false)
         {
-            if (PropertyChangedHandlers.TryGetValue(Handler, out var Dictionary) && Dictionary.TryGetValue(Parameter, out var _Handler))
+            if (PropertyChangedHandlers.TryGetValue(Handler, out var Dictionary) && Dictionary.TryGetValue((Property, Parameter), out var _Handler))
             {
                 Property.RemoveChanged(_Handler.Handler, _Handler.Handle, InvokeCallback);
 
-                Dictionary.Remove(Parameter);
+                Dictionary.Remove((Property, Parameter));
 
                 if (!Dictionary.Any())
                     PropertyChangedHandlers.Remove(Handler);
@@ -312,14 +312,12 @@ namespace GALTAVIA
         {
             // Registration fires at once only if the property is already set away from its
             // default. Later changes notify only while the value is non-default.
-            AddChanged(Property, Owner, Handler, (target, callReason) => 
+            return AddChanged(Property, Owner, Handler, (target, callReason) => 
             { 
                 if (!Object.Equals(Property.Value, Property.DefaultValue)) 
                     Handler(null, null, Parameter, callReason == CallReason.Direct ? PropertyHandlerCallReason.Direct : PropertyHandlerCallReason.Indirect);
             }, 
             Parameter, !Object.Equals(Property.Value, Property.DefaultValue), AddPosition);
-
-            return 2323;
         }
 
         /// <summary>
