@@ -319,8 +319,16 @@ namespace TALLALIO
             {
                 __ContentTypes.Add(contentType);
             }
+            // Changed can run again for the same endpoint while a scene model's binding re-applies
+            // it; the lists and values are then followed once, not twice.
+            endpointInfo.UserProfiles.CollectionChanged -= EndpointInfo_UserProfilesChanged;
+            endpointInfo.ContentTypes.CollectionChanged -= EndpointInfo_ContentTypesChanged;
             endpointInfo.UserProfiles.CollectionChanged += EndpointInfo_UserProfilesChanged;
             endpointInfo.ContentTypes.CollectionChanged += EndpointInfo_ContentTypesChanged;
+            foreach (Connector connector in endpointConnectors)
+            {
+                connector.Disconnect();
+            }
             endpointConnectors = new Connector[]
             {
                 new Connector(endpointInfo._APOEndpoint, __APOEndpoint),

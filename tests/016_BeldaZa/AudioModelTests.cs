@@ -1,17 +1,25 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
+using System.IO;
 using System.Threading.Tasks;
 using BeldaZa;
+using Brinenia.Framework;
+using GALTAVIA;
 using TALLALIO;
 using Xunit;
 
 namespace Tests.AudioModel
 {
+    /// <summary>
+    /// The scene model (BeldaZa.MainModel) as the engine hosts it: the engine view model creates it,
+    /// is given the UI dispatcher, and the model's bindings carry slider, power and EQ changes to
+    /// the in-memory configuration service's endpoint.
+    /// </summary>
     [Collection("ApoService")]
     public class AudioModelTests : IDisposable
     {
         private readonly string endpointId = "{0.0.0.00000000}." + Guid.NewGuid().ToString("B");
+        private readonly string stringsDirectory = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 
         private sealed class SyncDispatcher : IUIThreadDispatcher
         {
@@ -43,6 +51,8 @@ namespace Tests.AudioModel
         public void Dispose()
         {
             ApoService.Current.RemoveEndpoint(endpointId);
+            if (Directory.Exists(stringsDirectory))
+                Directory.Delete(stringsDirectory, true);
         }
 
         private static float Stored(string endpoint, USER_PARAM_ID id)
@@ -56,38 +66,86 @@ namespace Tests.AudioModel
         {
             engine = new ViewModel();
             engine.UIThreadDispatcher = new SyncDispatcher();
-            engine.IsLoaded = true;
             return (MainModel)engine.MainModel;
         }
 
         [Fact]
-        public void Explore()
+        public void SliderValueOfTheMainModelReachesTheEngineUserParameter()
         {
             ViewModel engine;
             MainModel model = Load(out engine);
-            Assert.NotNull(model);
-            Assert.Same(engine, model.EFX);
-            Console.WriteLine("BASS " + model.BASSSlider_Value + " power " + model.IsPowerOn + " btn " + model.PowerButton1_IsChecked + " bassmodel " + (model.BASSModel != null));
+            Assert.Equal(50.0, model.BASSSlider_Value, 3);
+
             model.BASSSlider_Value = 80;
-            Console.WriteLine("stored " + Stored(endpointId, USER_PARAM_ID.BASS));
+
+            Assert.Equal(0.8f, Stored(endpointId, USER_PARAM_ID.BASS), 3);
+        }
+
+        [Fact]
+        public void PowerToggleOfTheMainModelReachesTheEndpoint()
+        {
+            ViewModel engine;
+            MainModel model = Load(out engine);
+            Assert.True(model.IsPowerOn);
+
             model.IsPowerOn = false;
-            Console.WriteLine("power stored " + Stored(endpointId, USER_PARAM_ID.POWER_ON) + " engine " + engine.IsPowerOn + " btn " + model.PowerButton1_IsChecked);
-            model.PowerButton1_IsChecked = true;
-            Console.WriteLine("after btn: power stored " + Stored(endpointId, USER_PARAM_ID.POWER_ON) + " engine " + engine.IsPowerOn + " model " + model.IsPowerOn);
-            Console.WriteLine("eq count " + model.EQViewModels.Count + " eq1 " + model.EQSlider1_Value + " presets " + (MainModel.EQPresets == null));
-            model.EQSlider1_Value = 6;
-            Console.WriteLine("band1 stored " + Stored(endpointId, USER_PARAM_ID.EQ_BAND_1) + " engine " + engine.EQViewModels[0].Value);
-            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            System.IO.Directory.CreateDirectory(dir);
-            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "en-US_Resources.txt"), "<root><data name=\"str_main_default\"><value>Flat</value></data></root>");
-            engine.AssetsDirectory = dir;
-            engine.StringsDirectory = dir;
+
+            Assert.Equal(0f, Stored(endpointId, USER_PARAM_ID.POWER_ON));
+            Assert.False(engine.EndpointInfo.IsPowerOn);
+        }
+
+        [Fact]
+        public void SelectingAnEqPresetAppliesItsBands()
+        {
+            ViewModel engine;
+            MainModel model = Load(out engine);
+            Directory.CreateDirectory(stringsDirectory);
+            File.WriteAllText(Path.Combine(stringsDirectory, "en-US_Resources.txt"),
+                "<root><data name=\"str_main_default\"><value>Flat</value></data></root>");
+            engine.AssetsDirectory = stringsDirectory;
+            engine.StringsDirectory = stringsDirectory;
             model.SelectedLanguage = "en-US";
-            Console.WriteLine("sp " + (model.StringProvider != null) + " items " + string.Join(",", model.MainEQPresetsMenu_ItemsSource ?? new string[0]) + " idx " + model.MainEQPresetsMenu_SelectedItemIndex);
-            model.EQSlider2_Value = 3;
-            Console.WriteLine("idx after band " + model.MainEQPresetsMenu_SelectedItemIndex);
+            Assert.Equal(new[] { "Flat" }, model.MainEQPresetsMenu_ItemsSource);
+            model.EQSlider1_Value = 6;
+            model.MainEQPresetsMenu_SelectedItemIndex = -1;
+            Assert.Equal(0.75f, Stored(endpointId, USER_PARAM_ID.EQ_BAND_1), 3);
+
             model.MainEQPresetsMenu_SelectedItemIndex = 0;
-            Console.WriteLine("after preset: band1 stored " + Stored(endpointId, USER_PARAM_ID.EQ_BAND_1) + " band2 " + Stored(endpointId, USER_PARAM_ID.EQ_BAND_1 + 1) + " slider1 " + model.EQSlider1_Value + " idx " + model.MainEQPresetsMenu_SelectedItemIndex);
+
+            for (int band = 0; band < 10; band++)
+                Assert.Equal(0.5f, Stored(endpointId, USER_PARAM_ID.EQ_BAND_1 + band), 3);
+            Assert.Equal(0.0, model.EQSlider1_Value, 3);
+        }
+
+        [Fact]
+        public void InputPeakSpectrumOfTheMainModelReachesTheEngineListeners()
+        {
+            ViewModel engine;
+            MainModel model = Load(out engine);
+            object received = null;
+            engine.InputPeakSpectrumChanged += (sender, spectrum) => received = spectrum;
+
+            model.InputPeakSpectrum = new[] { -20.0, -10.0 };
+
+            Assert.Equal(new[] { -20.0, -10.0 }, (double[])received);
+        }
+
+        [Fact]
+        public void EngineHandlerBridgeRemovesEachPropertysRegistration()
+        {
+            ViewModel engine;
+            Load(out engine);
+            int calls = 0;
+            BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason> handler = (o, p, parameter, reason) => calls++;
+            int powerHandle = engine._IsPowerOn.AddChanged(engine, handler, "same", false);
+            int eqHandle = engine._EnableEQ.AddChanged(engine, handler, "same", false);
+
+            engine._IsPowerOn.RemoveChanged(engine, handler, powerHandle, "same");
+            engine._EnableEQ.RemoveChanged(engine, handler, eqHandle, "same");
+            engine.IsPowerOn = false;
+            engine.EnableEQ = false;
+
+            Assert.Equal(0, calls);
         }
     }
 }

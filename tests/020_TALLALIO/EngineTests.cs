@@ -38,6 +38,24 @@ namespace Tests.Engine
             ApoService.Current.RemoveEndpoint(endpointId);
         }
 
+        /// <summary>
+        /// The engine as its host makes it: with the UI dispatcher set, so the scene model it
+        /// creates (BeldaZa.MainModel) lists the endpoints and keeps the selection.
+        /// </summary>
+        private static ViewModel NewViewModel()
+        {
+            return new ViewModel { UIThreadDispatcher = new SyncDispatcher() };
+        }
+
+        private sealed class SyncDispatcher : IUIThreadDispatcher
+        {
+            public System.Threading.Tasks.Task RunAsync(UIThreadDispatcherPriority priority, UIThreadDispatcherHandler handler)
+            {
+                handler();
+                return System.Threading.Tasks.Task.FromResult(0);
+            }
+        }
+
         private static float Stored(string endpoint, USER_PARAM_ID id)
         {
             float value;
@@ -48,7 +66,7 @@ namespace Tests.Engine
         [Fact]
         public void UserParameterSetThroughItsViewModelReachesTheEndpointAndReadsBack()
         {
-            var vm = new ViewModel();
+            var vm = NewViewModel();
             UserParamViewModel bass = vm.UserParamViewModels.Single(p => p.UserParamID == USER_PARAM_ID.BASS);
             Assert.Equal(50.0, bass.Value, 3);
 
@@ -63,7 +81,7 @@ namespace Tests.Engine
         [Fact]
         public void PowerSwitchOfTheViewModelReachesTheEndpoint()
         {
-            var vm = new ViewModel();
+            var vm = NewViewModel();
             Assert.True(vm.IsPowerOn);
 
             vm.IsPowerOn = false;
@@ -75,7 +93,7 @@ namespace Tests.Engine
         [Fact]
         public void ProfileIsCopiedRenamedSelectedResetAndDeleted()
         {
-            var vm = new ViewModel();
+            var vm = NewViewModel();
             UserParamViewModel voice = vm.UserParamViewModels.Single(p => p.UserParamID == USER_PARAM_ID.VOICE);
             Assert.Equal(new[] { "Default" }, vm.UserProfiles);
 
