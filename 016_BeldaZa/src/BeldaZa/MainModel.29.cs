@@ -21,9 +21,7 @@ namespace BeldaZa
             // TypeInfo.Properties. The capacity check below counts them, and the name loop at the
             // end indexes them together with this class's entries.
             base.Part1StaticInitialize(TypeInfo);
-            // Get and GetInner are overload groups. The compiler picks the overload whose
-            // signature matches this property's delegate type, so a property whose value type has
-            // no matching overload fails to compile rather than failing at run time.
+            // GetCore and GetInnerCore return this model's own core of the property by ref.
             APOEndpointProperty.GetCore = (m, p) => ref ((MainModel)m).APOEndpointPropertyCore;
             APOEndpointProperty.GetInnerCore = (m, p) => ref ((MainModel)m).APOEndpointPropertyCore.Inner;
             // Equals and Equals2 use the == operator for the property's static type. Value types

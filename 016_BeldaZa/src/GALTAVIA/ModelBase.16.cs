@@ -21,16 +21,14 @@ namespace GALTAVIA
         /// </summary>
         protected virtual void Part1StaticInitialize(PropertyOwnerBaseTypeInfo TypeInfo)
         {
-            // Each property gets four delegates that all take the owning instance as an untyped
-            // object and cast it to ModelBase. Passing an instance of any other type throws
-            // InvalidCastException, and passing null throws NullReferenceException when the member
-            // is read. GetCore reads the Core member and GetInnerCore reads the InnerCore member.
-            // Equals and Equals2 are both bound to the same comparison against the Core value.
+            // Each property gets four delegates. GetCore and GetInnerCore cast the owner to
+            // ModelBase and return its core (and the core's inner part) by ref; passing an
+            // instance of any other type throws InvalidCastException. Equals and Equals2 are both
+            // the same comparison of two values.
             IsModifiedProperty.GetCore = (m, p) => ref ((ModelBase)m).IsModifiedPropertyCore;
             IsModifiedProperty.GetInnerCore = (m, p) => ref ((ModelBase)m).IsModifiedPropertyCore.Inner;
             // For bool, int and string properties, == compares by value; for string this is an
-            // ordinal comparison. The casts on the value parameter are no-ops, because the
-            // parameter already has the target type.
+            // ordinal comparison.
             IsModifiedProperty.Equals = (a, b) => a == b;
             IsModifiedProperty.Equals2 = (a, b) => a == b;
             UIThreadDispatcherProperty.GetCore = (m, p) => ref ((ModelBase)m).UIThreadDispatcherPropertyCore;
