@@ -1,8 +1,6 @@
-using FeatureMgr.Defaults.Commands;
 using FeatureMgr.Enums;
 using FeatureMgr.Events;
 using FeatureMgr.Interfaces;
-using FeatureMgr.Services;
 using Infrastructure.Events;
 using Infrastructure.Models.FeatureMgr;
 using Prism.Events;

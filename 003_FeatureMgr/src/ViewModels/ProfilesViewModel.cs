@@ -13,7 +13,6 @@ using Infrastructure.Events;
 using System.Drawing;
 using FeatureMgr.Events;
 using Prism.Modularity;
-using FeatureMgr.Features;
 using FeatureMgr.Enums;
 using FeatureMgr.Interfaces;
 using System.Reflection;
