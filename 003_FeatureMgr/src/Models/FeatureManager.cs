@@ -176,7 +176,7 @@ namespace FeatureMgr.Models
             // row; GetContentRegions may then lift it into the primary row.
             if (_supported.Count <= 5)
             {
-                var pm = _supported.Find(x => x.Type == FeatureType.PerformanceMonitoring);
+                var pm = _supported.Find(x => x.Type == FeatureType.SystemMonitor);
                 if (pm?.PriorityLevel == 0)
                 {
                     pm.PriorityLevel = 2;
@@ -194,7 +194,7 @@ namespace FeatureMgr.Models
             var firstModules = new List<Feature>();
 
             // load local first, since it is dependency for other modules.
-            var frontal = _supported.SingleOrDefault(n => n.Type == FeatureType.LocalAudio);
+            var frontal = _supported.SingleOrDefault(n => n.Type == FeatureType.AudioTuning);
             // SingleOrDefault throws if more than one LocalAudio feature is present.
             if (frontal != null)
             {
@@ -202,7 +202,7 @@ namespace FeatureMgr.Models
             }
             foreach (var item in _supported)
             {
-                if (item.Type != FeatureType.LocalAudio)
+                if (item.Type != FeatureType.AudioTuning)
                     firstModules.Add(item);
             }
 
@@ -231,7 +231,14 @@ namespace FeatureMgr.Models
                     case FeatureType.KbdTimeoutEnable:
                     case FeatureType.KbdTimeoutDisable:
                     case FeatureType.KbdTimeoutInfo:
-                        // Five keyboard feature types share one module, and this flag makes sure
+                    case FeatureType.MobileKeyboarLighting6Confy:
+                    case FeatureType.MobileKeyboarLighting6Hinge:
+                    case FeatureType.MobileKeyboarLighting6Yoga:
+                    case FeatureType.MobileKeyboarLighting6FreeHinge:
+                    case FeatureType.MobileKeyboarLighting6Mech:
+                    case FeatureType.MobileKeyboarLighting6HingeP:
+                    case FeatureType.MobileKeyboarLighting6SlimCls:
+                        // Several keyboard feature types share one module, and this flag makes sure
                         // it loads only once.
                         if (!keyboardLoaded)
                         {
@@ -243,7 +250,7 @@ namespace FeatureMgr.Models
 
                     // Keyboard lamp Mgr
                     // only single color supported in SELTEZA.
-                    case FeatureType.ColorProfile:
+                    case FeatureType.KeyboardLedSingleColor:
                             _moduleManager.LoadModule("KeyboardLedProfileSingleColorMgrModule");
                             break;
 
@@ -251,6 +258,9 @@ namespace FeatureMgr.Models
                     case FeatureType.CpuFanControl:
                     case FeatureType.GpuFanControl:
                     case FeatureType.MemoryCardFanControl:
+                    case FeatureType.CpuPowerMode:
+                    case FeatureType.dGpuPowerMode:
+                    case FeatureType.FanPowerMode:
                         {
                             if (SdkType.Intel == _sdkManager.Sdk)                                                   // Intel.
                             {
@@ -265,15 +275,13 @@ namespace FeatureMgr.Models
                         }
 
                     // System Monitor Mgr
-                    case FeatureType.PerformanceMonitoring:
+                    case FeatureType.SystemMonitor:
                         _moduleManager.LoadModule("SystemMonitorMgrModule");
                         break;
 
                     // Local Audio.
-                    case FeatureType.LocalAudio:                    
-                        // The audio module loads on a worker thread, so it may not be ready when
-                        // later modules load or when FeaturesEvent is published.
-                        Task.Run(() => _moduleManager.LoadModule("NucAudioMgrModule"));
+                    case FeatureType.AudioTuning:
+                        _moduleManager.LoadModule("NucAudioMgrModule");
                         break;
 
                     // Enhanced Batt. Charge
@@ -289,6 +297,45 @@ namespace FeatureMgr.Models
                     case FeatureType.LightingFx:
                         break;
                     case FeatureType.LightingFxZone:
+                        break;
+
+                    // Alexa light bar
+                    case FeatureType.Colors:
+                        _moduleManager.LoadModule("AlexaLightBarMgrModule");
+                        break;
+
+                    // Light bar indicators
+                    case FeatureType.LightBarIndicator:
+                        _moduleManager.LoadModule("LightBarIndicatorMgrModule");
+                        break;
+
+                    // Per-key RGB keyboard
+                    case FeatureType.KeyboardLedIndividualKeyControl:
+                        _moduleManager.LoadModule("MobileKeyboardLedMgrModule");
+                        break;
+
+                    // Light bar LEDs
+                    case FeatureType.LightbarSingleColor:
+                    case FeatureType.LightbarMultiColor:
+                        _moduleManager.LoadModule("MobileLightBarLedMgrModule");
+                        break;
+
+                    // Chassis LEDs
+                    case FeatureType.ChassisLed:
+                        _moduleManager.LoadModule("NucLedMgrModule");
+                        break;
+
+                    // User presence
+                    case FeatureType.UserPresence:
+                        _moduleManager.LoadModule("UserPresenceMgrModule");
+                        break;
+                    case FeatureType.UserPresenceCst:
+                        _moduleManager.LoadModule("UserPresenceCstMgrModule");
+                        break;
+
+                    // Collaboration effects
+                    case FeatureType.IntelligentCollab:
+                        _moduleManager.LoadModule("IntelligentCollabMgrModule");
                         break;
                 }
 

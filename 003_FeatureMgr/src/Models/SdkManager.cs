@@ -184,9 +184,9 @@ namespace FeatureMgr.Models
                 List<Infrastructure.Models.FeatureMgr.FeatureInterfaceType> types = new List<Infrastructure.Models.FeatureMgr.FeatureInterfaceType>();
                 foreach (FeatureInterfaceType type in feature.SupportedInterfaces)
                 {
-                    types.Add(type);
+                    types.Add((Infrastructure.Models.FeatureMgr.FeatureInterfaceType)type);
                 }
-                Infrastructure.Models.FeatureMgr.Feature temp = new Infrastructure.Models.FeatureMgr.Feature(feature.Type, types, feature.PriorityLevel, feature.Index);
+                Infrastructure.Models.FeatureMgr.Feature temp = new Infrastructure.Models.FeatureMgr.Feature((Infrastructure.Models.FeatureMgr.FeatureType)feature.Type, types, feature.PriorityLevel, feature.Index);
                 intelFeatures.Add(temp);
             }
             return intelFeatures;
@@ -194,16 +194,16 @@ namespace FeatureMgr.Models
 
         private List<Infrastructure.Models.FeatureMgr.Feature> NorrevanFeatures()
         {
-            List<VelnoNo.NorrevanService.Feature> features = _norrevanClient.Client.GetSupportedFeatures();
+            List<VelnoNo.NorrevanService.Feature> features = new List<VelnoNo.NorrevanService.Feature>(_norrevanClient.Client.GetSupportedFeatures());
             List<Infrastructure.Models.FeatureMgr.Feature> norrevanFeatures = new List<Infrastructure.Models.FeatureMgr.Feature>();
             foreach (VelnoNo.NorrevanService.Feature feature in features)
             {
                 List<Infrastructure.Models.FeatureMgr.FeatureInterfaceType> types = new List<Infrastructure.Models.FeatureMgr.FeatureInterfaceType>();
                 foreach (VelnoNo.NorrevanService.FeatureInterfaceType type in feature.SupportedInterfaces)
                 {
-                    types.Add(type);
+                    types.Add((Infrastructure.Models.FeatureMgr.FeatureInterfaceType)type);
                 }
-                Infrastructure.Models.FeatureMgr.Feature temp = new Infrastructure.Models.FeatureMgr.Feature(feature.Type, types, feature.PriorityLevel, feature.Index);
+                Infrastructure.Models.FeatureMgr.Feature temp = new Infrastructure.Models.FeatureMgr.Feature((Infrastructure.Models.FeatureMgr.FeatureType)feature.Type, types, feature.PriorityLevel, feature.Index);
                 norrevanFeatures.Add(temp);
             }
             return norrevanFeatures;

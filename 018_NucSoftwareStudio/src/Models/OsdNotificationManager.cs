@@ -56,7 +56,7 @@ namespace NucSoftwareStudio.Models
         {
             // Power-adapter events go to toasts and not to the popup. Each new event clears every
             // earlier toast of this app first, even when the new value is not shown.
-            if (KeyState.Key == OsdType.BatteryCharging)
+            if (KeyState.Key == OsdType.PowerAdapter)
             {
                 // Hide any previously displayed notification
                 ClearNotification();

@@ -30,7 +30,7 @@ namespace NucSoftwareStudio.Models.Osd
                         resourceString = "OsdCapsLockOnIcon";
                     break;
 
-                case OsdType.Touchpad_Emulation_Toggle:
+                case OsdType.DisableTouchpadToggle:
                     // For this type the mapping is inverted: 1 means disabled and 0 means enabled.
                     // OsdTypeToMessage uses the same inversion.
                     if (State == 1)
@@ -39,7 +39,7 @@ namespace NucSoftwareStudio.Models.Osd
                         resourceString = "OsdTouchpadToggleEnabledIcon";
                     break;
 
-                case OsdType.Fn_Lock:
+                case OsdType.FnLock:
                     // The mapping is inverted here too: 1 shows the Fn-lock-off icon and 0 shows
                     // the on icon. This matches the message mapping.
                     if (State == 1)
@@ -48,7 +48,7 @@ namespace NucSoftwareStudio.Models.Osd
                         resourceString = "OsdFnLockOnIcon";
                     break;
 
-                case OsdType.Mic_Mute:
+                case OsdType.MicrophoneMute:
                     // State 0 maps to the mute icon, so 0 means muted for this type.
                     if (State == 0)
                         resourceString = "OsdMicMuteIcon";
@@ -56,20 +56,20 @@ namespace NucSoftwareStudio.Models.Osd
                         resourceString = "OsdMicUnmuteIcon";
                     break;
 
-                case OsdType.Num_Lock:
+                case OsdType.NumPad:
                     if (State == 0)
                         resourceString = "OsdNumPadOffIcon";
                     else if (State == 1)
                         resourceString = "OsdNumPadOnIcon";
                     break;
 
-                case OsdType.DPT:
+                case OsdType.PerformanceMode:
                     // Every performance-mode state shares one icon. Only the message changes with
                     // the state.
                     resourceString = "OsdPerformanceModeIcon";
                     break;
 
-                case OsdType.Keyboard_Backlight_Control:
+                case OsdType.RGBKeyboardBrightness:
                     // There are three backlight levels: 0 maps to the 0% icon, 1 to 50% and 2 to
                     // 100%.
                     if (State == 0)
@@ -80,30 +80,29 @@ namespace NucSoftwareStudio.Models.Osd
                         resourceString = "OsdKeyboardBrightness100Icon";
                     break;
 
-                case OsdType.Touchpad:
+                case OsdType.TouchpadOn:
                     if (State == 0)
                         resourceString = "OsdTouchPadOffIcon";
                     else if (State == 1)
                         resourceString = "OsdTouchPadOnIcon";
                     break;
 
-                case OsdType.Windows_Key:
+                case OsdType.WindowsKeyLock:
                     if (State == 0)
                         resourceString = "OsdWindowsKeyLockedIcon";
                     else if (State == 1)
                         resourceString = "OsdWindowsKeyUnlockedIcon";
                     break;
 
-                case OsdType.BatteryCharging:
+                case OsdType.PowerAdapter:
                     if (State == 0)
                         resourceString = "OsdPowerAdapterUnsupportedIcon";
                     else if (State == 1)
                         resourceString = "OsdPowerAdapterBelowMinIcon";
                     break;
-                case OsdType.Intelligent_Collaboration:
+                case OsdType.SingleColorRGBKeyboardBrightness:
                     // The five states reuse the keyboard-brightness icons at 0, 25, 50, 75 and
-                    // 100%. This type has no case in OsdTypeToMessage, so its message key is
-                    // always empty.
+                    // 100%.
                     if (State == 0)
                         resourceString = "OsdKeyboardBrightness0Icon";
                     else if (State == 1)
@@ -145,35 +144,35 @@ namespace NucSoftwareStudio.Models.Osd
                         res = "OsdCapsLockOnString";
                     break;
 
-                case OsdType.Touchpad_Emulation_Toggle:
+                case OsdType.DisableTouchpadToggle:
                     if (State == 1)
                         res = "OsdTouchpadToggleDisabledString";
                     else if (State == 0)
                         res = "OsdTouchpadToggleEnabledString";
                     break;
 
-                case OsdType.Fn_Lock:
+                case OsdType.FnLock:
                     if (State == 1)
                         res = "OsdFnLockOffString";
                     else if (State == 0)
                         res = "OsdFnLockOnString";
                     break;
 
-                case OsdType.Mic_Mute:
+                case OsdType.MicrophoneMute:
                     if (State == 0)
                         res = "OsdMicMuteString";
                     else if (State == 1)
                         res = "OsdMicUnmuteString";
                     break;
 
-                case OsdType.Num_Lock:
+                case OsdType.NumPad:
                     if (State == 0)
                         res = "OsdNumPadOffString";
                     else if (State == 1)
                         res = "OsdNumPadOnString";
                     break;
 
-                case OsdType.DPT:
+                case OsdType.PerformanceMode:
                     // Valid performance states are 1 to 3. For example, 2 gives the key
                     // "OsdPerformanceMode2String", and state 0 produces no key.
                     if (State == 1)
@@ -184,27 +183,51 @@ namespace NucSoftwareStudio.Models.Osd
                         res = $"OsdPerformanceMode{3.ToString()}String";
                     break;
 
-                case OsdType.Touchpad:
+                case OsdType.TouchpadOn:
                     if (State == 0)
                         res = "OsdTouchPadOffString";
                     else if (State == 1)
                         res = "OsdTouchPadOnString";
                     break;
 
-                case OsdType.Windows_Key:
+                case OsdType.WindowsKeyLock:
                     if (State == 0)
                         res = "OsdWindowsKeyLockedString";
                     else if (State == 1)
                         res = "OsdWindowsKeyUnlockedString";
                     break;
 
-                case OsdType.BatteryCharging:
+                case OsdType.PowerAdapter:
                     // ShowOsd calls this only with 0 or 1, and both values produce a key. The
                     // result is split on '\r' to build multi-line toasts.
                     if (State == 0)
                         res = "OsdPowerAdapterUnsupportedString";
                     else if (State == 1)
                         res = "OsdPowerAdapterBelowMinString";
+                    break;
+
+                case OsdType.RGBKeyboardBrightness:
+                    // Same three levels as the icons: 0%, 50% and 100%.
+                    if (State == 0)
+                        res = "OsdKeyboardBrightness0String";
+                    else if (State == 1)
+                        res = "OsdKeyboardBrightness50String";
+                    else if (State == 2)
+                        res = "OsdKeyboardBrightness100String";
+                    break;
+
+                case OsdType.SingleColorRGBKeyboardBrightness:
+                    // Same five levels as the icons: 0%, 25%, 50%, 75% and 100%.
+                    if (State == 0)
+                        res = "OsdKeyboardBrightness0String";
+                    else if (State == 1)
+                        res = "OsdKeyboardBrightness25String";
+                    else if (State == 2)
+                        res = "OsdKeyboardBrightness50String";
+                    else if (State == 3)
+                        res = "OsdKeyboardBrightness75String";
+                    else if (State == 4)
+                        res = "OsdKeyboardBrightness100String";
                     break;
                 default:
                     break;
