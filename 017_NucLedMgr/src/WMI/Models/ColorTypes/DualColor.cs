@@ -17,11 +17,12 @@ namespace NucLedMgr.WMI.Models.ColorTypes
         public const byte BLUE = 0;
         public const byte WHITE_AMBER = 1;
 
-        //Used to indicate which is Blue, and which is White/Amber
+        //Used to indicate which is Blue, and which is White/Amber; each instance holds its own pair,
+        //so amber and white LEDs do not share them
         [JsonProperty]
-        public static System.Windows.Media.Color ColorBlue;
+        public System.Windows.Media.Color ColorBlue;
         [JsonProperty]
-        public static System.Windows.Media.Color ColorWhiteAmber;
+        public System.Windows.Media.Color ColorWhiteAmber;
 
         protected System.Windows.Media.Color _color;
 
@@ -134,8 +135,7 @@ namespace NucLedMgr.WMI.Models.ColorTypes
             ColorBlue = System.Windows.Media.Colors.Blue;
             ColorWhiteAmber = System.Windows.Media.Color.FromRgb(0xFF, 0xC2, 0x00);
             SupportedColors = new List<System.Windows.Media.Color> { ColorBlue, ColorWhiteAmber };
-            // ColorWhiteAmber has to be assigned before ControlItemFromColor runs, otherwise the
-            // incoming color would compare against the previous static value.
+            // ColorWhiteAmber has to be assigned before ControlItemFromColor runs.
             ColorControlItem = new ControlItem(colorIndex, ControlItemFromColor(color), true);
             ColorControlItem.PropertyChanged += controlItemChanged;
             _color = color;
@@ -144,8 +144,8 @@ namespace NucLedMgr.WMI.Models.ColorTypes
         public DualColor_Amber(ControlItem color, PropertyChangedEventHandler controlItemChanged)
         : base()
         {
-            // This constructor does not assign the static colors, so it relies on an earlier
-            // constructor having set them.
+            ColorBlue = System.Windows.Media.Colors.Blue;
+            ColorWhiteAmber = System.Windows.Media.Color.FromRgb(0xFF, 0xC2, 0x00);
             SupportedColors = new List<System.Windows.Media.Color> { ColorBlue, ColorWhiteAmber };
             ColorControlItem = color;
             if(ColorControlItem != null)
@@ -182,6 +182,8 @@ namespace NucLedMgr.WMI.Models.ColorTypes
         public DualColor_White(ControlItem color, PropertyChangedEventHandler controlItemChanged)
         : base()
         {
+            ColorBlue = System.Windows.Media.Colors.Blue;
+            ColorWhiteAmber = System.Windows.Media.Colors.White;
             SupportedColors = new List<System.Windows.Media.Color> { ColorBlue, ColorWhiteAmber };
             ColorControlItem = color;
             if (ColorControlItem != null)

@@ -197,8 +197,7 @@ namespace NucLedMgr.WMI.Models.Indicators
             List<ControlItem> _controlItems = new List<ControlItem>();
             if (brightnessSupported)
             {
-                // Brightness is always reported as 100, whatever value is stored.
-                _controlItems.Add(new ControlItem(Brightness.Index, 100, Brightness.Supported));
+                _controlItems.Add(new ControlItem(Brightness.Index, Brightness.Value, Brightness.Supported));
             }
             if (behaviorSupported)
             {

@@ -194,8 +194,7 @@ namespace NucLedMgr.WMI.Models.Indicators
                 switch(controlItem.Index)
                 {
                     case 0:
-                        // Brightness is set to a fixed 50 here and the incoming value is not used.
-                        Brightness.Value = 50;
+                        Brightness.Value = controlItem.Value;
                         brightnessSupported = true;
                     break;
 
