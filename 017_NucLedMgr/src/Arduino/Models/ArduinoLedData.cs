@@ -56,9 +56,13 @@ namespace NucLedMgr.Arduino.Models
         public bool RainbowSupported => _selectedPattern == ArduinoPatternType.Solid || _selectedPattern == ArduinoPatternType.Pulse ||
                                         _selectedPattern == ArduinoPatternType.Breathing || _selectedPattern == ArduinoPatternType.Strobing;
 
-        public ObservableCollection<ArduinoColorPickerData> SelectedColors { get; } = new ObservableCollection<ArduinoColorPickerData>();
+        /// <summary>
+        /// One slot per colour of the zone's pattern; none when the pattern has no colour.
+        /// </summary>
+        public ObservableCollection<ArduinoColorPickerData> SelectedColors => _selectedColors;
+        private ObservableCollection<ArduinoColorPickerData> _selectedColors;
 
-        public MediaColor SelectedColor => SelectedColors.Count > 0 ? SelectedColors[0].SelectedColor : MediaColors.Transparent;
+        public MediaColor SelectedColor => _selectedColors?.Count > 0 ? _selectedColors[0].SelectedColor : MediaColors.Transparent;
 
         public ArduinoLedData(MonsterCoveZone zone, IEventAggregator events, IColorManager colorMgr)
         {
@@ -74,7 +78,7 @@ namespace NucLedMgr.Arduino.Models
                 Zone = (byte)Zone,
                 Pattern = (byte)_selectedPattern,
                 Rainbow = _rainbow,
-                Colors = SelectedColors.Count > 0 ? Hues() : new byte[0]
+                Colors = _selectedColors != null ? Hues() : new byte[0]
             };
         }
 
@@ -86,12 +90,9 @@ namespace NucLedMgr.Arduino.Models
             SetProperty(ref _selectedPattern, (ArduinoPatternType)pattern.Pattern, nameof(SelectedPattern));
             SetProperty(ref _rainbow, pattern.Rainbow, nameof(Rainbow));
             RaisePropertyChanged(nameof(RainbowSupported));
-            SelectedColors.Clear();
             byte[] hues = pattern.Colors ?? new byte[0];
-            for (int i = 0; i < hues.Length; i++)
-            {
-                AddColor(i, hues[i]);
-            }
+            _selectedColors = hues.Length > 0 ? ColorSlots(hues) : null;
+            RaisePropertyChanged(nameof(SelectedColors));
             RaisePropertyChanged(nameof(SelectedColor));
             _events.GetEvent<ArduinoZoneColorPatternChangeEvent>().Publish(Zone);
         }
@@ -102,14 +103,15 @@ namespace NucLedMgr.Arduino.Models
             _events.GetEvent<ArduinoZoneSettingChangeEvent>().Publish(Tuple.Create(ToLedPattern(), false));
         }
 
-        private void AddColor(int index, byte hue)
+        private ObservableCollection<ArduinoColorPickerData> ColorSlots(byte[] hues)
         {
-            SelectedColors.Add(new ArduinoColorPickerData(index, _rainbow, _colorMgr, ArduinoColorPickerData.FromHue(hue), this));
+            return new ObservableCollection<ArduinoColorPickerData>(
+                hues.Select((hue, index) => new ArduinoColorPickerData(index, _rainbow, _colorMgr, ArduinoColorPickerData.FromHue(hue), this)));
         }
 
         private byte[] Hues()
         {
-            return SelectedColors.Select(c => RgbToArduinoColorPaletteConverter.RgbToHue(c.SelectedColor.R, c.SelectedColor.G, c.SelectedColor.B)).ToArray();
+            return _selectedColors.Select(c => RgbToArduinoColorPaletteConverter.RgbToHue(c.SelectedColor.R, c.SelectedColor.G, c.SelectedColor.B)).ToArray();
         }
     }
 }

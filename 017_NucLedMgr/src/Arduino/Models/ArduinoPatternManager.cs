@@ -89,7 +89,8 @@ namespace NucLedMgr.Arduino.Models
             // The board is known once it has reported its zones.
             NucType = _previous.Count > 0 ? NucType.Beast : NucType.Error;
 
-            _profilesDirectory = Path.Combine(ApplicationConstants.GetProfileFolderPath(), PROFILES_FOLDER);
+            _profilesDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
+                                              ApplicationConstants.NUC_SOFTWARE_FOLDER, PROFILES_FOLDER);
             Directory.CreateDirectory(_profilesDirectory);
             LoadProfiles();
         }

@@ -38,7 +38,8 @@ namespace NucLedMgr.WMI.Models
         /// One colour slot per colour of the selected indicator (one per supported power state for
         /// the power-state indicator).
         /// </summary>
-        public ObservableCollection<WmiColorPickerData> SelectedColors { get; } = new ObservableCollection<WmiColorPickerData>();
+        public ObservableCollection<WmiColorPickerData> SelectedColors => _selectedColors;
+        private ObservableCollection<WmiColorPickerData> _selectedColors;
 
         public IIndicator SelectedIndicator
         {
@@ -226,19 +227,19 @@ namespace NucLedMgr.WMI.Models
             RaisePropertyChanged(nameof(S5Supported));
         }
 
+        /// <summary>
+        /// A new set of slots for each indicator; none when the indicator has no colour.
+        /// </summary>
         private void UpdateSelectedColors()
         {
-            SelectedColors.Clear();
             List<IColor> colors = ColorSettings();
-            for (int i = 0; i < colors.Count; i++)
-            {
-                AddSelectedColor(i, colors[i]);
-            }
+            _selectedColors = colors.Count > 0 ? ColorSlots(colors) : null;
+            RaisePropertyChanged(nameof(SelectedColors));
         }
 
-        private void AddSelectedColor(int index, IColor color)
+        private ObservableCollection<WmiColorPickerData> ColorSlots(List<IColor> colors)
         {
-            SelectedColors.Add(new WmiColorPickerData(index, _colorMgr, color));
+            return new ObservableCollection<WmiColorPickerData>(colors.Select((color, index) => new WmiColorPickerData(index, _colorMgr, color)));
         }
 
         private List<IColor> ColorSettings()

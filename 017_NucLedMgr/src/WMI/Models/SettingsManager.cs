@@ -100,7 +100,8 @@ namespace NucLedMgr.WMI.Models
             _events = events;
             _colorMgr = colorMgr;
             _wmi = nucLedManager.Wmi;
-            _profilesDirectory = Path.Combine(ApplicationConstants.GetProfileFolderPath(), PROFILES_FOLDER);
+            _profilesDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
+                                              ApplicationConstants.NUC_SOFTWARE_FOLDER, PROFILES_FOLDER);
             Directory.CreateDirectory(_profilesDirectory);
 
             LoadLeds();
