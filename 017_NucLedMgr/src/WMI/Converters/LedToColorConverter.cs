@@ -50,7 +50,7 @@ namespace NucLedMgr.WMI.Converters
               // A control item with index 0 and value 0 shows a fixed green-to-red preview instead
               // of the chosen colour.
               var isInLimit = powerLimitIndicator.GetControlItems().FirstOrDefault(i => i.Index == 0);
-              if (isInLimit.Value == 0)
+              if (isInLimit?.Value == 0)
               {
                 return OtherGradient(Colors.Green, Colors.Red);
               }
