@@ -20,10 +20,20 @@ using WmiNucType = NucLedMgr.WMI.Enums.NucType;
 namespace Tests.NucLedMgr
 {
     /// <summary>
+    /// The tests below run alone, since they point the local application data folder at a folder
+    /// of their own.
+    /// </summary>
+    [CollectionDefinition(nameof(NucLedMgrTests), DisableParallelization = true)]
+    public class NucLedMgrTestsCollection
+    {
+    }
+
+    /// <summary>
     /// The chassis LED jobs against the test's own LED service and Arduino service. The indicator
     /// and colour classes need WPF (application resources, System.Windows.Media.Color), so the LEDs
     /// here carry the test's own indicator and the colour jobs are not run under Mono.
     /// </summary>
+    [Collection(nameof(NucLedMgrTests))]
     public class NucLedMgrTests : IDisposable
     {
         /// <summary>
