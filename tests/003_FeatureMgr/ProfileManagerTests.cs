@@ -14,6 +14,13 @@ using Xunit;
 
 namespace Tests.FeatureMgr
 {
+    // Runs alone: other tests repoint the local application data folder for a while.
+    [CollectionDefinition(nameof(ProfileManagerTests), DisableParallelization = true)]
+    public class ProfileManagerTestsCollection
+    {
+    }
+
+    [Collection(nameof(ProfileManagerTests))]
     public class ProfileManagerTests
     {
         static ProfileManagerTests()

@@ -6,6 +6,13 @@ using Xunit;
 
 namespace Tests.NucSoftwareStudio
 {
+    // Runs alone: other tests repoint the local application data folder for a while.
+    [CollectionDefinition(nameof(LicensesUtilTests), DisableParallelization = true)]
+    public class LicensesUtilTestsCollection
+    {
+    }
+
+    [Collection(nameof(LicensesUtilTests))]
     public class LicensesUtilTests
     {
         static LicensesUtilTests()
