@@ -195,7 +195,7 @@ namespace FeatureMgr.Models
 
             // load local first, since it is dependency for other modules.
             var frontal = _supported.SingleOrDefault(n => n.Type == FeatureType.AudioTuning);
-            // SingleOrDefault throws if more than one LocalAudio feature is present.
+            // SingleOrDefault throws if more than one AudioTuning feature is present.
             if (frontal != null)
             {
                 firstModules.Add(frontal);
