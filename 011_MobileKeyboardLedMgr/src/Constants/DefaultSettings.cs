@@ -36,7 +36,7 @@ namespace MobileKeyboardLedMgr.Constants
         /// Wave uses its own enum direction, separate from the string direction used by other
         /// effects.
         /// </summary>
-        public const RGBKeyboardDirection BEHAVIOR_DIRECTION_WAVE = RGBKeyboardDirection.RIGHT_TO_LEFT;
+        public const RGBKeyboardDirection BEHAVIOR_DIRECTION_WAVE = RGBKeyboardDirection.Right;
         public const string BEHAVIOR_EFFECT = "Auto";
     }
 }

@@ -17,43 +17,41 @@ namespace MobileKeyboardLedMgr.Converters
             if (values != null && values.Length == 2 &&
                 values[0] is RGBKeyboardDirection direction && values[1] is RGBKeyboardEffect effect)
             {
-                // BUBBLE reuses the direction values for its own meaning: NONE shows Up, LEFT
-                // shows Out, RIGHT shows In and UP shows Down. This table cannot be merged with
-                // the general one below.
-                if (effect == RGBKeyboardEffect.BUBBLE)
+                // Music reuses the direction values for its own meaning: None shows Up, Right
+                // shows Out, Left shows In and Up shows Down (the order MusicPattern draws them
+                // in). This table cannot be merged with the general one below.
+                if (effect == RGBKeyboardEffect.Music)
                 {
                     switch (direction)
                     {
-                        case RGBKeyboardDirection.NONE:
+                        case RGBKeyboardDirection.None:
                             return ResourceDictionaryConverter.GetString("UpDirectionString");
-                        case RGBKeyboardDirection.LEFT:
+                        case RGBKeyboardDirection.Right:
                             return ResourceDictionaryConverter.GetString("OutDirectionString");
-                        case RGBKeyboardDirection.RIGHT:
+                        case RGBKeyboardDirection.Left:
                             return ResourceDictionaryConverter.GetString("InDirectionString");
-                        case RGBKeyboardDirection.UP:
+                        case RGBKeyboardDirection.Up:
                             return ResourceDictionaryConverter.GetString("DownDirectionString");
                     }
                 }
                 else
                 {
-                    // The horizontal labels are swapped on purpose: RIGHT shows the Left string
-                    // and LEFT shows the Right string. DOWN, UP, AUTO and PRESS map straight
-                    // across.
+                    // Every direction shows its own label.
                     switch (direction)
                     {
-                        case RGBKeyboardDirection.NONE:
+                        case RGBKeyboardDirection.None:
                             return ResourceDictionaryConverter.GetString("NoneDirectionString");
-                        case RGBKeyboardDirection.RIGHT:
+                        case RGBKeyboardDirection.Left:
                             return ResourceDictionaryConverter.GetString("LeftDirectionString");
-                        case RGBKeyboardDirection.LEFT:
+                        case RGBKeyboardDirection.Right:
                             return ResourceDictionaryConverter.GetString("RightDirectionString");
-                        case RGBKeyboardDirection.DOWN:
+                        case RGBKeyboardDirection.Down:
                             return ResourceDictionaryConverter.GetString("DownDirectionString");
-                        case RGBKeyboardDirection.UP:
+                        case RGBKeyboardDirection.Up:
                             return ResourceDictionaryConverter.GetString("UpDirectionString");
-                        case RGBKeyboardDirection.AUTO:
+                        case RGBKeyboardDirection.Auto:
                             return ResourceDictionaryConverter.GetString("AutoDirectionString");
-                        case RGBKeyboardDirection.PRESS:
+                        case RGBKeyboardDirection.PressAnyKey:
                             return ResourceDictionaryConverter.GetString("PressAnyKeyDirectionString");
                     }
                 }

@@ -12,20 +12,20 @@ namespace MobileKeyboardLedMgr.Converters
             {
                 switch ((VelnoNo.NorrevanService.RGBKeyboardEffect)value)
                 {
-                    case VelnoNo.NorrevanService.RGBKeyboardEffect.AURORA: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_AURORA;
-                    case VelnoNo.NorrevanService.RGBKeyboardEffect.BREATHING: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_BREATHING;
-                    case VelnoNo.NorrevanService.RGBKeyboardEffect.GAMING: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_GAMING;
-                    case VelnoNo.NorrevanService.RGBKeyboardEffect.MARQUEE: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_MARQUEE;
-                    case VelnoNo.NorrevanService.RGBKeyboardEffect.MONOCOLOR: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_MONOCOLOR;
-                    case VelnoNo.NorrevanService.RGBKeyboardEffect.MUSIC: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_MUSIC;
-                    case VelnoNo.NorrevanService.RGBKeyboardEffect.RAINBOW: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_RAINBOW;
-                    case VelnoNo.NorrevanService.RGBKeyboardEffect.RAINDROP: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_RAINDROP;
-                    case VelnoNo.NorrevanService.RGBKeyboardEffect.REACTIVE: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_REACTIVE;
-                    case VelnoNo.NorrevanService.RGBKeyboardEffect.RIPPLE: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_RIPPLE;
-                    case VelnoNo.NorrevanService.RGBKeyboardEffect.SPARK: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_SPARK;
-                    // STAR is shown with the custom pattern name rather than a star name.
-                    case VelnoNo.NorrevanService.RGBKeyboardEffect.STAR: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_CUSTOM;
-                    case VelnoNo.NorrevanService.RGBKeyboardEffect.WAVE: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_WAVE;
+                    case VelnoNo.NorrevanService.RGBKeyboardEffect.Aurora: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_AURORA;
+                    case VelnoNo.NorrevanService.RGBKeyboardEffect.Breathing: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_BREATHING;
+                    case VelnoNo.NorrevanService.RGBKeyboardEffect.GamingMode: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_GAMING;
+                    case VelnoNo.NorrevanService.RGBKeyboardEffect.Marquee: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_MARQUEE;
+                    case VelnoNo.NorrevanService.RGBKeyboardEffect.Monocolor: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_MONOCOLOR;
+                    case VelnoNo.NorrevanService.RGBKeyboardEffect.Music: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_MUSIC;
+                    case VelnoNo.NorrevanService.RGBKeyboardEffect.Rainbow: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_RAINBOW;
+                    case VelnoNo.NorrevanService.RGBKeyboardEffect.Raindrop: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_RAINDROP;
+                    case VelnoNo.NorrevanService.RGBKeyboardEffect.Reactive: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_REACTIVE;
+                    case VelnoNo.NorrevanService.RGBKeyboardEffect.Ripple: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_RIPPLE;
+                    case VelnoNo.NorrevanService.RGBKeyboardEffect.Spark: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_SPARK;
+                    // The user's own layout (UserMode) is shown with the custom pattern name.
+                    case VelnoNo.NorrevanService.RGBKeyboardEffect.UserMode: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_CUSTOM;
+                    case VelnoNo.NorrevanService.RGBKeyboardEffect.Wave: return Models.DormeNo.DefaultKeyboardPatterns.PATTERN_WAVE;
                     // Effects not listed here fall through to the empty string below.
                     default: break;
                 }

@@ -15,6 +15,11 @@ namespace MobileKeyboardLedMgr.Interfaces
         int AcBrightness { get; set; }
         int DcBrightness { get; set; }
         int Speed { get; set; }
+        /// <summary>
+        /// The keyboard's idle timers in slider ticks, as read from the service and last set.
+        /// </summary>
+        int AcIdleTimer { get; }
+        int DcIdleTimer { get; }
 
         PresetPatternsKC PresetPatterns { get; }
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Media;
-using static VelnoNo.NorrevanService;
+using VelnoNo.NorrevanService;
 
 namespace MobileKeyboardLedMgr.Models.DormeNo
 {

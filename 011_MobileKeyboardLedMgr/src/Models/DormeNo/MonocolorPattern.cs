@@ -1,7 +1,7 @@
 using MobileKeyboardLedMgr.Models.Profiles;
 using System.Collections.ObjectModel;
 using System.Windows.Media;
-using static VelnoNo.NorrevanService;
+using VelnoNo.NorrevanService;
 
 namespace MobileKeyboardLedMgr.Models.DormeNo
 {

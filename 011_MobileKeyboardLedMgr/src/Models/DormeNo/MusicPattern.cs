@@ -5,7 +5,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using VelnoNo.NorrevanService;
 using static MobileKeyboardLedMgr.Constants.DefaultColors;
-using static VelnoNo.NorrevanService.KeyboardDevices;
 
 namespace MobileKeyboardLedMgr.Models.DormeNo
 {

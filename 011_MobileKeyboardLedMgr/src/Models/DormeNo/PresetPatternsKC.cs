@@ -10,7 +10,6 @@ using Infrastructure.Converters;
 using VelnoNo.NorrevanService;
 using Prism.Events;
 using System.Collections.Generic;
-using CustomizationMgrClient;
 using MobileKeyboardLedMgr.Storage.Data;
 
 namespace MobileKeyboardLedMgr.Models.DormeNo
@@ -43,8 +42,8 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
 
             // This list is in the same order as Patterns below, so Effects[i] describes
             // Patterns[i]. Keep the two lists aligned when adding or removing an effect.
-            Effects = new List<RGBKeyboardEffect>() { RGBKeyboardEffect.Static_Color, RGBKeyboardEffect.Rainbow_Cycle, RGBKeyboardEffect.GamingMode, RGBKeyboardEffect.Breathing, RGBKeyboardEffect.Raindrop, RGBKeyboardEffect.Marquee, RGBKeyboardEffect.Music,
-                RGBKeyboardEffect.Wave, RGBKeyboardEffect.Reactive, RGBKeyboardEffect.Ripple, RGBKeyboardEffect.Spark, RGBKeyboardEffect.Aurora, RGBKeyboardEffect.User_Customized };
+            Effects = new List<RGBKeyboardEffect>() { RGBKeyboardEffect.Monocolor, RGBKeyboardEffect.Rainbow, RGBKeyboardEffect.GamingMode, RGBKeyboardEffect.Breathing, RGBKeyboardEffect.Raindrop, RGBKeyboardEffect.Marquee, RGBKeyboardEffect.Music,
+                RGBKeyboardEffect.Wave, RGBKeyboardEffect.Reactive, RGBKeyboardEffect.Ripple, RGBKeyboardEffect.Spark, RGBKeyboardEffect.Aurora, RGBKeyboardEffect.UserMode };
 
             // Each pattern is built from the settings as they stand now. DefaultPattern below is a
             // separate instance, not one of these entries.
@@ -137,7 +136,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 ResourceDictionaryConverter.GetString("MonocolorString"), KeyboardType,
                 MonocolorPattern.Generate(KeyboardType, colors[0], true),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None },
-                RGBKeyboardDirection.None, RGBKeyboardEffect.Static_Color,
+                RGBKeyboardDirection.None, RGBKeyboardEffect.Monocolor,
                 pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
                 pattern != null ? pattern.Speed : 0, true, false, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
@@ -168,7 +167,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 ResourceDictionaryConverter.GetString("RainbowString"), KeyboardType,
                 RainbowPattern.Generate(KeyboardType, colors.Values.ToList()),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None },
-                RGBKeyboardDirection.None, RGBKeyboardEffect.Rainbow_Cycle,
+                RGBKeyboardDirection.None, RGBKeyboardEffect.Rainbow,
                 pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
                 pattern != null ? pattern.Speed : 0, true, false, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
@@ -355,22 +354,22 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             }
             else colors = GenerateSortedColorList7();
 
-            // "Auto" maps to UP and "PressAnyKey" to Press. Anything else, or no value, gives UP.
+            // "Auto" maps to Auto and "PressAnyKey" to PressAnyKey. Anything else, or no value, gives Auto.
             if (pattern?.Behavior != null)
             {
                 switch (pattern.Behavior)
                 {
-                    case "Auto": behavior = RGBKeyboardDirection.UP; break;
-                    case "PressAnyKey": behavior = RGBKeyboardDirection.Press; break;
-                    default: behavior = RGBKeyboardDirection.UP; break;
+                    case "Auto": behavior = RGBKeyboardDirection.Auto; break;
+                    case "PressAnyKey": behavior = RGBKeyboardDirection.PressAnyKey; break;
+                    default: behavior = RGBKeyboardDirection.Auto; break;
                 }
             }
-            else behavior = RGBKeyboardDirection.UP;
+            else behavior = RGBKeyboardDirection.Auto;
 
             var defaultPattern = new KeyboardPattern(_events, this, "Reactive",
                 ResourceDictionaryConverter.GetString("ReactiveString"), KeyboardType,
                 ReactivePattern.Generate(KeyboardType, colors),
-                new List<RGBKeyboardDirection>() { RGBKeyboardDirection.UP, RGBKeyboardDirection.Press },
+                new List<RGBKeyboardDirection>() { RGBKeyboardDirection.Auto, RGBKeyboardDirection.PressAnyKey },
                 behavior, RGBKeyboardEffect.Reactive,
                 pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
                 pattern != null ? pattern.Speed : 5, true, true, colors,
@@ -398,17 +397,17 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             {
                 switch (pattern.Behavior)
                 {
-                    case "Auto": behavior = RGBKeyboardDirection.UP; break;
-                    case "PressAnyKey": behavior = RGBKeyboardDirection.Press; break;
-                    default: behavior = RGBKeyboardDirection.UP; break;
+                    case "Auto": behavior = RGBKeyboardDirection.Auto; break;
+                    case "PressAnyKey": behavior = RGBKeyboardDirection.PressAnyKey; break;
+                    default: behavior = RGBKeyboardDirection.Auto; break;
                 }
             }
-            else behavior = RGBKeyboardDirection.UP;
+            else behavior = RGBKeyboardDirection.Auto;
 
             var defaultPattern = new KeyboardPattern(_events, this, "Ripple",
                 ResourceDictionaryConverter.GetString("RippleString"), KeyboardType,
                 RipplePattern.Generate(KeyboardType, colors),
-                new List<RGBKeyboardDirection>() { RGBKeyboardDirection.UP, RGBKeyboardDirection.Press },
+                new List<RGBKeyboardDirection>() { RGBKeyboardDirection.Auto, RGBKeyboardDirection.PressAnyKey },
                 behavior, RGBKeyboardEffect.Ripple,
                 pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
                 pattern != null ? pattern.Speed : 5, true, true, colors,
@@ -435,17 +434,17 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             {
                 switch (pattern.Behavior)
                 {
-                    case "Auto": behavior = RGBKeyboardDirection.UP; break;
-                    case "PressAnyKey": behavior = RGBKeyboardDirection.Press; break;
-                    default: behavior = RGBKeyboardDirection.UP; break;
+                    case "Auto": behavior = RGBKeyboardDirection.Auto; break;
+                    case "PressAnyKey": behavior = RGBKeyboardDirection.PressAnyKey; break;
+                    default: behavior = RGBKeyboardDirection.Auto; break;
                 }
             }
-            else behavior = RGBKeyboardDirection.UP;
+            else behavior = RGBKeyboardDirection.Auto;
 
             var defaultPattern = new KeyboardPattern(_events, this, "Spark",
                 ResourceDictionaryConverter.GetString("SparkString"), KeyboardType,
                 SparkPattern.Generate(KeyboardType, colors),
-                new List<RGBKeyboardDirection>() { RGBKeyboardDirection.UP, RGBKeyboardDirection.Press },
+                new List<RGBKeyboardDirection>() { RGBKeyboardDirection.Auto, RGBKeyboardDirection.PressAnyKey },
                 behavior, RGBKeyboardEffect.Spark,
                 pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
                 pattern != null ? pattern.Speed : 5, true, true, colors,
@@ -472,17 +471,17 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             {
                 switch (pattern.Behavior)
                 {
-                    case "Auto": behavior = RGBKeyboardDirection.UP; break;
-                    case "PressAnyKey": behavior = RGBKeyboardDirection.Press; break;
-                    default: behavior = RGBKeyboardDirection.UP; break;
+                    case "Auto": behavior = RGBKeyboardDirection.Auto; break;
+                    case "PressAnyKey": behavior = RGBKeyboardDirection.PressAnyKey; break;
+                    default: behavior = RGBKeyboardDirection.Auto; break;
                 }
             }
-            else behavior = RGBKeyboardDirection.UP;
+            else behavior = RGBKeyboardDirection.Auto;
 
             var defaultPattern = new KeyboardPattern(_events, this, "Aurora",
                 ResourceDictionaryConverter.GetString("AuroraString"), KeyboardType,
                 AuroraPattern.Generate(KeyboardType, colors),
-                new List<RGBKeyboardDirection>() { RGBKeyboardDirection.UP, RGBKeyboardDirection.Press },
+                new List<RGBKeyboardDirection>() { RGBKeyboardDirection.Auto, RGBKeyboardDirection.PressAnyKey },
                 behavior, RGBKeyboardEffect.Aurora,
                 pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
                 pattern != null ? pattern.Speed : 5, true, true, colors,
@@ -527,7 +526,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 DefaultKeyboardPatterns.PATTERN_CUSTOM,
                 KeyboardType, keys,
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None }, RGBKeyboardDirection.None,
-                RGBKeyboardEffect.User_Customized,
+                RGBKeyboardEffect.UserMode,
                 pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
                 pattern != null ? pattern.Speed : 0, true, false, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,

@@ -1,7 +1,5 @@
 using MobileKeyboardLedMgr.Constants;
-using MobileKeyboardLedMgr.Enums;
 using MobileKeyboardLedMgr.Extensions;
-using MobileKeyboardLedMgr.Methods.ColorMethods;
 using MobileKeyboardLedMgr.Models.Profiles;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

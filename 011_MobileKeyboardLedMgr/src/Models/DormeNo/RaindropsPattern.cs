@@ -1,4 +1,3 @@
-using MobileKeyboardLedMgr.Enums;
 using MobileKeyboardLedMgr.Extensions;
 using MobileKeyboardLedMgr.Models.Profiles;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using MobileKeyboardLedMgr.Constants;
-using MobileKeyboardLedMgr.Enums;
 using MobileKeyboardLedMgr.Extensions;
 using MobileKeyboardLedMgr.Models.Profiles;
 using System.Collections.Generic;

@@ -306,7 +306,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             // with the index of an upper-row keyfill whose color it copies.
             switch (keyboardType)
             {
-                case RGBKeyboardCapabilities.King_15:
+                case RGBKeyboardCapabilities.KEY85:
                 {
                     return new Dictionary<int, int>
                     {
@@ -324,7 +324,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                     };
                 }
 
-                case RGBKeyboardCapabilities.King_17:
+                case RGBKeyboardCapabilities.KEY87:
                 {
                     return new Dictionary<int, int>
                     {
@@ -342,7 +342,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                     };
                 }
 
-                case RGBKeyboardCapabilities.King_16:
+                case RGBKeyboardCapabilities.KEY88:
                 {
                     return new Dictionary<int, int>
                     {

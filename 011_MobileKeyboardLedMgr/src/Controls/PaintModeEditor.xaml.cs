@@ -1,0 +1,10 @@
+namespace MobileKeyboardLedMgr.Controls
+{
+    public partial class PaintModeEditor : System.Windows.Controls.UserControl
+    {
+        public PaintModeEditor()
+        {
+            InitializeComponent();
+        }
+    }
+}
