@@ -46,6 +46,12 @@ namespace MobileKeyboardLedMgr
         public void RegisterTypes(IContainerRegistry containerRegistry)
         {
             _containerRegistry = containerRegistry;
+            // Singletons, so both views and the file managers share one state of the keyboard.
+            _containerRegistry.RegisterSingleton<Interfaces.ISettingsFileManager, Storage.Managers.SettingsFileManager>();
+            _containerRegistry.RegisterSingleton<Interfaces.IKeyboardColorManager, ManagersKC.KeyboardColorManager>();
+            _containerRegistry.RegisterSingleton<Interfaces.IKeyboardPatternManager, ManagersKC.KeyboardPatternManager>();
+            _containerRegistry.RegisterSingleton<Interfaces.IKeyGroupsFileManager, Storage.Managers.KeyGroupsFileManager>();
+            _containerRegistry.RegisterSingleton<Interfaces.IKeyboardProfileManager, Models.KeyboardProfileManager>();
         }
     }
 }

@@ -15,6 +15,7 @@ using Prism.Commands;
 using Prism.Events;
 using Prism.Logging;
 using Prism.Mvvm;
+using Prism.Regions;
 using VelnoNo.NorrevanService;
 
 namespace MobileKeyboardLedMgr.Models
@@ -40,6 +41,7 @@ namespace MobileKeyboardLedMgr.Models
         private readonly IKeyboardColorManager _colorManager;
         private readonly IKeyGroupsFileManager _keyGroupsFileManager;
         private readonly ILoggerFacade _logger;
+        private readonly IRegionManager _regionMgr;
 
         private readonly Stack<List<KeyColorData>> _paintUndo = new Stack<List<KeyColorData>>();
         private KeyboardPattern _patternBeforePaint;
@@ -66,8 +68,9 @@ namespace MobileKeyboardLedMgr.Models
         private string _newProfileName;
 
         public KeyboardProfileManager(IEventAggregator events, IKeyboardPatternManager patternManager, IKeyboardColorManager colorManager,
-            IKeyGroupsFileManager keyGroupsFileManager, ILoggerFacade logger)
+            IKeyGroupsFileManager keyGroupsFileManager, ILoggerFacade logger, IRegionManager regionMgr)
         {
+            _regionMgr = regionMgr;
             _events = events;
             _patternManager = patternManager;
             _colorManager = colorManager;
@@ -106,6 +109,7 @@ namespace MobileKeyboardLedMgr.Models
             AddProfile = new DelegateCommand(OnAddProfile);
             UpdateSelection = new DelegateCommand(() => ProfilesSelected = Profiles.Any(x => x.Selected));
             SelectItem = new DelegateCommand(() => ApplyProfile(SelectedProfile?.Name));
+            OpenDetailView = new DelegateCommand(OnOpenDetailView);
             DeleteSelectedProfiles = new DelegateCommand(() => RemoveProfiles(Profiles.Where(x => x.Selected && !x.IsDefault).Select(x => x.Name).ToList()));
 
             _events.GetEvent<UpdateMultipleKeys>().Subscribe(OnUpdateMultipleKeys, true);
@@ -429,6 +433,12 @@ namespace MobileKeyboardLedMgr.Models
         public DelegateCommand UpdateSelection { get; }
         public DelegateCommand SelectItem { get; }
         public DelegateCommand DeleteSelectedProfiles { get; }
+
+        /// <summary>
+        /// From the summary card to the editor, the way the other summary cards open their detail
+        /// view.
+        /// </summary>
+        public DelegateCommand OpenDetailView { get; }
 
         #endregion
 
@@ -848,6 +858,14 @@ namespace MobileKeyboardLedMgr.Models
         #endregion
 
         #region Keyboard state
+
+        private void OnOpenDetailView()
+        {
+            var navigationParameters = new NavigationParameters();
+            navigationParameters.Add("CardTitle", ResourceDictionaryConverter.GetString("KeyboardLightingString"));
+            _regionMgr.Regions["MainContentRegion"].RequestNavigate("DetailView", navigationParameters);
+            _regionMgr.Regions["DetailContentRegion"].RequestNavigate(nameof(Views.KeyboardView));
+        }
 
         private void OnUpdateIdleTimer()
         {
