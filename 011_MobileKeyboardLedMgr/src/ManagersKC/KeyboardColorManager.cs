@@ -29,7 +29,7 @@ namespace MobileKeyboardLedMgr.ManagersKC
         public KeyboardColorManager(ILoggerFacade logger)
         {
             _logger = logger;
-            StandardColors = new ObservableCollection<Color>(DefaultColors.COLORS) { Colors.White };
+            StandardColors = new ObservableCollection<Color>(DefaultColors.COLORS) { DefaultColors.MONOCOLOR, Colors.White };
             RecentColors = new ObservableCollection<Color>(SeltezaJsonSerializer.Deserialize<List<Color>>(RECENT_COLORS_FILE_PATH, new List<Type>()) ?? new List<Color>());
             _currentColor = DefaultColors.MONOCOLOR;
             _first = DefaultColors.COLORS[0];

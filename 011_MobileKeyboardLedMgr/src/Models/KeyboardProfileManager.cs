@@ -272,7 +272,9 @@ namespace MobileKeyboardLedMgr.Models
             get => _patternManager.Speed;
             set
             {
-                if (value == _patternManager.Speed)
+                // Effects without a speed setting keep theirs (the slider's minimum would
+                // otherwise be pushed onto them).
+                if (value == _patternManager.Speed || SelectedProfile?.Pattern.SpeedSupported != true)
                     return;
 
                 _patternManager.Speed = value;
