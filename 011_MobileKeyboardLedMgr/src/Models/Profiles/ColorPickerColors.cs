@@ -67,14 +67,5 @@ namespace MobileKeyboardLedMgr.Models.Profiles
             get => _selected;
             set => SetProperty(ref _selected, value);
         }
-
-        /// <summary>
-        /// Sets the colour without telling the pattern, for building copies.
-        /// </summary>
-        internal void SetColorSilently(Color color)
-        {
-            _color = color;
-            RaisePropertyChanged(nameof(Color));
-        }
     }
 }
