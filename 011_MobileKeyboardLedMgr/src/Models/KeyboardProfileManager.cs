@@ -824,6 +824,8 @@ namespace MobileKeyboardLedMgr.Models
         {
             KeyGroupToEdit = keyGroup ?? new KeyGroup(_events, _patternManager.KeyboardType,
                 ResourceDictionaryConverter.GetString("KeyGroupString") + " " + (KeyGroups.Count + 1), CurrentColor, new HashSet<int>());
+            // The view's drag selection prefers the main keyboard, so it rests while a group is edited.
+            KeyboardUiData.Editable = false;
             KeyGroupToEdit.KeyboardUiData.Editable = true;
             EditKeyGroup = true;
         }
@@ -840,6 +842,7 @@ namespace MobileKeyboardLedMgr.Models
 
             KeyGroupToEdit = null;
             EditKeyGroup = false;
+            KeyboardUiData.Editable = EditInPaintMode;
         }
 
         private void OnDeleteConfirmedKeyGroup()
