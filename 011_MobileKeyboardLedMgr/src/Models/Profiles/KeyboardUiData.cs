@@ -78,11 +78,14 @@ namespace MobileKeyboardLedMgr.Models.Profiles
                 key.Selected = select;
         }
 
+        /// <summary>
+        /// Keys that are switched off stay in the off colour.
+        /// </summary>
         public void SetKeyColors(IEnumerable<KeyColorData> keyColors)
         {
             var colors = keyColors.ToDictionary(x => x.Index, x => x.SelectedColor);
             foreach (var key in Keys)
-                key.LedColor = colors.ContainsKey(key.Id) ? colors[key.Id] : DefaultColors.OFF_COLOR_UI;
+                key.LedColor = key.On != false && colors.ContainsKey(key.Id) ? colors[key.Id] : DefaultColors.OFF_COLOR_UI;
         }
 
         /// <summary>
