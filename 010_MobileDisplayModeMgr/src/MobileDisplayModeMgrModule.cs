@@ -13,6 +13,8 @@ namespace MobileDisplayModeMgr
 
     using MobileDisplayModeMgr.Interfaces;
     using MobileDisplayModeMgr.Models;
+    using MobileDisplayModeMgr.ViewModels;
+    using MobileDisplayModeMgr.Views;
 
     using Prism.Events;
     using Prism.Ioc;
@@ -20,6 +22,9 @@ namespace MobileDisplayModeMgr
     using Prism.Regions;
 
     using VelnoNo.NorrevanService;
+
+    using Feature = Infrastructure.Models.FeatureMgr.Feature;
+    using FeatureType = Infrastructure.Models.FeatureMgr.FeatureType;
 
 
     /// <inheritdoc />
@@ -87,8 +92,28 @@ namespace MobileDisplayModeMgr
         /// <param name="containerRegistry">The container registry.</param>
         public void RegisterTypes(IContainerRegistry containerRegistry)
         {
-            // Only the registry is stored here; no types are registered at this stage.
+            // The registry is kept for the navigation views registered in LoadRegions.
             this._containerRegistry = containerRegistry;
+            // Singleton, so the summary card and the detail view share one settings manager.
+            this._containerRegistry.RegisterSingleton<IMobileDisplayModeSettingsMgr, MobileDisplayModeSettingsMgr>();
+        }
+
+        /// <summary>
+        /// FeatureManager loads this module for FeatureType.PowerMode; its card goes to that
+        /// feature's content region.
+        /// </summary>
+        private void LoadRegions(List<Feature> features)
+        {
+            foreach (var feature in features)
+            {
+                if (feature.Type == FeatureType.PowerMode)
+                {
+                    this._containerRegistry.RegisterForNavigation<MobileDisplayModeView>(DisplayModeConstants.DETAIL_CARD_NAME);
+                    this._containerRegistry.RegisterForNavigation<MobileDisplayModeSummaryView>(DisplayModeConstants.SUMMARY_CARD_NAME);
+                    this._regionMgr.RegisterViewWithRegion("ContentRegion" + feature.PriorityLevel.ToString() + feature.Index.ToString(), typeof(MobileDisplayModeSummaryView));
+                    return;
+                }
+            }
         }
     }
 }

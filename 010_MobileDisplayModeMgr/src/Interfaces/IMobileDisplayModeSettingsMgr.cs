@@ -1,4 +1,5 @@
 using Prism.Commands;
+using System;
 using System.Collections.ObjectModel;
 using VelnoNo.NorrevanService;
 
@@ -48,5 +49,10 @@ namespace MobileDisplayModeMgr.Interfaces
 
         DelegateCommand<DisplayMode> SelectMode { get; set; }
         DelegateCommand ResetMode { get; set; }
+
+        /// <summary>
+        /// Sends the current mode's values to the service; the views call it when an edit ends.
+        /// </summary>
+        void UpdateSdk(object sender, EventArgs args);
     }
 }

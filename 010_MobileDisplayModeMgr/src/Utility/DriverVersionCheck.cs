@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Management;
 
@@ -17,18 +18,29 @@ namespace MobileDisplayModeMgr.Utility
         {
             string scope = string.Empty;
             string query = "SELECT * FROM Win32_PnPSignedDriver";
-            Version supportedVersion = new Version("30.0.100.9782");
             ManagementScope mScope = new ManagementScope(scope + @"root\CIMV2");
 
-            bool returnVal = false;
             using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(mScope, new ObjectQuery(query)))
             {
-                foreach (ManagementObject driverObj in searcher.Get().Cast<ManagementObject>())
+                return VGADriverSupported(searcher.Get().Cast<ManagementObject>().Select(driver => (Func<string, object>)(property => driver[property])));
+            }
+        }
+
+        /// <summary>
+        /// The decision on the drivers WMI lists, each given as a lookup of its properties by name.
+        /// </summary>
+        internal static bool VGADriverSupported(IEnumerable<Func<string, object>> drivers)
+        {
+            Version supportedVersion = new Version("30.0.100.9782");
+
+            bool returnVal = false;
+            {
+                foreach (Func<string, object> driverObj in drivers)
                 {
                     try
                     {
-                        string pnpDeviceId = driverObj["DeviceID"]?.ToString();
-                        string deviceName = driverObj["DeviceName"]?.ToString();
+                        string pnpDeviceId = driverObj("DeviceID")?.ToString();
+                        string deviceName = driverObj("DeviceName")?.ToString();
 
                         // A device matches on either the PCI ID prefix or the exact display name,
                         // ignoring case.
@@ -36,7 +48,7 @@ namespace MobileDisplayModeMgr.Utility
                         {
                             // A missing or unparsable version throws, is logged, and the loop
                             // moves on to the next driver.
-                            Version vgaVersion = new Version(driverObj["DriverVersion"].ToString());
+                            Version vgaVersion = new Version(driverObj("DriverVersion").ToString());
                             if (vgaVersion.CompareTo(supportedVersion) >= 0)
                             {
                                 returnVal = true;

@@ -325,6 +325,13 @@ namespace MobileDisplayModeMgr.ViewModels
             // Captured on the constructing thread; the later Invoke calls marshal Modes changes
             // back to it.
             UiDispatcher = Dispatcher.CurrentDispatcher;
+            // Created before the try, whose first-launch path returns early.
+            // Placeholder command so the binding never sees null.
+            SaveMode = new DelegateCommand(() => { });
+            DownloadCommand = new DelegateCommand(() =>
+            {
+                Process.Start("https://downloads.example/driver-pack.html");
+            });  
 
             try
             {
@@ -366,12 +373,6 @@ namespace MobileDisplayModeMgr.ViewModels
                 OpenDetailView = null;
                 _logger.Log(SeltezaDebugLogger.ExceptionMessageFormatter(ex), Category.Exception, Priority.High);
             }
-            // Placeholder command so the binding never sees null.
-            SaveMode = new DelegateCommand(() => { });
-            DownloadCommand = new DelegateCommand(() =>
-            {
-                Process.Start("https://downloads.example/driver-pack.html");
-            });  
         }
               
 
@@ -548,15 +549,15 @@ namespace MobileDisplayModeMgr.ViewModels
         }
 
         /// <summary>
-        /// Turns controls on or off per mode type; types not listed keep the flags from the
-        /// previous mode.
+        /// Turns controls on or off per mode type (the service's vocabulary: Standard, Gaming,
+        /// Video, Reading, Custom).
         /// </summary>
         private void SetEnablingVariables()
         {
             switch (CurrentMode.Type)
             {
-                case DisplayModeType.UserDefined1:
-                case DisplayModeType.UserDefined2:
+                case DisplayModeType.Custom:
+                case DisplayModeType.Standard:
                     BrightnessSupported = true;
                     ContrastSupported = true;
                     ColorTemperatureSupported = true;
@@ -564,7 +565,7 @@ namespace MobileDisplayModeMgr.ViewModels
                     GreenSupported = true;
                     BlueSupported = true;
                     break;
-                case DisplayModeType.Office:
+                case DisplayModeType.Reading:
                     BrightnessSupported = true;
                     ContrastSupported = false;
                     ColorTemperatureSupported = true;
@@ -572,7 +573,7 @@ namespace MobileDisplayModeMgr.ViewModels
                     GreenSupported = false;
                     BlueSupported = false;
                     break;
-                case DisplayModeType.Vivid:
+                case DisplayModeType.Gaming:
                     BrightnessSupported = true;
                     ContrastSupported = false;
                     ColorTemperatureSupported = true;
@@ -580,7 +581,7 @@ namespace MobileDisplayModeMgr.ViewModels
                     GreenSupported = false;
                     BlueSupported = true;
                     break;
-                case DisplayModeType.Mute:
+                case DisplayModeType.Video:
                     BrightnessSupported = false;
                     ContrastSupported = false;
                     ColorTemperatureSupported = false;

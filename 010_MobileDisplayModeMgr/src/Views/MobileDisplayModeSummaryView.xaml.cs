@@ -20,6 +20,11 @@ namespace MobileDisplayModeMgr.Views
             this.InitializeComponent();
             // All bindings in the summary resolve against the shared settings manager.
             this.DataContext = settingsMgr;
+            // Edits are sent to the service when a slider is let go.
+            foreach (Slider slider in new[] { this.OnBatteryBrightnessSlider, this.PluggedInBrightnessSlider, this.ContrastSlider, this.ColorBrightnessSlider })
+            {
+                slider.LostMouseCapture += settingsMgr.UpdateSdk;
+            }
         }
     }
 }

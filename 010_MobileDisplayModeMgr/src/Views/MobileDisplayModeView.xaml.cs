@@ -30,6 +30,9 @@ namespace MobileDisplayModeMgr.Views
             // settings manager.
             this.InitializeComponent();
             this.DataContext = settingsMgr;
+            // Edits are sent to the service when a slider is let go or a value box is left.
+            this.SliderGrid.LostMouseCapture += settingsMgr.UpdateSdk;
+            this.SliderGrid.LostFocus += settingsMgr.UpdateSdk;
 
             // Add the color temperrature genearted with a gap of 100
             for (uint i = 2400; i <= 9500; i = i + 100)
