@@ -20,7 +20,7 @@ using CustomizationMgr.ViewModels;
 
 namespace KeyboardLedProfileSingleColorMgr.ViewModels
 {
-    public class KeyboardLedProfileSingleColorDetailViewModel : NavBaseSummaryViewModel, INavigationAware
+    public class KeyboardLedProfileSingleColorDetailViewModel : NavBaseSummaryViewModel, INavigationAware, IKeyboardLedProfileSingleColorViewModel
     {
         /// <summary>
         /// Read once from application resources when the type is first used. It is null if the key
@@ -36,7 +36,7 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
         /// <summary>
         /// Percent per brightness step: four steps cover 0-100.
         /// </summary>
-        private const int BrightnessLevel = 25;
+        private const int BrightnessLevel = KeyboardLedProfileSingleColorSdk.BrightnessLevel;
         private const IconType CARD_ICON_TYPE = IconType.customizationMgr;
         
         private bool _errorMessage = true;
@@ -121,11 +121,11 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
             {
                 // Derived from IsRainbowEffect, so the effect and the check box can never
                 // disagree.
-                return _isRainbowEffect ? RGBKeyboardEffectSingleColor.KeyboardRainbow : RGBKeyboardEffectSingleColor.KeyboardSingleColor;
+                return _isRainbowEffect ? RGBKeyboardEffectSingleColor.RainbowCycle : RGBKeyboardEffectSingleColor.Monocolor;
             }
             set
             {
-                if (value == RGBKeyboardEffectSingleColor.KeyboardRainbow)
+                if (value == RGBKeyboardEffectSingleColor.RainbowCycle)
                     SetProperty(ref _isRainbowEffect, true);
                 else
                     SetProperty(ref _isRainbowEffect, false);
@@ -471,7 +471,7 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
                 this.AcIdleTimer = 0;
                 this.DcIdleTimer = 30;
             }
-            else if (this.proFile.Effect == RGBKeyboardEffectSingleColor.KeyboardSingleColor)
+            else if (this.proFile.Effect == RGBKeyboardEffectSingleColor.Monocolor)
             {
                 this.IsRainbowEffect = false;
                 this.AcColorR = this.ConvertLimitedRGBToColor(this.proFile.AcColor.Red);
@@ -481,7 +481,7 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
                 this.DcColorG = this.ConvertLimitedRGBToColor(this.proFile.DcColor.Green);
                 this.DcColorB = this.ConvertLimitedRGBToColor(this.proFile.DcColor.Blue);
             }
-            else if (this.proFile.Effect == RGBKeyboardEffectSingleColor.KeyboardRainbow)
+            else if (this.proFile.Effect == RGBKeyboardEffectSingleColor.RainbowCycle)
             {
                 this.IsRainbowEffect = true;
                 this.AcColorR = this.ConvertLimitedRGBToColor(this.proFile.AcColor.Red);
@@ -548,19 +548,14 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
 
             this.SetAcKeyboardBrightnessCommand = new DelegateCommand(() =>
             {
-                // Brightness_AC is stored here in UI percent.
-                // SendKeyboardLedProfileSingleColorCommand stores steps in the same field, so its
-                // unit depends on which path ran last.
-                this.proFile.Brightness_AC = this.AcBrightness;
-                // Integer division turns the UI percent back into a step, so 50 becomes 2. Values
-                // that are not multiples of 25 lose their remainder: 60 becomes 2.
-                this._client.Client.SetKeyboardBrightness(Convert.ToInt32(this.AcBrightness / KeyboardLedProfileSingleColorDetailViewModel.BrightnessLevel), true);
+                // Brightness_AC keeps steps, as SendKeyboardLedProfileSingleColorCommand stores
+                // them; the UI percent is turned into a step, so 50 becomes 2.
+                KeyboardLedProfileSingleColorSdk.SetBrightness(this._client.Client, this.proFile, this.AcBrightness, true);
             });
 
             this.SetDcKeyboardBrightnessCommand = new DelegateCommand(() =>
             {
-                this.proFile.Brightness_DC = this.DcBrightness;
-                this._client.Client.SetKeyboardBrightness(Convert.ToInt32(this.DcBrightness / KeyboardLedProfileSingleColorDetailViewModel.BrightnessLevel), false);
+                KeyboardLedProfileSingleColorSdk.SetBrightness(this._client.Client, this.proFile, this.DcBrightness, false);
             });
 
             this.SetColorGridCommand = new DelegateCommand(() =>
@@ -654,29 +649,9 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
         /// </summary>
         private void SendKeyboardLedProfileSingleColorCommand(RGBKeyboardEffectSingleColor effect, bool defaultCommand = false)
         {
-            this.proFile.Effect = effect;
-
-            switch (effect)
-            {
-                case RGBKeyboardEffectSingleColor.KeyboardSingleColor:
-                    this.proFile.AcColor.Red = this.ConvertColorToLimitedRGB(this.AcColor.R);
-                    this.proFile.AcColor.Green = this.ConvertColorToLimitedRGB(this.AcColor.G);
-                    this.proFile.AcColor.Blue = this.ConvertColorToLimitedRGB(this.AcColor.B);
-                    this.proFile.DcColor.Red = this.ConvertColorToLimitedRGB(this.DcColor.R);
-                    this.proFile.DcColor.Green = this.ConvertColorToLimitedRGB(this.DcColor.G);
-                    this.proFile.DcColor.Blue = this.ConvertColorToLimitedRGB(this.DcColor.B);
-                    proFile.Brightness_AC = this.AcBrightness / BrightnessLevel;
-                    proFile.Brightness_DC = this.DcBrightness / BrightnessLevel;
-
-                    break;
-                case RGBKeyboardEffectSingleColor.KeyboardRainbow:
-                    proFile.Brightness_AC = this.AcBrightness / BrightnessLevel;
-                    proFile.Brightness_DC = this.DcBrightness / BrightnessLevel;
-
-                    break;
-            }
-
-            this._client.Client.ApplyKeyboardLedProfileSingleColor(this.proFile);
+            KeyboardLedProfileSingleColorSdk.ApplyProfile(this._client.Client, this.proFile, effect,
+                this.AcColor.R, this.AcColor.G, this.AcColor.B, this.DcColor.R, this.DcColor.G, this.DcColor.B,
+                this.AcBrightness, this.DcBrightness);
         }
 
         private void UpdateCurrentColor()
@@ -711,7 +686,7 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
             if (this.proFile.DcColor == null)
                 this.proFile.DcColor = new LimitedRGB();
 
-            if (this.proFile.Effect == RGBKeyboardEffectSingleColor.KeyboardSingleColor)
+            if (this.proFile.Effect == RGBKeyboardEffectSingleColor.Monocolor)
             {
 
                 this.AcColorR = this.ConvertLimitedRGBToColor(this.proFile.AcColor.Red);
@@ -721,7 +696,7 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
                 this.DcColorG = this.ConvertLimitedRGBToColor(this.proFile.DcColor.Green);
                 this.DcColorB = this.ConvertLimitedRGBToColor(this.proFile.DcColor.Blue);
             }
-            else if (this.proFile.Effect == RGBKeyboardEffectSingleColor.KeyboardRainbow)
+            else if (this.proFile.Effect == RGBKeyboardEffectSingleColor.RainbowCycle)
             {
 
                 this.AcColorR = this.ConvertLimitedRGBToColor(this.proFile.AcColor.Red);
@@ -766,10 +741,7 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
             // the next even value, so the device only ever receives even percentages. Example: 128
             // gives 128/255*100 = 50.2, which rounds to 50; 130 gives 51, which becomes 52; 255
             // gives 100.
-            int result = Convert.ToInt16(Math.Round(value / 255.0 * 100));
-            if (result % 2 > 0)
-                result++;
-            return result;
+            return KeyboardLedProfileSingleColorSdk.ConvertColorToLimitedRGB(value);
         }
 
         private byte ConvertLimitedRGBToColor(int value)
@@ -777,8 +749,7 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
             // This is the inverse of ConvertColorToLimitedRGB and is not exact. For example, 50
             // gives 127.5, which Convert.ToByte rounds to 128. Values above 100 give more than
             // 255, and Convert.ToByte throws OverflowException for those.
-            byte result = Convert.ToByte(value * 0.01 * 255);
-            return result;
+            return KeyboardLedProfileSingleColorSdk.ConvertLimitedRGBToColor(value);
         }
 
         private string Language(string key)
@@ -811,7 +782,7 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
                 this.Effect = (RGBKeyboardEffectSingleColor)Enum.Parse(typeof(RGBKeyboardEffectSingleColor), customSetting.KeyboardLedProfileSingleColor.Effect);
 
                 // Mirrors IsRainbowEffect from Effect, which the line above already set.
-                this.IsRainbowEffect = (this.Effect == RGBKeyboardEffectSingleColor.KeyboardRainbow ? 1 : 0) == 1 ? true : false;
+                this.IsRainbowEffect = (this.Effect == RGBKeyboardEffectSingleColor.RainbowCycle ? 1 : 0) == 1 ? true : false;
 
                 this.AcBrightness = customSetting.KeyboardLedProfileSingleColor.Brightness_AC * BrightnessLevel;
                 this.DcBrightness = customSetting.KeyboardLedProfileSingleColor.Brightness_DC * BrightnessLevel;
@@ -832,10 +803,7 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
                 // changes from that thread, not from the UI dispatcher.
                 System.Threading.Tasks.Task.Factory.StartNew(() =>
                 {
-                    this.SendKeyboardLedProfileSingleColorCommand(this.Effect, true);
-                    this._client.Client.EnableKeyboardLeds(this.Enable);
-                    this.SetAcIdleTimer();
-                    this.SetDcIdleTimer();
+                    KeyboardLedProfileSingleColorSdk.SendDefaults(this._client.Client, this.proFile, customSetting);
 
                 }).ContinueWith(task =>
                 {
@@ -860,8 +828,7 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
 
             // The chosen time is saved through IdleTimerPreSettings before it is sent to the
             // service, so SetIdleTimerfromjson can reapply it on a later start.
-            SaveCurrentIndex(idleTime, nameof(AcIdleTimer));
-            this._client.Client.SetIdleTimerValue(idleTime, true);
+            KeyboardLedProfileSingleColorSdk.SetIdleTimer(this._client.Client, idleTime, true);
         }
 
         private void SetDcIdleTimer()
@@ -872,8 +839,7 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
             if (this.DcIdleTimerIndex < Converters.IdleTimerTimeToStringConverter.IDLE_TIMER_VALUE.Count())
                 idleTime = Converters.IdleTimerTimeToStringConverter.IDLE_TIMER_VALUE[this.DcIdleTimerIndex];
 
-            SaveCurrentIndex(idleTime, nameof(DcIdleTimer));
-            this._client.Client.SetIdleTimerValue(idleTime, false);
+            KeyboardLedProfileSingleColorSdk.SetIdleTimer(this._client.Client, idleTime, false);
         }
         public T CopyClass<T>(T obj)
         {
@@ -913,8 +879,7 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
             // The service sends brightness in steps. The copy is kept in UI percent, because
             // UpdateProfileToUI assigns the value directly to AcBrightness and DcBrightness
             // without scaling.
-            proFile.Brightness_AC = CurrentProfile.Brightness_AC * KeyboardLedProfileSingleColorDetailViewModel.BrightnessLevel;
-            proFile.Brightness_DC = CurrentProfile.Brightness_DC * KeyboardLedProfileSingleColorDetailViewModel.BrightnessLevel;
+            KeyboardLedProfileSingleColorSdk.StepsToPercent(proFile);
             // The notification may arrive off the UI thread. Bound properties are therefore
             // updated on the captured UI dispatcher at Background priority.
             this.UiDispatcher?.BeginInvoke(
@@ -934,11 +899,11 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
 
         private void KeyboardBrightness((int ac, int dc) brightnessEvent)
         {
-            // Runs synchronously on the UI thread. Steps from the service are converted to UI
-            // percent.
+            // Runs synchronously on the UI thread. The service's brightness notification already
+            // carries UI percent (0, 50 or 100, see VelnoNo.Constants.KeyboardBrightness).
             this.UiDispatcher.Invoke(new Action(() => {
-                this.AcBrightness = brightnessEvent.ac * BrightnessLevel;
-                this.DcBrightness = brightnessEvent.dc * BrightnessLevel;
+                this.AcBrightness = brightnessEvent.ac;
+                this.DcBrightness = brightnessEvent.dc;
             }));
         }
 

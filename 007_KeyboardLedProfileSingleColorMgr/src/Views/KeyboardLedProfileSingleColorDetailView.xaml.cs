@@ -21,9 +21,41 @@ namespace KeyboardLedProfileSingleColorMgr.Views
         /// sliders' 25 tick spacing.
         /// </summary>
         public readonly List<int> BrightnessList = new List<int> { 0, 25, 50, 75, 100 };
-        public KeyboardLedProfileSingleColorDetailView()
+        public KeyboardLedProfileSingleColorDetailView(IKeyboardLedProfileSingleColorViewModel viewmodel)
         {
             InitializeComponent();
+            // The module's singleton, shared with the summary view.
+            this.DataContext = viewmodel;
+        }
+
+        private IKeyboardLedProfileSingleColorViewModel ViewModel => this.DataContext as IKeyboardLedProfileSingleColorViewModel;
+
+        /// <summary>
+        /// A slider drag or track click ends with the mouse button going up; the bound value is
+        /// then sent to the service.
+        /// </summary>
+        private void AcBrightness_PreviewMouseUp(object sender, MouseButtonEventArgs e)
+        {
+            ViewModel?.SetAcKeyboardBrightnessCommand.Execute();
+        }
+
+        private void DcBrightness_PreviewMouseUp(object sender, MouseButtonEventArgs e)
+        {
+            ViewModel?.SetDcKeyboardBrightnessCommand.Execute();
+        }
+
+        /// <summary>
+        /// Only choices made on the loaded page are sent; the selection set while the view is
+        /// being built is the value already in force.
+        /// </summary>
+        private void AcIdleTimer_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (((ComboBox)sender).IsLoaded) ViewModel?.SetAcIdleTimerValueCommand.Execute();
+        }
+
+        private void DcIdleTimer_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (((ComboBox)sender).IsLoaded) ViewModel?.SetDcIdleTimerValueCommand.Execute();
         }
 
         /// <summary>
@@ -97,7 +129,7 @@ namespace KeyboardLedProfileSingleColorMgr.Views
                 exp.UpdateTarget();
                 // Empty or non-numeric text throws in Convert and the empty catch leaves the box
                 // unchanged.
-                if(Convert.ToInt32(val) <= 100) DcBrightness.Value = Convert.ToInt32(txtbox.Text);
+                if(Convert.ToInt32(val) <= 100) { DcBrightness.Value = Convert.ToInt32(txtbox.Text); ViewModel?.SetDcKeyboardBrightnessCommand.Execute(); }
             }
             catch (Exception ex)
             {
@@ -136,7 +168,7 @@ namespace KeyboardLedProfileSingleColorMgr.Views
                 txtbox.Text = val;
                 BindingExpression exp = BindingOperations.GetBindingExpression(txtbox, TextBox.TextProperty);
                 exp.UpdateTarget();
-                if (Convert.ToInt32(val) <= 100) AcBrightness.Value = Convert.ToInt32(txtbox.Text);
+                if (Convert.ToInt32(val) <= 100) { AcBrightness.Value = Convert.ToInt32(txtbox.Text); ViewModel?.SetAcKeyboardBrightnessCommand.Execute(); }
             }
             catch (Exception ex)
             {

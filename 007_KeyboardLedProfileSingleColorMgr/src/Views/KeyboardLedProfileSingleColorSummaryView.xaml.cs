@@ -12,15 +12,25 @@ namespace KeyboardLedProfileSingleColorMgr.Views
     public partial class KeyboardLedProfileSingleColorSummaryView : UserControl
     {
         /// <summary>
-        /// The view model is taken as the concrete class, resolved from the container, and becomes
-        /// the binding source.
+        /// The view model is the module's singleton, resolved from the container through its
+        /// interface, and becomes the binding source.
         /// </summary>
-        public KeyboardLedProfileSingleColorSummaryView(KeyboardLedProfileSingleColorDetailViewModel viewmodel)
+        public KeyboardLedProfileSingleColorSummaryView(IKeyboardLedProfileSingleColorViewModel viewmodel)
         {
             InitializeComponent();
             // Set ViewModel.
             this.DataContext = viewmodel;
         }
+        private void AcBrightness_PreviewMouseUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            (this.DataContext as IKeyboardLedProfileSingleColorViewModel)?.SetAcKeyboardBrightnessCommand.Execute();
+        }
+
+        private void DcBrightness_PreviewMouseUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            (this.DataContext as IKeyboardLedProfileSingleColorViewModel)?.SetDcKeyboardBrightnessCommand.Execute();
+        }
+
         /// <summary>
         /// Same one-second click guard as the detail view's restore button.
         /// </summary>
