@@ -42,6 +42,8 @@ namespace LightBarIndicatorMgr
             // Kept so LoadRegions can register navigation views later, when the features event
             // arrives after startup.
             _containerRegistry = containerRegistry;
+            // Singleton, so the detail and summary views share one view model and its state.
+            _containerRegistry.RegisterSingleton<ViewModels.LightBarIndicatorDetailViewModel>();
         }
 
         private void LoadRegions(List<Feature> features)

@@ -393,16 +393,8 @@ namespace LightBarIndicatorMgr.ViewModels
 		//----------------------------------------
 		private void Init()
 		{
-            bool value = _client.Client.GetLightbarIndicatorsPower();
+            bool value = LightBarIndicatorSdk.Load(_client.Client, out currentSetting, out indicatorSettingList);
             Enable = value;
-
-            //get current setting
-            currentSetting = _client.Client.GetCurrentLightbarSetting();
-            if (currentSetting == null)
-                currentSetting = new LightbarIndicatorSetting();
-
-            LightbarIndicatorSetting[] lis = _client.Client.GetSavedLightbarIndicatorSettings();
-            indicatorSettingList = (lis == null) ? new List<LightbarIndicatorSetting>() : new List<LightbarIndicatorSetting>(lis);
 
             // This gives the same mapping as IndicatorType, with Indicator value 1 at index 0, set
             // directly before the layout is refreshed.
@@ -546,10 +538,12 @@ namespace LightBarIndicatorMgr.ViewModels
 
 			SetAcLightbarBrightnessCommand =new DelegateCommand(() =>
 			{
+				LightBarIndicatorSdk.SetBrightness(_client.Client, currentSetting, AcBrightness, true);
 			});
 
 			SetDcLightbarBrightnessCommand = new DelegateCommand(() =>
 			{
+				LightBarIndicatorSdk.SetBrightness(_client.Client, currentSetting, DcBrightness, false);
 			});
 
 			RestoreDefaultCommand = new DelegateCommand(() =>
@@ -578,10 +572,11 @@ namespace LightBarIndicatorMgr.ViewModels
 		//Send spacfic LightbarSetting
 		private void SendLightbarSettingCommand(LightbarIndicatorSetting setting)
 		{
-			// This copies the bound UI values into currentSetting, not into the setting parameter.
-			// The two are only the same object when called from SendCurrentLightbarSetting.
-			UpdateCurrentLightbarSettingFromUI(setting.Type);
-			_client.Client.SetLightbarSetting(setting);
+			// This copies the bound UI values into the setting and sends it; it is currentSetting
+			// when called from SendCurrentLightbarSetting.
+			LightBarIndicatorSdk.SendSetting(_client.Client, setting, AcBrightness, DcBrightness, AcEnable, DcEnable,
+				new RGB { R = FirstColor.R, G = FirstColor.G, B = FirstColor.B },
+				new RGB { R = SecondColor.R, G = SecondColor.G, B = SecondColor.B });
 		}
 
 		//UpdateUI
@@ -636,7 +631,7 @@ namespace LightBarIndicatorMgr.ViewModels
 				// These are the fallback values for a null setting: the Cpu indicator, AC
 				// brightness 100, DC brightness 50, both supplies enabled, and green for both
 				// colours.
-				IndicatorType = Indicator.Cpu;
+				IndicatorType = Indicator.CpuFrequency;
 				AcBrightness = 100;
 				AcEnable = true;
                 FirstColor = Colors.Green;
@@ -652,41 +647,6 @@ namespace LightBarIndicatorMgr.ViewModels
 			isProcessCommand = true;
 		}
 
-		//UI change --> CurrentLightbarSetting
-		private void UpdateCurrentLightbarSettingFromUI(Indicator type)
-		{
-			switch (type)
-			{
-				// Only Cpu keeps separate AC and DC colours.
-				case Indicator.Cpu:
-					currentSetting.ACBrightness = AcBrightness;
-					currentSetting.DCBrightness = DcBrightness;
-					currentSetting.AcEnable = AcEnable;
-					currentSetting.DcEnable = DcEnable;
-					currentSetting.FirstColor = new RGB { R = FirstColor.R, G = FirstColor.G, B = FirstColor.B };
-					currentSetting.SecondColor = new RGB { R = SecondColor.R, G = SecondColor.G, B = SecondColor.B };
-					break;
-				case Indicator.Rainbow:
-				case Indicator.Voice_Assistant:
-				case Indicator.Battery_Charge:
-				case Indicator.Battery_Level:
-				case Indicator.Power_Charge:
-					// For single-colour modes, FirstColor is sent as both colours, so the battery
-					// colour always matches the plugged-in colour.
-					currentSetting.ACBrightness = AcBrightness;
-					currentSetting.DCBrightness = DcBrightness;
-					currentSetting.AcEnable = AcEnable;
-					currentSetting.DcEnable = DcEnable;
-					currentSetting.FirstColor = new RGB { R = FirstColor.R, G = FirstColor.G, B = FirstColor.B };
-					currentSetting.SecondColor = new RGB { R = FirstColor.R, G = FirstColor.G, B = FirstColor.B };
-					break;
-				// Other types leave currentSetting unchanged, so their stale values are sent as
-				// they are.
-				default:
-					break;
-			}
-		}
-
 		//Indicator type change : 
 		private void RefreshUIElementLayout(Indicator type)
 		{
@@ -695,7 +655,7 @@ namespace LightBarIndicatorMgr.ViewModels
 
 			switch (type)
 			{
-				case Indicator.Cpu:
+				case Indicator.CpuFrequency:
 					ColorPickerVisibility = Visibility.Visible;
 					AcDcStateVisibility = Visibility.Visible;
 					RecentColorVisibility = Visibility.Visible;
@@ -711,16 +671,15 @@ namespace LightBarIndicatorMgr.ViewModels
 					RainBowVisibility = Visibility.Visible;
 					VoiceAssistantVisibility = Visibility.Hidden;
 					break;
-				case Indicator.Voice_Assistant:
+				case Indicator.VoiceAssistant:
+				case Indicator.Audio:
 					ColorPickerVisibility = Visibility.Hidden;
 					AcDcStateVisibility = Visibility.Collapsed;
 					RecentColorVisibility = Visibility.Hidden;
 					RainBowVisibility = Visibility.Hidden;
 					VoiceAssistantVisibility = Visibility.Visible;
 					break;
-				case Indicator.Battery_Charge:
-				case Indicator.Battery_Level:
-				case Indicator.Power_Charge:
+				case Indicator.BatteryChargeState:
 					ColorPickerVisibility = Visibility.Visible;
 					AcDcStateVisibility = Visibility.Collapsed;
 					RecentColorVisibility = Visibility.Visible;
@@ -812,45 +771,14 @@ namespace LightBarIndicatorMgr.ViewModels
 			}
 
 			Enable = settings.Enable;
-			// FirstOrDefault can return null here, and ConvertSetting reads its fields.
-			var setting = settings.LightbarIndicatorSetting.Where(s => s.Type == settings.DefaultType).FirstOrDefault();
-			currentSetting = ConvertSetting(setting);
+			currentSetting = LightBarIndicatorSdk.GetDefaultSetting(settings);
 
 			UpdateIndicatorSettingToUI(currentSetting);
 
 
-			// Every mode is pushed to the service first. The default mode's brightness and setting
-			// are sent last, so they are the ones left active.
-			foreach (var s in settings.LightbarIndicatorSetting)
-			{
-				var dt = ConvertSetting(s);
-				_client.Client.SetLightbarSetting(dt);
-			}
-
-			_client.Client.EnableLightbarIndicators(Enable);
-			_client.Client.SetLightbarBrightness(currentSetting.ACBrightness, true);
-			_client.Client.SetLightbarBrightness(currentSetting.DCBrightness, false);
-			_client.Client.SetLightbarSetting(currentSetting);
+			LightBarIndicatorSdk.SendDefaults(_client.Client, settings, currentSetting);
 
 			return true;
-		}
-
-		private LightbarIndicatorSetting ConvertSetting(LightBarIndicatorCustomSettings.LightbarIndicatorConfig setting)
-		{
-			LightbarIndicatorSetting mySetting = new LightbarIndicatorSetting();
-
-			// Type is a string that must match an Indicator name exactly. Enum.Parse throws on any
-			// other value.
-			mySetting.Type = (Indicator)Enum.Parse(typeof(Indicator), setting.Type);
-			mySetting.ACBrightness = setting.ACBrightness;
-			mySetting.AcEnable = setting.AcEnable;
-            
-			mySetting.DCBrightness = setting.DCBrightness;
-			mySetting.DcEnable = setting.DcEnable;
-			mySetting.FirstColor = new RGB { R = setting.FirstColor.R, G = setting.FirstColor.G, B = setting.FirstColor.B };
-			mySetting.SecondColor = new RGB { R = setting.SecondColor.R, G = setting.SecondColor.G, B = setting.SecondColor.B };
-
-            return mySetting;
 		}
 
         #endregion Custom Setting End

@@ -14,9 +14,71 @@ namespace LightBarIndicatorMgr.Views
         /// <summary>
         /// Constructor
         /// </summary>
-        public LightBarIndicatorDetailView()
+        public LightBarIndicatorDetailView(LightBarIndicatorDetailViewModel viewModel)
         {
             InitializeComponent();
+            // The module's singleton, shared with the summary view.
+            DataContext = viewModel;
+        }
+
+        private LightBarIndicatorDetailViewModel ViewModel => DataContext as LightBarIndicatorDetailViewModel;
+
+        /// <summary>
+        /// Only choices made on the loaded page are acted on; the selections set while the view
+        /// is being built are the values already in force.
+        /// </summary>
+        private void Mode_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (((ComboBox)sender).IsLoaded) ViewModel?.LightBarIndicatorTypeChangeCommand.Execute();
+        }
+
+        private void AcDcOnOff_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (((ComboBox)sender).IsLoaded) ViewModel?.SettingAcDcOnOffCommand.Execute();
+        }
+
+        private void AcDcColorState_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (((ComboBox)sender).IsLoaded) ViewModel?.SettingAcDcColorStateChangeCommand.Execute();
+        }
+
+        /// <summary>
+        /// The typed channel goes to the colour being edited, then the box shows the channel the
+        /// view model kept.
+        /// </summary>
+        private void ColorTextBox_LostFocus(object sender, System.Windows.RoutedEventArgs e)
+        {
+            TextBox tb = (TextBox)sender;
+            if (tb == ColoR) ViewModel?.SetColorRSettingCommand.Execute(tb.Text);
+            else if (tb == ColoG) ViewModel?.SetColorGSettingCommand.Execute(tb.Text);
+            else ViewModel?.SetColorBSettingCommand.Execute(tb.Text);
+            RefreshTextBoxValue(sender, e);
+        }
+
+        private void AcBrightnessText_LostFocus(object sender, System.Windows.RoutedEventArgs e)
+        {
+            RefreshTextBoxValue(sender, e);
+            ViewModel?.SetAcLightbarBrightnessCommand.Execute();
+        }
+
+        private void DcBrightnessText_LostFocus(object sender, System.Windows.RoutedEventArgs e)
+        {
+            RefreshTextBoxValue(sender, e);
+            ViewModel?.SetDcLightbarBrightnessCommand.Execute();
+        }
+
+        /// <summary>
+        /// A slider drag or track click ends with the mouse button going up; the bound value is
+        /// then sent to the service.
+        /// </summary>
+        private void AcBrightSlider_PreviewMouseUp(object sender, MouseButtonEventArgs e)
+        {
+            ViewModel?.SetAcLightbarBrightnessCommand.Execute();
+        }
+
+        private void DcBrightSlider_PreviewMouseUp(object sender, MouseButtonEventArgs e)
+        {
+            ViewModel?.SetDcLightbarBrightnessCommand.Execute();
         }
 
         /// <summary>

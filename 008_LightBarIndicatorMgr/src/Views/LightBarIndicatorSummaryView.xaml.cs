@@ -1,4 +1,8 @@
 using System.Text.RegularExpressions;
+using Infrastructure.Converters;
+using LightBarIndicatorMgr.Constants;
+using LightBarIndicatorMgr.ViewModels;
+using Prism.Regions;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
@@ -13,9 +17,31 @@ namespace LightBarIndicatorMgr.Views
         /// <summary>
         /// Constructor
         /// </summary>
-        public LightBarIndicatorSummaryView()
+        public LightBarIndicatorSummaryView(LightBarIndicatorDetailViewModel viewModel, IRegionManager regionMgr)
         {
             InitializeComponent();
+            // The module's singleton, shared with the detail view.
+            DataContext = viewModel;
+            _regionMgr = regionMgr;
+        }
+
+        private readonly IRegionManager _regionMgr;
+
+        /// <summary>
+        /// Opens the detail card the way the other summary cards do: the shell region shows
+        /// DetailView, then its detail region the light-bar page.
+        /// </summary>
+        private void OpenDetailView_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            NavigationParameters navigationParameters = new NavigationParameters();
+            navigationParameters.Add("CardTitle", LightBarIndicatorConstants.CARD_TITLE_STRING);
+            _regionMgr.Regions["MainContentRegion"].RequestNavigate("DetailView", navigationParameters);
+            _regionMgr.Regions["DetailContentRegion"].RequestNavigate(LightBarIndicatorConstants.DETAIL_CARD_NAME);
+        }
+
+        private void BrightSlider_PreviewMouseUp(object sender, MouseButtonEventArgs e)
+        {
+            (DataContext as LightBarIndicatorDetailViewModel)?.SetAcLightbarBrightnessCommand.Execute();
         }
 
         /// <summary>
