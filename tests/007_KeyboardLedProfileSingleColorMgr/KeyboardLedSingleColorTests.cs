@@ -1,0 +1,140 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading.Tasks;
+using KeyboardLedProfileSingleColorMgr.Models;
+using Prism.Events;
+using VelnoNo;
+using VelnoNo.Events;
+using VelnoNo.NorrevanService;
+using Xunit;
+
+namespace Tests.KeyboardLedProfileSingleColorMgr
+{
+    /// <summary>
+    /// The single-colour keyboard page's jobs, from the service steps its view model calls to the
+    /// Norrevan service contract.
+    /// </summary>
+    public class KeyboardLedSingleColorTests
+    {
+        static KeyboardLedSingleColorTests()
+        {
+            // The idle-timer files go under the local application data folder; keep them in a
+            // temporary home.
+            string home = Path.Combine(Path.GetTempPath(), "nss-tests-home");
+            Directory.CreateDirectory(home);
+            Environment.SetEnvironmentVariable("HOME", home);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(home, ".local", "share"));
+        }
+
+        private readonly RecordingNorrevanService _service = new RecordingNorrevanService();
+
+        private static KeyboardLedProfileSingleColor NewProfile() =>
+            new KeyboardLedProfileSingleColor { AcColor = new LimitedRGB(), DcColor = new LimitedRGB() };
+
+        private KeyboardLedProfileSingleColor LastAppliedProfile()
+        {
+            var calls = _service.CallsTo("ApplyKeyboardLedProfileSingleColor");
+            return (KeyboardLedProfileSingleColor)calls[calls.Length - 1][0];
+        }
+
+        [Fact]
+        public void ApplyColour_SendsTheProfileInServiceUnits()
+        {
+            KeyboardLedProfileSingleColorSdk.ApplyProfile(_service.Service, NewProfile(), RGBKeyboardEffectSingleColor.Monocolor,
+                255, 128, 0, 0, 0, 255, 100, 50);
+
+            var sent = LastAppliedProfile();
+            Assert.Equal(RGBKeyboardEffectSingleColor.Monocolor, sent.Effect);
+            Assert.Equal(new[] { 100, 50, 0 }, new[] { sent.AcColor.Red, sent.AcColor.Green, sent.AcColor.Blue });
+            Assert.Equal(new[] { 0, 0, 100 }, new[] { sent.DcColor.Red, sent.DcColor.Green, sent.DcColor.Blue });
+            // Page percent 100/50 are steps 4/2 on the service.
+            Assert.Equal(4, sent.Brightness_AC);
+            Assert.Equal(2, sent.Brightness_DC);
+        }
+
+        [Fact]
+        public void RainbowEffect_KeepsTheStoredColours()
+        {
+            var profile = NewProfile();
+            profile.AcColor.Red = 20;
+
+            KeyboardLedProfileSingleColorSdk.ApplyProfile(_service.Service, profile, RGBKeyboardEffectSingleColor.RainbowCycle,
+                255, 255, 255, 255, 255, 255, 75, 25);
+
+            var sent = LastAppliedProfile();
+            Assert.Equal(RGBKeyboardEffectSingleColor.RainbowCycle, sent.Effect);
+            Assert.Equal(20, sent.AcColor.Red);
+            Assert.Equal(3, sent.Brightness_AC);
+            Assert.Equal(1, sent.Brightness_DC);
+        }
+
+        [Fact]
+        public void Brightness_IsSentAndKeptInSteps()
+        {
+            var profile = NewProfile();
+
+            KeyboardLedProfileSingleColorSdk.SetBrightness(_service.Service, profile, 75, true);
+
+            Assert.Equal(new object[] { 3, true }, _service.CallsTo("SetKeyboardBrightness")[0]);
+            // The profile holds steps, as the profile the service sends does.
+            Assert.Equal(3, profile.Brightness_AC);
+        }
+
+        [Fact]
+        public async Task IdleTimer_IsSentAndReadBackFromItsJsonFile()
+        {
+            KeyboardLedProfileSingleColorSdk.SetIdleTimer(_service.Service, 300, false);
+
+            Assert.Equal(new object[] { 300, false }, _service.CallsTo("SetIdleTimerValue")[0]);
+            // The start-up path reads the saved seconds back (30 is only the default for a
+            // missing file).
+            Type preSettings = typeof(KeyboardLedProfileSingleColorSdk).Assembly.GetType("KeyboardLedProfileSingleColorMgr.Models.IdleTimerPreSettings");
+            var load = (Task<int>)preSettings.GetMethod("LoadSettingfromjson", BindingFlags.Public | BindingFlags.Static)
+                .Invoke(null, new object[] { 0, "DcIdleTimer", 30 });
+            Assert.Equal(300, await load);
+        }
+
+        [Fact]
+        public void RestoreDefaults_SendsTheStoredDefaults()
+        {
+            var defaults = KeyboardLedProfileSingleColorCustomSettings.GetDefaultSettings();
+
+            KeyboardLedProfileSingleColorSdk.SendDefaults(_service.Service, NewProfile(), defaults);
+
+            var sent = LastAppliedProfile();
+            Assert.Equal(RGBKeyboardEffectSingleColor.Monocolor, sent.Effect);
+            Assert.Equal(new[] { 0, 0, 100 }, new[] { sent.AcColor.Red, sent.AcColor.Green, sent.AcColor.Blue });
+            Assert.Equal(new[] { 0, 0, 100 }, new[] { sent.DcColor.Red, sent.DcColor.Green, sent.DcColor.Blue });
+            Assert.Equal(2, sent.Brightness_AC);
+            Assert.Equal(2, sent.Brightness_DC);
+            Assert.Equal(new object[] { true }, _service.CallsTo("EnableKeyboardLeds")[0]);
+            var timers = _service.CallsTo("SetIdleTimerValue");
+            Assert.Equal(new object[] { 0, true }, timers[0]);
+            Assert.Equal(new object[] { 30, false }, timers[1]);
+        }
+
+        [Fact]
+        public void PushedBrightness_ArrivesInThePageUnitsOfTheProfileNotification()
+        {
+            var events = new EventAggregator();
+            (int Ac, int Dc) pushed = (-1, -1);
+            KeyboardLedProfileSingleColor pushedProfile = null;
+            events.GetEvent<KeyboardBrightnessEvent>().Subscribe(b => pushed = b);
+            events.GetEvent<CurrentKeyboardLedProfileSingleColorNotificationEvent>().Subscribe(p => pushedProfile = p);
+            var callback = new NorrevanCallbackHandler(events);
+
+            // The same brightness as the service sends it: percent in the brightness callback,
+            // steps in the profile.
+            callback.KeyboardBrightnessNotification(50, 100);
+            var profile = NewProfile();
+            profile.Brightness_AC = 2;
+            profile.Brightness_DC = 4;
+            callback.CurrentKeyboardLedProfileSingleColorNotification(profile);
+
+            KeyboardLedProfileSingleColorSdk.StepsToPercent(pushedProfile);
+            Assert.Equal((50, 100), pushed);
+            Assert.Equal((pushed.Ac, pushed.Dc), (pushedProfile.Brightness_AC, pushedProfile.Brightness_DC));
+        }
+    }
+}
