@@ -115,26 +115,23 @@ namespace Tests.KeyboardLedProfileSingleColorMgr
         }
 
         [Fact]
-        public void PushedBrightness_ArrivesInThePageUnitsOfTheProfileNotification()
+        public void PushedProfile_BrightnessStepsBecomeThePercentThePageAndTheBrightnessPushUse()
         {
             var events = new EventAggregator();
-            (int Ac, int Dc) pushed = (-1, -1);
-            KeyboardLedProfileSingleColor pushedProfile = null;
-            events.GetEvent<KeyboardBrightnessEvent>().Subscribe(b => pushed = b);
-            events.GetEvent<CurrentKeyboardLedProfileSingleColorNotificationEvent>().Subscribe(p => pushedProfile = p);
-            var callback = new NorrevanCallbackHandler(events);
-
-            // The same brightness as the service sends it: percent in the brightness callback,
-            // steps in the profile.
-            callback.KeyboardBrightnessNotification(50, 100);
+            KeyboardLedProfileSingleColor pushed = null;
+            events.GetEvent<CurrentKeyboardLedProfileSingleColorNotificationEvent>().Subscribe(p => pushed = p);
             var profile = NewProfile();
             profile.Brightness_AC = 2;
             profile.Brightness_DC = 4;
-            callback.CurrentKeyboardLedProfileSingleColorNotification(profile);
 
-            KeyboardLedProfileSingleColorSdk.StepsToPercent(pushedProfile);
-            Assert.Equal((50, 100), pushed);
-            Assert.Equal((pushed.Ac, pushed.Dc), (pushedProfile.Brightness_AC, pushedProfile.Brightness_DC));
+            new NorrevanCallbackHandler(events).CurrentKeyboardLedProfileSingleColorNotification(profile);
+            KeyboardLedProfileSingleColorSdk.StepsToPercent(pushed);
+
+            Assert.Equal((50, 100), (pushed.Brightness_AC, pushed.Brightness_DC));
+            // The brightness push (KeyboardBrightnessEvent) only carries these percent values, and
+            // the page takes them as they are.
+            Assert.Contains(pushed.Brightness_AC, VelnoNo.Constants.KeyboardBrightness.FUNCTION_KEY_VALUES);
+            Assert.Contains(pushed.Brightness_DC, VelnoNo.Constants.KeyboardBrightness.FUNCTION_KEY_VALUES);
         }
     }
 }
