@@ -64,7 +64,7 @@ namespace SystemMonitorMgr.Models
                 switch (type)
                 {
                     case SystemDataType.Cpu:
-                        _fanType = FanType.Cpu;
+                        _fanType = FanType.Processor;
                         break;
                     case SystemDataType.dGpu:
                         _fanType = FanType.Gpu;
