@@ -4,17 +4,14 @@ using Prism.Modularity;
 using MobileKeyboardSettingsMgr.Views;
 using System;
 using System.Reflection;
-using Infrastructure.Interfaces;
 using MobileKeyboardSettingsMgr.Models;
 using MobileKeyboardSettingsMgr.ViewModels;
 using Prism.Regions;
-using Infrastructure.RegionNames;
 using System.Linq;
 using Prism.Events;
 using Infrastructure.Events;
 using Infrastructure.Models.FeatureMgr;
 using CustomizationMgr.Interfaces;
-using Infrastructure.Enums;
 
 namespace MobileKeyboardSettingsMgr
 {

@@ -2,7 +2,7 @@ using System;
 using Infrastructure.Converters;
 using Prism.Mvvm;
 using VelnoNo.NorrevanService;
-using MobileKeyboardSettingsMgr.Interface;
+using Infrastructure.Models;
 
 namespace MobileKeyboardSettingsMgr.Models
 {
@@ -22,13 +22,13 @@ namespace MobileKeyboardSettingsMgr.Models
             {
                 switch (_type)
                 {
-                    case KeyType.Win:
+                    case KeyType.WinKey:
                         return ResourceDictionaryConverter.GetString("WinKeyString");
-                    case KeyType.TouchpadBtn:
+                    case KeyType.DisableTouchPadToggle:
                         return ResourceDictionaryConverter.GetString("TrackPadString");
-                    case KeyType.FnKeySec:
+                    case KeyType.FnKey:
                         return ResourceDictionaryConverter.GetString("FunctionKeyLockString");
-                    case KeyType.NumLock:
+                    case KeyType.NumPad:
                         return ResourceDictionaryConverter.GetString("NumPadString");
                     default:
                         return _type.ToString();
@@ -48,13 +48,13 @@ namespace MobileKeyboardSettingsMgr.Models
             get { return _value; }
             set
             {
-                // With invert set, the stored value is the opposite of what the UI writes. The
-                // State sent to the device is that stored value.
-                SetProperty(ref _value, _invert ? !value : value);
+                // The stored value is what the UI shows; with invert set, the State sent to the
+                // device is its opposite, as UpdateValue reads it back.
+                SetProperty(ref _value, value);
                 _setState?.Invoke(new KeyState()
                 {
                     Type = _type,
-                    State = _value
+                    State = _invert ? !_value : _value
                 });
             }
         }
@@ -67,8 +67,8 @@ namespace MobileKeyboardSettingsMgr.Models
         }
 
         /// <summary>
-        /// With invert set, the initial value is flipped the same way the setter flips it, so both
-        /// paths store values alike.
+        /// The value is the device state; with invert set it is flipped the same way UpdateValue
+        /// flips it, so the model holds the UI value.
         /// </summary>
         public KeyStateModel(KeyType type, bool value, bool invert, Action<KeyState> setState)
             : this(type, invert ? !value : value, setState)

@@ -6,7 +6,6 @@ using Infrastructure.Models;
 using Prism.Events;
 using Prism.Mvvm;
 using VelnoNo.Events;
-using MobileKeyboardSettingsMgr.Interface;
 
 namespace MobileKeyboardSettingsMgr.Models
 {

@@ -5,9 +5,7 @@ using Prism.Logging;
 using Prism.Mvvm;
 using CustomizationMgr.Interfaces;
 using Infrastructure.Events;
-using Infrastructure.FeatureHelper;
 using Infrastructure.Models.FeatureMgr;
-using Infrastructure.Models.DeviceMgr;
 using MobileKeyboardSettingsMgr.Models;
 using System.Collections.ObjectModel;
 using System.Windows;
@@ -423,7 +421,7 @@ namespace MobileKeyboardSettingsMgr.ViewModels
             {
                 // Needs at least two values; the first and second fill the two sides of the "x W /
                 // y W" text.
-                if (item.Type == SystemDataType.ChargeState && item.Data.Count > 1)
+                if (item.Type == SystemDataType.ChargingData && item.Data.Count > 1)
                 {
                     ChargingData = string.Format("{0} W / {1} W", item.Data[0].Value, item.Data[1].Value);
                 }

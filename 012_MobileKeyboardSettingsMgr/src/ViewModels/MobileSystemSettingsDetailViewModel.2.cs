@@ -1,13 +1,10 @@
 using CustomizationMgr.Interfaces;
-using Infrastructure.Enums;
-using Infrastructure.Models.RegionMgr;
 using MobileKeyboardSettingsMgr.Models;
 using Prism.Commands;
 using Prism.Events;
 using Prism.Logging;
 using Prism.Mvvm;
 using Prism.Regions;
-using Prism.Services.Dialogs;
 using SystemMonitorMgr.Enums;
 using SystemMonitorMgr.Events;
 using SystemMonitorMgr.Interfaces;
@@ -18,7 +15,9 @@ using VelnoNo.Events;
 using VelnoNo.Interfaces;
 using VelnoNo.NorrevanService;
 using Infrastructure.Models.FeatureMgr;
-using MobileKeyboardSettingsMgr.Interface;
+using Feature = Infrastructure.Models.FeatureMgr.Feature;
+using FeatureType = Infrastructure.Models.FeatureMgr.FeatureType;
+using Infrastructure.Models;
 using System.Collections.ObjectModel;
 
 namespace MobileKeyboardSettingsMgr.ViewModels
@@ -198,7 +197,7 @@ namespace MobileKeyboardSettingsMgr.ViewModels
         #endregion
 
         #region Constructor
-        public MobileSystemSettingsDetailViewModel(IEventAggregator events, ICustomResourceManager resourceManager, INorrevanClient client, ILoggerFacade logger, ISystemMonitor monitor)
+        private MobileSystemSettingsDetailViewModel(IEventAggregator events, ICustomResourceManager resourceManager, INorrevanClient client, ILoggerFacade logger, ISystemMonitor monitor)
         {
             // The field starts as true. It is cleared here and set again only by the catch below.
             ErrorMessage = false;
@@ -409,19 +408,19 @@ namespace MobileKeyboardSettingsMgr.ViewModels
                 {
                     switch ((Setting as KeyStateModel).Type)
                     {
-                        case KeyType.Superkey:
+                        case KeyType.WinKey:
                             if (type == FeatureType.WindowsKey)
                             {
                                 return Setting;
                             }
                             break;
-                        case KeyType.Numkey:
+                        case KeyType.NumPad:
                             if (type == FeatureType.NumkeyMode)
                             {
                                 return Setting;
                             }
                             break;
-                        case KeyType.Fn_Lock:
+                        case KeyType.FnKey:
                             if (type == FeatureType.StudyMode)
                             {
                                 return Setting;
@@ -439,9 +438,9 @@ namespace MobileKeyboardSettingsMgr.ViewModels
 
         private void UpdateData()
         {
-            foreach (SystemMonitorData Data in _monitor.Data)
+            foreach (SystemMonitorMgr.Models.SystemMonitorData Data in _monitor.Data)
             {
-                if (Data.Type == SystemDataType.SystemFanInformation)
+                if (Data.Type == SystemDataType.ChargingData)
                 {
                     // Only an empty list is guarded; a non-empty list is then read at indexes 0 to
                     // 3.
@@ -559,6 +558,22 @@ namespace MobileKeyboardSettingsMgr.ViewModels
 
 
 
+        /// <summary>
+        /// First launch: the given settings (or the built-in defaults) become the key and OSD rows
+        /// and the key states are sent to the device.
+        /// </summary>
+        private void LoadDefaults(MobileKeyboardCustomSettings settings)
+        {
+            SystemSettings = SystemSettingsLoader.LoadDefaults(_client, _events,
+                settings ?? new MobileKeyboardCustomSettings(FN_KEY_DEFAULT, WIN_KEY_DEFAULT, TOUCHPAD_KEY_DEFAULT, OSD_DEFAULT),
+                NUM_PAD_DEFAULT);
+        }
+
+        private void LoadSettingsFromClient()
+        {
+            SystemSettings = SystemSettingsLoader.LoadSettingsFromClient(_client, _events);
+        }
+
         private string Language(string key)
         {
             // This returns null when the key is missing or the resource is not a string. Labels
@@ -581,11 +596,6 @@ namespace MobileKeyboardSettingsMgr.ViewModels
 
 
         #region Interface Implementations
-
-        public void OnNavigatedTo(NavigationContext navigationContext)
-        {
-
-        }
 
         public bool IsNavigationTarget(NavigationContext navigationContext)
         {

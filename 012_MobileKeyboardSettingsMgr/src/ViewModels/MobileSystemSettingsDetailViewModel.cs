@@ -1,8 +1,7 @@
 using Prism.Events;
 using Infrastructure.Events;
 using Infrastructure.Models.FeatureMgr;
-using Infrastructure.Models.DeviceMgr;
-using Infrastructure.Utility;
+using MobileKeyboardSettingsMgr.Models;
 using Prism.Mvvm;
 using System.Collections.Generic;
 using Prism.Regions;
@@ -22,11 +21,6 @@ namespace MobileKeyboardSettingsMgr.ViewModels
         /// <summary>
         /// Public so other code can reach the aggregator used to publish the battery detail events.
         /// </summary>
-        public IEventAggregator _events;
-        private readonly ICustomResourceManager _resourceManager;
-
-        public static List<Feature> Features { get; set; }
-
         Feature _feature;
         public Feature Feature
         {
@@ -48,17 +42,21 @@ namespace MobileKeyboardSettingsMgr.ViewModels
             set { SetProperty(ref _staticEffectModeltdata, value); }
         }
 
+        public List<DisplayEffectModel> DisplayEffectModelList { get; set; }
+
         #endregion
 
         public DelegateCommand OptimizeProcessCommand { get; set; }
 
         /// <summary>
-        /// The logger and client are taken from the container but not kept.
+        /// The logger, client and monitor are handed to the constructor that loads the settings.
         /// </summary>
         public MobileSystemSettingsDetailViewModel(IEventAggregator events, 
             ICustomResourceManager resourceManager,
             ILoggerFacade logger,
-            INorrevanClient client)
+            INorrevanClient client,
+            SystemMonitorMgr.Interfaces.ISystemMonitor monitor)
+            : this(events, resourceManager, client, logger, monitor)
         {
             _events = events;
             _resourceManager = resourceManager;

@@ -16,8 +16,9 @@ using CustomizationMgr.Enums;
 using CustomizationMgr.Interfaces;
 using MobileKeyboardSettingsMgr.Models;
 using Infrastructure.Models.FeatureMgr;
+using Feature = Infrastructure.Models.FeatureMgr.Feature;
+using FeatureType = Infrastructure.Models.FeatureMgr.FeatureType;
 using VelnoNo.NorrevanService;
-using MobileKeyboardSettingsMgr.Interface;
 using VelnoNo.Interfaces;
 using VelnoNo.Events;
 
@@ -127,7 +128,7 @@ namespace MobileKeyboardSettingsMgr.ViewModels
 
         Dispatcher UiDispatcher;
 
-        public MobileSystemSettingsViewModel(ICustomResourceManager customResourceManager,
+        private MobileSystemSettingsViewModel(ICustomResourceManager customResourceManager,
             IEventAggregator events,
             IRegionManager regionMgr,
             ILoggerFacade logger,
@@ -165,10 +166,12 @@ namespace MobileKeyboardSettingsMgr.ViewModels
                     {
                         LoadDefaults(null);
                     }
+                    LoadChargeRateCustomSettings(resourceManager);
                 }
                 else
                 {
                     LoadSettingsFromClient();
+                    RefreshUI(currentChargeSetting = _client.GetSecondaryChargeRate());
                 }
                 // This has to run after the load, because it filters the SystemSettings list that
                 // the load filled in. A null Features list throws here and ends up in the catch
@@ -375,20 +378,20 @@ namespace MobileKeyboardSettingsMgr.ViewModels
                 {
                     switch ((setting as KeyStateModel).Type)
                     {
-                        // A NumLockKey feature is matched to the FnKeySec key model.
-                        case KeyType.FnKeySec:
+                        // A NumLockKey feature is matched to the FnKey key model.
+                        case KeyType.FnKey:
                             if (type == FeatureType.NumLockKey)
                             {
                                 return setting;
                             }
                             break;
-                        case KeyType.Win:
+                        case KeyType.WinKey:
                             if (type == FeatureType.WindowsKey)
                             {
                                 return setting;
                             }
                             break;
-                        case KeyType.TouchpadBtn:
+                        case KeyType.DisableTouchPadToggle:
                             if (type == FeatureType.TouchpadKey)
                             {
                                 return setting;
@@ -445,6 +448,22 @@ namespace MobileKeyboardSettingsMgr.ViewModels
             SecdChargeRate = currentChargeSetting.Rate;
         }
 
+        /// <summary>
+        /// First launch: the given settings (or the built-in defaults) become the key and OSD rows
+        /// and the key states are sent to the device.
+        /// </summary>
+        private void LoadDefaults(MobileKeyboardCustomSettings settings)
+        {
+            SystemSettings = SystemSettingsLoader.LoadDefaults(_client, _events,
+                settings ?? new MobileKeyboardCustomSettings(FN_KEY_DEFAULT, WIN_KEY_DEFAULT, TOUCHPAD_KEY_DEFAULT, OSD_DEFAULT),
+                NUM_PAD_DEFAULT);
+        }
+
+        private void LoadSettingsFromClient()
+        {
+            SystemSettings = SystemSettingsLoader.LoadSettingsFromClient(_client, _events);
+        }
+
         private string Language(string key)
         {
             return Application.Current.Resources[key] as string;
@@ -459,10 +478,6 @@ namespace MobileKeyboardSettingsMgr.ViewModels
         }
 
         #region INavigationAware
-
-        public void OnNavigatedTo(NavigationContext navigationContext)
-        {
-        }
 
         public bool IsNavigationTarget(NavigationContext navigationContext)
         {

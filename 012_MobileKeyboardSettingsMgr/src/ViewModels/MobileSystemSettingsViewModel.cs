@@ -1,8 +1,7 @@
 using Prism.Events;
 using Infrastructure.Events;
 using Infrastructure.Models.FeatureMgr;
-using Infrastructure.Models.DeviceMgr;
-using Infrastructure.Utility;
+using MobileKeyboardSettingsMgr.Models;
 using Prism.Mvvm;
 using System;
 using System.Collections.Generic;
@@ -15,18 +14,15 @@ using Prism.Commands;
 using Infrastructure.Models.OSD;
 using CustomizationMgr;
 using Microsoft.Win32;
+using VelnoNo.Interfaces;
 
 namespace MobileKeyboardSettingsMgr.ViewModels
 {
-    public partial class MobileSystemSettingsViewModel : BindableBase, INavigationAware
+    public partial class MobileSystemSettingsViewModel : INavigationAware
     {
         #region Properties
 
-        public IEventAggregator _events;
-        private readonly ICustomResourceManager _resourceManager;
         private readonly IRegionManager _regionMgr;
-
-        public static List<Feature> Features { get; set; }
 
         Feature _feature;
         public Feature Feature
@@ -40,7 +36,9 @@ namespace MobileKeyboardSettingsMgr.ViewModels
         public MobileSystemSettingsViewModel(IEventAggregator events, 
             ICustomResourceManager resourceManager,
             ILoggerFacade logger,
-            IRegionManager regionMgr)
+            IRegionManager regionMgr,
+            INorrevanClient client)
+            : this(resourceManager, events, regionMgr, logger, resourceManager, client)
         {
             _events = events;
             _resourceManager = resourceManager;
@@ -50,10 +48,9 @@ namespace MobileKeyboardSettingsMgr.ViewModels
             // requests.
             events?.GetEvent<OSDNavigationEvent>().Subscribe(OnOSDNavigation, keepSubscriberReferenceAlive: true);
 
-            // OpenSubKey returns null when the key is absent, and GetValue on it then throws
-            // during construction.
+            // OpenSubKey returns null when the key is absent; the value is then null too.
             RegistryKey key = Registry.CurrentUser.OpenSubKey(KBSetting.CustomizationRegPath, true);
-            var CurrentOSD = key.GetValue(KBSetting.CustomizationOSDKey);
+            var CurrentOSD = key?.GetValue(KBSetting.CustomizationOSDKey);
         }
 
         private void OnOSDNavigation(OSDRequest request)

@@ -1,0 +1,8 @@
+namespace MobileKeyboardSettingsMgr.Controls
+{
+    public enum Meridiem
+    {
+        AM,
+        PM,
+    }
+}
