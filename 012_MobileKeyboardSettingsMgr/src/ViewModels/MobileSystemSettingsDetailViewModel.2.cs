@@ -442,9 +442,9 @@ namespace MobileKeyboardSettingsMgr.ViewModels
             {
                 if (Data.Type == SystemDataType.ChargingData)
                 {
-                    // Only an empty list is guarded; a non-empty list is then read at indexes 0 to
-                    // 3.
-                    if (Data.Data.Count > 0)
+                    // The four readings (charging and usage watts, then their percentages) are
+                    // read at indexes 0 to 3.
+                    if (Data.Data.Count > 3)
                     {
                         // The raw readings at indexes 2 and 3 are halved before display, so a
                         // reading of "40" becomes 20. Indexes 0 and 1 are shown unscaled as text.
