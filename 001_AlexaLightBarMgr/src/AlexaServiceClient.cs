@@ -1,11 +1,13 @@
 using Infrastructure.Models;
 using MelbeLio;
+using MelbeLio.AlexaSettingsService;
 using Microsoft.Win32;
 using Prism.Logging;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.ServiceModel;
 
 namespace AlexaLightBarMgr
 {
@@ -19,7 +21,12 @@ namespace AlexaLightBarMgr
         public const string MICROSOFT_LINK = "https://www.microsoft.com/en-us/p/alexa/9n12z3cctcnz?cid=intellightring";
         private const string ALEXA_FOLDER_NAME = "57540AMZNMobileLLC.AmazonAlexa_";
         private readonly ILoggerFacade _logger;
-        private AlexaSettingsServiceProxy _proxy;
+        private IAlexaSettingsServiceContract _proxy;
+        /// <summary>
+        /// Makes a proxy for the settings service contract: the configured AlexaSettingsServiceProxy
+        /// unless a caller passes its own.
+        /// </summary>
+        private readonly Func<IAlexaSettingsServiceContract> _newProxy;
 
 
         /// <summary>
@@ -56,9 +63,14 @@ namespace AlexaLightBarMgr
         public bool AlexaHostPresent { get; }
 
 
-        public AlexaServiceClient(ILoggerFacade logger)
+        public AlexaServiceClient(ILoggerFacade logger) : this(logger, () => new AlexaSettingsServiceProxy())
+        {
+        }
+
+        public AlexaServiceClient(ILoggerFacade logger, Func<IAlexaSettingsServiceContract> newProxy)
         {
             _logger = logger;
+            _newProxy = newProxy;
             AlexaHostPresent = VerifyAlexaHostPresent();
         }
 
@@ -67,7 +79,7 @@ namespace AlexaLightBarMgr
         /// </summary>
         ~AlexaServiceClient()
         {
-            _proxy?.Close();
+            (_proxy as ICommunicationObject)?.Close();
         }
 
 
@@ -79,7 +91,7 @@ namespace AlexaLightBarMgr
         {
             if (_proxy is null)
             {
-                _proxy = new AlexaSettingsServiceProxy();
+                _proxy = _newProxy();
             }
 
             try
@@ -102,7 +114,7 @@ namespace AlexaLightBarMgr
         {
             if (_proxy is null)
             {
-                _proxy = new AlexaSettingsServiceProxy();
+                _proxy = _newProxy();
             }
 
             try
@@ -137,7 +149,7 @@ namespace AlexaLightBarMgr
         {
             if (_proxy is null)
             {
-                _proxy = new AlexaSettingsServiceProxy();
+                _proxy = _newProxy();
             }
 
             try

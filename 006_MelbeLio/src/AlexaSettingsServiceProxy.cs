@@ -1,12 +1,13 @@
 using MelbeLio.AlexaSettingsService;
 using System.ServiceModel;
+using System.Threading.Tasks;
 
 namespace MelbeLio
 {
     /// <summary>
     /// Proxy class for calling the alexa setting service
     /// </summary>
-    public class AlexaSettingsServiceProxy : ClientBase<IAlexaSettingsServiceContract>
+    public class AlexaSettingsServiceProxy : ClientBase<IAlexaSettingsServiceContract>, IAlexaSettingsServiceContract
     {
         /// <summary>
         /// Enable/Disable Alexa Lightbar state
@@ -44,6 +45,26 @@ namespace MelbeLio
         public AlexaAnimationSettings GetAlexaAnimationSettings()
         {
             return Channel.GetAlexaAnimationSettings();
+        }
+
+        public Task SetLightBarStateAsync(bool enable)
+        {
+            return Channel.SetLightBarStateAsync(enable);
+        }
+
+        public Task<bool> GetLightBarStateAsync()
+        {
+            return Channel.GetLightBarStateAsync();
+        }
+
+        public Task SetAlexaAnimationSettingsAsync(AlexaAnimationSettings Settings)
+        {
+            return Channel.SetAlexaAnimationSettingsAsync(Settings);
+        }
+
+        public Task<AlexaAnimationSettings> GetAlexaAnimationSettingsAsync()
+        {
+            return Channel.GetAlexaAnimationSettingsAsync();
         }
     }
 }

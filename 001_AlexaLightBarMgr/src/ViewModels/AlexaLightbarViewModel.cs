@@ -1,4 +1,5 @@
 using AlexaLightBarMgr.Interfaces;
+using AlexaLightBarMgr.Models;
 using AlexaLightBarMgr.Storage.Data;
 using CustomizationMgr.Enums;
 using CustomizationMgr.Interfaces;
@@ -35,8 +36,7 @@ namespace AlexaLightBarMgr.ViewModels
             set
             {
                 SetProperty(ref _on, value);
-                _alexaSettingsClient.EnableAlexa(_on);
-                _alexaSettingsFileManager.SaveAlexaSettings(new AlexaSettingsData() { LightbarEnabled = _on });
+                AlexaLightbarState.Apply(_alexaSettingsClient, _alexaSettingsFileManager, _on);
             }
         }
 
