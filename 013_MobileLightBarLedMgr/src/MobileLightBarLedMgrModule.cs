@@ -3,12 +3,19 @@ using System.Collections.Generic;
 using CustomizationMgr.Interfaces;
 using Infrastructure.Events;
 using Infrastructure.Models.FeatureMgr;
+using MobileLightBarLedMgr.Constants;
+using MobileLightBarLedMgr.Interfaces;
 using MobileLightBarLedMgr.Models;
+using MobileLightBarLedMgr.ViewModels;
+using MobileLightBarLedMgr.Views;
 using Prism.Events;
 using Prism.Ioc;
 using Prism.Modularity;
 using Prism.Regions;
 using VelnoNo.NorrevanService;
+
+using Feature = Infrastructure.Models.FeatureMgr.Feature;
+using FeatureType = Infrastructure.Models.FeatureMgr.FeatureType;
 
 namespace MobileLightBarLedMgr
 {
@@ -60,11 +67,35 @@ namespace MobileLightBarLedMgr
         }
 
         /// <summary>
-        /// Only stores the registry; this module registers no types in the container itself.
+        /// The registry is kept for the navigation views registered in LoadRegions.
         /// </summary>
         public void RegisterTypes( IContainerRegistry containerRegistry )
         {
             _containerRegistry = containerRegistry;
+            // Singleton, so the summary card and the detail view share one settings manager.
+            _containerRegistry.RegisterSingleton<IMobileLightbarSettingsMgr, MobileLightbarSettingsMgr>();
+        }
+
+        /// <summary>
+        /// FeatureManager loads this module for a single- or multi-colour light bar; its card goes
+        /// to that feature's content region.
+        /// </summary>
+        private void LoadRegions( List<Feature> features )
+        {
+            foreach (var feature in features)
+            {
+                switch (feature.Type)
+                {
+                    case FeatureType.LightbarSingleColor:
+                    case FeatureType.LightbarMultiColor:
+                        _containerRegistry.RegisterForNavigation<LightbarDetailView>( LightBarConstants.DETAIL_CARD_NAME );
+                        _containerRegistry.RegisterForNavigation<LightbarSummaryView>( LightBarConstants.SUMMARY_CARD_NAME );
+                        _regionMgr.RegisterViewWithRegion( "ContentRegion" + feature.PriorityLevel.ToString() + feature.Index.ToString(), typeof(LightbarSummaryView) );
+                        return;
+                    default:
+                        continue;
+                }
+            }
         }
 
     }

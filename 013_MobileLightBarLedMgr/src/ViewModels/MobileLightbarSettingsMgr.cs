@@ -10,6 +10,7 @@ using Newtonsoft.Json;
 using Prism.Commands;
 using Prism.Events;
 using Prism.Logging;
+using Prism.Regions;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -27,7 +28,7 @@ namespace MobileLightBarLedMgr.ViewModels
     {
         #region Constants
         private static readonly string CARD_TITLE_STRING = LightBarConstants.LIGHTBAR_CARD_TITLE_STRING;
-        private const string DETAIL_CARD_NAME = "LightbarDetailView";
+        private const string DETAIL_CARD_NAME = LightBarConstants.DETAIL_CARD_NAME;
         private const IconType CARD_ICON_TYPE = IconType.KeyboardKeyLC;
 
         //users may change language for their application so this is necessary
@@ -38,17 +39,11 @@ namespace MobileLightBarLedMgr.ViewModels
         private static readonly string HOURS_CONST = ResourceDictionaryConverter.GetString("HoursString").Substring(1);
         private static readonly string HOUR_CONST = ResourceDictionaryConverter.GetString("HourString").Substring(1);
         private static readonly string OFF_CONST = ResourceDictionaryConverter.GetString("OffString");
+        // Declared after the unit strings it is built from (static fields initialise in order).
+        private static readonly LightbarIdleTimer IDLE_TIMER = new LightbarIdleTimer(SECOND_CONST, SECONDS_CONST, MINUTE_CONST, MINUTES_CONST, HOUR_CONST, HOURS_CONST, OFF_CONST);
 
-        private static readonly int IDLE_MAX_INT = (int)TimeSpan.FromHours(5).TotalSeconds;
         private static readonly int AC_DEFAULT = 0;
         private static readonly int DC_DEFAULT = (int)TimeSpan.FromSeconds(30).TotalSeconds;
-
-        // intervals of time for timer, in seconds
-        private static readonly int ONE_SECOND = (int)TimeSpan.FromSeconds(1).TotalSeconds;
-        private static readonly int ONE_MINUTE = (int)TimeSpan.FromMinutes(1).TotalSeconds;
-        private static readonly int TWO_MINUTES = (int)TimeSpan.FromMinutes(2).TotalSeconds;
-        private static readonly int ONE_HOUR = (int)TimeSpan.FromHours(1).TotalSeconds;
-        private static readonly int TWO_HOURS = (int)TimeSpan.FromHours(2).TotalSeconds;
 
         private const int AC_UI_TAB_INDEX = 0;
         private const int DC_UI_TAB_INDEX = 1;
@@ -202,16 +197,7 @@ namespace MobileLightBarLedMgr.ViewModels
                 {
                     //previous profile isn't replaced if sliders are 0 so that previous state can be returned to if the toggle
                     //is turned off and on without changing the colors
-                    if (Profile.AcSetting.R_Brightness != OFF_INT || Profile.AcSetting.G_Brightness != OFF_INT || Profile.AcSetting.B_Brightness != OFF_INT)
-                        _previousProfile.AcSetting = CopySetting(Profile.AcSetting);
-                    else
-                        _previousProfile.AcSetting = new LightbarSetting
-                        {
-                            R_Brightness = ReturnInt(_acOldColor.R),
-                            G_Brightness = ReturnInt(_acOldColor.G),
-                            B_Brightness = ReturnInt(_acOldColor.B),
-                            Effect = Profile.AcSetting.Effect
-                        };
+                    _previousProfile.AcSetting = MobileLightbarSdk.RememberSide(Profile.AcSetting, _acOldColor.R, _acOldColor.G, _acOldColor.B);
 
                     _previousProfile.BreathingEnable = _breathingEnabled;
                     SetToBlack(Profile.AcSetting);
@@ -296,10 +282,7 @@ namespace MobileLightBarLedMgr.ViewModels
             {
                 SetProperty(ref _acRainbow, value, nameof(AcRainbow));
 
-                if (value)
-                    Profile.AcSetting.Effect = LightBarEffect.Rainbow;
-                else
-                    Profile.AcSetting.Effect = LightBarEffect.Off;
+                MobileLightbarSdk.SetRainbow(Profile.AcSetting, value);
 
                 SendProfileToSDK();
             }
@@ -335,16 +318,7 @@ namespace MobileLightBarLedMgr.ViewModels
                 }
                 else
                 {
-                    if (Profile.DcSetting.R_Brightness != OFF_INT || Profile.DcSetting.G_Brightness != OFF_INT || Profile.DcSetting.B_Brightness != OFF_INT)
-                        _previousProfile.DcSetting = CopySetting(Profile.DcSetting);
-                    else
-                        _previousProfile.DcSetting = new LightbarSetting
-                        {
-                            R_Brightness = ReturnInt(_dcOldColor.R),
-                            G_Brightness = ReturnInt(_dcOldColor.G),
-                            B_Brightness = ReturnInt(_dcOldColor.B),
-                            Effect = Profile.DcSetting.Effect
-                        };
+                    _previousProfile.DcSetting = MobileLightbarSdk.RememberSide(Profile.DcSetting, _dcOldColor.R, _dcOldColor.G, _dcOldColor.B);
 
                     SetToBlack(Profile.DcSetting);
 
@@ -410,10 +384,7 @@ namespace MobileLightBarLedMgr.ViewModels
             {
                 SetProperty(ref _dcRainbow, value, nameof(DcRainbow));
 
-                if (value)
-                    Profile.DcSetting.Effect = LightBarEffect.Rainbow;
-                else
-                    Profile.DcSetting.Effect = LightBarEffect.Off;
+                MobileLightbarSdk.SetRainbow(Profile.DcSetting, value);
 
                 SendProfileToSDK();
             }
@@ -460,10 +431,15 @@ namespace MobileLightBarLedMgr.ViewModels
         #endregion
 
         #region Initializers
-        public MobileLightbarSettingsMgr(IEventAggregator events, ILoggerFacade logger) : base(CARD_TITLE_STRING, DETAIL_CARD_NAME, CARD_ICON_TYPE)
+        public MobileLightbarSettingsMgr(IEventAggregator events, ILoggerFacade logger, IRegionManager regionMgr, ICustomResourceManager customResourceManager, INorrevanClient client)
+            : base(regionMgr, customResourceManager, CARD_TITLE_STRING, DETAIL_CARD_NAME, CARD_ICON_TYPE)
         {
             _events = events;
             _logger = logger;
+            // The recent colours start with the starter colours, oldest first.
+            _recentColors = new ObservableCollection<Color>(STARTER_COLORS);
+
+            Initialize(client, customResourceManager);
         }
 
         public void Initialize(INorrevanClient client, ICustomResourceManager customResourceManager)
@@ -501,9 +477,8 @@ namespace MobileLightBarLedMgr.ViewModels
                 }
                 else
                 {
-                    Profile = _client.GetCurrentLightbarProfile();
-                    Tuple<int, int> IdleTimer = _client.GetLightBarIdleTimerValue();
-                    UpdateIdleTimer((IdleTimer.Item1, IdleTimer.Item2));
+                    Profile = MobileLightbarSdk.ReadCurrent(_client, out var IdleTimer);
+                    UpdateIdleTimer(IdleTimer);
 
                     PopulateProfile();
                     // This must run after PopulateProfile, because it reads AcColor and DcColor,
@@ -532,34 +507,16 @@ namespace MobileLightBarLedMgr.ViewModels
 
         private void LoadCustomDefaults(MobileLightBarCustomSettings customSettings)
         {
-            // A JSON round trip converts the custom settings object into a separate
-            // LightbarProfile instance, so later edits to _defaultProfile do not reach
-            // customSettings.
-            _defaultProfile = JsonConvert.DeserializeObject<LightbarProfile>(JsonConvert.SerializeObject(customSettings.LightBarProfile));
-
-            int[] coll = JsonConvert.DeserializeObject<int[]>(JsonConvert.SerializeObject(customSettings.IdleTimerValuesInSeconds));
-
-            //converts the list of integers to a list of readable strings 
-            _initialIdleTimerOptions = new ObservableCollection<string>();
-            foreach (int option in coll)
-            {
-                // Only values from 0 up to (but not including) five hours are offered. Negative or
-                // larger custom entries are dropped silently.
-                if (option >= 0 && option < IDLE_MAX_INT)
-                    _initialIdleTimerOptions.Add(SecondsToTimerString(option));
-            }
-
-            // The custom AC/DC pair is converted the same way. Item1 is the AC idle time and Item2
-            // the DC idle time, in seconds.
-            _defaultIdleTimerValues = JsonConvert.DeserializeObject<Tuple<int, int>>(JsonConvert.SerializeObject(customSettings.AcDcIdleTimerValues));
+            _defaultProfile = MobileLightbarSdk.LoadDefaults(customSettings, IDLE_TIMER, out _initialIdleTimerOptions, out _defaultIdleTimerValues);
         }
 
         private void LoadClientDefaults()
         {
-            // Without custom settings, _initialIdleTimerOptions is left unset here, so the
-            // idle-timer list starts empty in that path.
+            // Without custom settings, the idle times offered are those of the module's default
+            // custom settings.
             _defaultProfile = CreateDefaultProfile();
             _defaultIdleTimerValues = new Tuple<int, int>(AC_DEFAULT, DC_DEFAULT);
+            _initialIdleTimerOptions = IDLE_TIMER.Options(MobileLightBarCustomSettings.GetDefaultSettingsDormeNo().IdleTimerValuesInSeconds);
         }
         #endregion
 
@@ -602,99 +559,21 @@ namespace MobileLightBarLedMgr.ViewModels
             // Timer values from the service or defaults that are not already offered are appended
             // so the combo box can show them. The additions go through the UI dispatcher because
             // this handler can be called from the event aggregator off the UI thread.
-            if (!_initialIdleTimerOptions.Contains(SecondsToTimerString(IdleTimer.AcSecs)))
-            {
-                Application.Current.Dispatcher.Invoke(() =>
-                {
-                    _initialIdleTimerOptions.Add(SecondsToTimerString(IdleTimer.AcSecs));
-                });
-            }
-
-            if (!_initialIdleTimerOptions.Contains(SecondsToTimerString(IdleTimer.DcSecs)))
-            {
-                Application.Current.Dispatcher.Invoke(() =>
-                {
-                    _initialIdleTimerOptions.Add(SecondsToTimerString(IdleTimer.DcSecs));
-                });
-            }
-
             // The list is rebuilt in ascending seconds order. This replaces the collection
-            // instance, so AcTimerValues and DcTimerValues return the new list, but no property
-            // change is raised for them here.
-            _initialIdleTimerOptions = new ObservableCollection<string>(_initialIdleTimerOptions.OrderBy(i => TimerStringToSeconds(i)));
+            // instance, so the change is raised for AcTimerValues and DcTimerValues.
+            _initialIdleTimerOptions = IDLE_TIMER.AddTimers(_initialIdleTimerOptions, IdleTimer.AcSecs, IdleTimer.DcSecs, a => Application.Current.Dispatcher.Invoke(a));
+            RaisePropertyChanged(nameof(AcTimerValues));
+            RaisePropertyChanged(nameof(DcTimerValues));
 
-            // Matching uses Contains rather than equality, so the first entry whose text contains
-            // the target wins. For example, searching for "1 hour" also matches "1 hours", if
-            // present.
-            _currentAcTimerValue = AcTimerValues.FirstOrDefault(x => x.Contains(SecondsToTimerString(IdleTimer.AcSecs)));
-            _currentDcTimerValue = DcTimerValues.FirstOrDefault(x => x.Contains(SecondsToTimerString(IdleTimer.DcSecs)));
-        }
-
-        private string SecondsToTimerString(int seconds)
-        {
-            // Values of 0 or below show as off. Between one and two minutes, and between one and
-            // two hours, the singular unit is used with integer division, so 90 seconds shows as
-            // "1 minute" and 5400 seconds as "1 hour". Seconds that are not a whole unit are lost
-            // when converting back.
-            if (seconds <= 0)
-                return OFF_CONST;
-            else if (seconds == ONE_SECOND)
-                return ONE_SECOND.ToString() + SECOND_CONST;
-            else if (seconds < ONE_MINUTE)
-                return seconds.ToString() + SECONDS_CONST;
-            else if (seconds >= ONE_MINUTE && seconds < TWO_MINUTES)
-                return (seconds / ONE_MINUTE).ToString() + MINUTE_CONST;
-            else if (seconds >= ONE_MINUTE && seconds < ONE_HOUR)
-                return (seconds / ONE_MINUTE).ToString() + MINUTES_CONST;
-            else if (seconds >= ONE_HOUR && seconds < TWO_HOURS)
-                return (seconds / ONE_HOUR).ToString() + HOUR_CONST;
-            else
-                return (seconds / ONE_HOUR).ToString() + HOURS_CONST;
+            _currentAcTimerValue = IDLE_TIMER.Find(AcTimerValues, IdleTimer.AcSecs);
+            _currentDcTimerValue = IDLE_TIMER.Find(DcTimerValues, IdleTimer.DcSecs);
+            RaisePropertyChanged(nameof(CurrentAcTimerValue));
+            RaisePropertyChanged(nameof(CurrentDcTimerValue));
         }
 
         private int TimerStringToSeconds(string timerString)
         {
-            // The plural unit is tested before the singular, because the singular text may be
-            // contained inside the plural. "5 minutes" must match MINUTES_CONST before
-            // MINUTE_CONST would return 60. Strings that match no unit return -1, which sorts
-            // first in UpdateIdleTimer.
-            if (timerString.Equals(OFF_CONST))
-                return 0;
-            else if (timerString.Contains(SECONDS_CONST))
-                return GetInt(timerString);
-            else if (timerString.Contains(SECOND_CONST))
-                return ONE_SECOND;
-            else if (timerString.Contains(MINUTES_CONST))
-                return GetInt(timerString) * ONE_MINUTE;
-            else if (timerString.Contains(MINUTE_CONST))
-                return ONE_MINUTE;
-            else if (timerString.Contains(HOURS_CONST))
-                return GetInt(timerString) * ONE_HOUR;
-            else if (timerString.Contains(HOUR_CONST))
-                return ONE_HOUR;
-            else
-                return -1;
-        }
-
-        // gets an int from a string (ie: 10 hours or a decimal in a string) in ex. "16.3 hours" it will return 16
-        private int GetInt(string str)
-        {
-            // Collects only the leading digits and parses them at the first non-digit character,
-            // so "16.3 hours" stops at '.' and returns 16. A string that starts with a non-digit
-            // makes int.Parse receive an empty string and throw.
-            string intStr = "";
-
-            for (int i = 0; i < str.Length; ++i)
-            {
-                if (char.IsDigit(str[i]))
-                    intStr += str[i];
-                else
-                    return int.Parse(intStr);
-            }
-
-            // This is reached only when every character is a digit, for example "30" with no unit,
-            // and then -1 is returned instead of the number.
-            return -1;
+            return IDLE_TIMER.TimerStringToSeconds(timerString);
         }
 
         private void UpdateRecentColors(Color newColor)
@@ -715,10 +594,9 @@ namespace MobileLightBarLedMgr.ViewModels
 
         private void EnsureProfileObjecstMatch(LightbarProfile sdkProfile)
         {
-            // The comparison is made on serialized JSON, so profiles with equal values count as
-            // matching even if they are different instances. Repopulating only on a real change
-            // prevents the notification from looping back into another send.
-            if (JsonConvert.SerializeObject(sdkProfile) == JsonConvert.SerializeObject(Profile))
+            // Repopulating only on a real change prevents the notification from looping back into
+            // another send.
+            if (MobileLightbarSdk.SameProfile(sdkProfile, Profile))
                 return;
 
             RepopulateProfile(sdkProfile);
@@ -789,12 +667,11 @@ namespace MobileLightBarLedMgr.ViewModels
             // effect belongs with the AC side only.
             if (setting == Profile.AcSetting)
             {
-                Profile.AcSetting = CopySetting(_previousProfile.AcSetting);
-                Profile.BreathingEnable = _previousProfile.BreathingEnable;
+                MobileLightbarSdk.RestoreSide(Profile, _previousProfile, true);
             }
             else if (setting == Profile.DcSetting)
             {
-                Profile.DcSetting = CopySetting(_previousProfile.DcSetting);
+                MobileLightbarSdk.RestoreSide(Profile, _previousProfile, false);
             }
             else
             {
@@ -808,24 +685,7 @@ namespace MobileLightBarLedMgr.ViewModels
 
         private void RestoreAcDefaults()
         {
-            RepopulateProfile(new LightbarProfile
-            {
-                AcSetting = new LightbarSetting
-                {
-                    R_Brightness = _defaultProfile.AcSetting.R_Brightness,
-                    G_Brightness = _defaultProfile.AcSetting.G_Brightness,
-                    B_Brightness = _defaultProfile.AcSetting.B_Brightness,
-                    Effect = _defaultProfile.AcSetting.Effect
-                },
-                DcSetting = new LightbarSetting
-                {
-                    R_Brightness = _dcRed,
-                    G_Brightness = _dcGreen,
-                    B_Brightness = _dcBlue,
-                    Effect = _dcRainbow ? LightBarEffect.Rainbow : LightBarEffect.Off
-                },
-                BreathingEnable = _defaultProfile.BreathingEnable
-            });
+            RepopulateProfile(MobileLightbarSdk.ResetSide(_defaultProfile, true, _dcRed, _dcGreen, _dcBlue, _dcRainbow, _breathingEnabled));
 
             // Only the AC side is reset. DC keeps its current timer, converted back to seconds.
             UpdateIdleTimer((_defaultIdleTimerValues.Item1, TimerStringToSeconds(_currentDcTimerValue)));
@@ -835,24 +695,7 @@ namespace MobileLightBarLedMgr.ViewModels
 
         private void RestoreDcDefaults()
         {
-            RepopulateProfile(new LightbarProfile
-            {
-                AcSetting = new LightbarSetting
-                {
-                    R_Brightness = _acRed,
-                    G_Brightness = _acGreen,
-                    B_Brightness = _acBlue,
-                    Effect = _acRainbow ? LightBarEffect.Rainbow : LightBarEffect.Off,
-                },
-                DcSetting = new LightbarSetting
-                {
-                    R_Brightness = _defaultProfile.DcSetting.R_Brightness,
-                    G_Brightness = _defaultProfile.DcSetting.G_Brightness,
-                    B_Brightness = _defaultProfile.DcSetting.B_Brightness,
-                    Effect = _defaultProfile.DcSetting.Effect,
-                },
-                BreathingEnable = _breathingEnabled,
-            });
+            RepopulateProfile(MobileLightbarSdk.ResetSide(_defaultProfile, false, _acRed, _acGreen, _acBlue, _acRainbow, _breathingEnabled));
 
             // Only the DC side is reset. AC keeps its current timer, converted back to seconds.
             UpdateIdleTimer((TimerStringToSeconds(_currentAcTimerValue), _defaultIdleTimerValues.Item2));
@@ -891,36 +734,20 @@ namespace MobileLightBarLedMgr.ViewModels
 
         private void DisableAc()
         {
-            Profile.AcSetting.R_Brightness = OFF_INT;
+            MobileLightbarSdk.TurnOff(Profile, true);
             _acRed = OFF_INT;
-
-            Profile.AcSetting.G_Brightness = OFF_INT;
             _acGreen = OFF_INT;
-
-            Profile.AcSetting.B_Brightness = OFF_INT;
             _acBlue = OFF_INT;
-
-            Profile.AcSetting.Effect = LightBarEffect.Off;
             _acRainbow = false;
-
-            // Breathing is switched off together with AC, but not with DC, because only the AC
-            // side carries it.
-            Profile.BreathingEnable = false;
             _breathingEnabled = false;
         }
 
         private void DisableDc()
         {
-            Profile.DcSetting.R_Brightness = OFF_INT;
+            MobileLightbarSdk.TurnOff(Profile, false);
             _dcRed = OFF_INT;
-
-            Profile.DcSetting.G_Brightness = OFF_INT;
             _dcGreen = OFF_INT;
-
-            Profile.DcSetting.B_Brightness = OFF_INT;
             _dcBlue = OFF_INT;
-
-            Profile.DcSetting.Effect = LightBarEffect.Off;
             _dcRainbow = false;
         }
 
@@ -935,53 +762,13 @@ namespace MobileLightBarLedMgr.ViewModels
 
         private LightbarSetting CopySetting(LightbarSetting setting)
         {
-            return new LightbarSetting
-            {
-                R_Brightness = setting.R_Brightness,
-                G_Brightness = setting.G_Brightness,
-                B_Brightness = setting.B_Brightness,
-                Effect = setting.Effect
-            };
+            return MobileLightbarSdk.CopySetting(setting);
         }
 
         //this copies to a profile upon event changes
         private LightbarProfile CopyToProfile(LightbarProfile sourceProf)
         {
-            LightbarProfile destProf = new LightbarProfile();
-
-            // Each side copies from the source only when that side is enabled. Otherwise it takes
-            // the saved previous setting, or the defaults if nothing has been saved yet. This
-            // means a copy can differ from sourceProf.
-            if (AcEnabled)
-            {
-                destProf.AcSetting = CopySetting(sourceProf.AcSetting);
-                destProf.BreathingEnable = sourceProf.BreathingEnable;
-            }
-            else if (!AcEnabled && _previousProfile != null)
-            {
-                destProf.AcSetting = CopySetting(_previousProfile.AcSetting);
-                destProf.BreathingEnable = _previousProfile.BreathingEnable;
-            }
-            else
-            {
-                destProf.AcSetting = CopySetting(_defaultProfile.AcSetting);
-                destProf.BreathingEnable = _defaultProfile.BreathingEnable;
-            }
-
-            if (DcEnabled)
-            {
-                destProf.DcSetting = CopySetting(sourceProf.DcSetting);
-            }
-            else if (!DcEnabled && _previousProfile != null)
-            {
-                destProf.DcSetting = CopySetting(_previousProfile.DcSetting);
-            }
-            else
-            {
-                destProf.DcSetting = CopySetting(_defaultProfile.DcSetting);
-            }
-
-            return destProf;
+            return MobileLightbarSdk.CopyToProfile(sourceProf, AcEnabled, DcEnabled, _previousProfile, _defaultProfile);
         }
 
         private void GetProfileColors()
@@ -1002,14 +789,8 @@ namespace MobileLightBarLedMgr.ViewModels
         //For colors to persist moving between tabs each color needs to be independently updated
         private void SetProfileColors()
         {
-            Profile.AcSetting.R_Brightness = AcRed;
-            Profile.AcSetting.G_Brightness = AcGreen;
-            Profile.AcSetting.B_Brightness = AcBlue;
+            MobileLightbarSdk.SetColors(Profile, AcRed, AcGreen, AcBlue, DcRed, DcGreen, DcBlue);
             AcNewColor = Color.FromRgb(GetByte(AcRed), GetByte(AcGreen), GetByte(AcBlue));
-
-            Profile.DcSetting.R_Brightness = DcRed;
-            Profile.DcSetting.G_Brightness = DcGreen;
-            Profile.DcSetting.B_Brightness = DcBlue;
             DcNewColor = Color.FromRgb(GetByte(DcRed), GetByte(DcGreen), GetByte(DcBlue));
         }
 
@@ -1055,18 +836,12 @@ namespace MobileLightBarLedMgr.ViewModels
 
         private byte GetByte(int c)
         {
-            // Maps a 0–100 brightness percentage to a 0–255 colour byte, truncating the result.
-            // For example, 50 gives 127.5, which becomes 127, and 100 gives 255. Input above 100
-            // overflows the byte cast instead of clamping.
-            return (byte)((c / 100.0) * 255);
+            return MobileLightbarSdk.ToByte(c);
         }
 
         private int ReturnInt(byte b)
         {
-            // This is the inverse of GetByte, mapping a 0–255 byte back to 0–100 with truncation,
-            // so a round trip can lose one step. For example, 50 becomes 127, and 127 becomes
-            // 49.8, which comes back as 49.
-            return (int)(b * 100 / 255.0);
+            return MobileLightbarSdk.ToPercent(b);
         }
 
         private void GetProfileEffects()
@@ -1104,35 +879,12 @@ namespace MobileLightBarLedMgr.ViewModels
 
         private LightbarProfile CreateDefaultProfile()
         {
-            return new LightbarProfile
-            {
-                AcSetting = new LightbarSetting
-                {
-                    Effect = LightBarEffect.Rainbow,
-                    R_Brightness = 100,
-                    G_Brightness = 100,
-                    B_Brightness = 100
-                },
-                DcSetting = new LightbarSetting
-                {
-                    Effect = LightBarEffect.Off,
-                    R_Brightness = 0,
-                    G_Brightness = 0,
-                    B_Brightness = 0
-                },
-                BreathingEnable = false
-
-            };
+            return MobileLightbarSdk.CreateDefaultProfile();
         }
 
         private void SendIdleTimerToSdk(string timerValue, bool isAcTimer)
         {
-            // OFF_CONST is handled explicitly because TimerStringToSeconds would return 0 for it
-            // anyway; either way the hardware receives 0.
-            if (timerValue.Equals(OFF_CONST))
-                _client.SetLightBarIdleTimerValue(0, isAcTimer);
-            else
-                _client.SetLightBarIdleTimerValue(TimerStringToSeconds(timerValue), isAcTimer);
+            IDLE_TIMER.SendIdleTimerToSdk(_client, timerValue, isAcTimer);
         }
 
         private void RefreshUI()
