@@ -4,6 +4,7 @@ using System.IO;
 using System.Threading.Tasks;
 using AlexaLightBarMgr;
 using AlexaLightBarMgr.Models;
+using AlexaAnimationSettings = MelbeLio.AlexaSettingsService.AlexaAnimationSettings;
 using AlexaLightBarMgr.Storage.Managers;
 using MelbeLio.AlexaSettingsService;
 using Prism.Logging;
