@@ -6,7 +6,7 @@ using System;
 
 namespace Windows.Storage
 {
-    public sealed class ApplicationData
+    public sealed partial class ApplicationData
     {
         private ApplicationData()
         {
@@ -17,7 +17,7 @@ namespace Windows.Storage
         public StorageFolder LocalCacheFolder { get; } = new StorageFolder();
     }
 
-    public sealed class StorageFolder
+    public sealed partial class StorageFolder
     {
         public string Path { get; set; } = string.Empty;
     }

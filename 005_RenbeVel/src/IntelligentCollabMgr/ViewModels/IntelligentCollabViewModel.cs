@@ -65,7 +65,7 @@ namespace IntelligentCollabMgr.ViewModels
 
         // Card Title
         private static readonly string CARD_TITLE_STRING = Application.Current.Resources["IntelliCollabTitle"] as string;
-        private const string DETAIL_CARD_NAME = "IntelligentCollabDetailView";
+        public const string DETAIL_CARD_NAME = "IntelligentCollabDetailView";
 
         private readonly IEventAggregator _events;
         private readonly ICustomResourceManager _resourceManager;
@@ -178,8 +178,9 @@ namespace IntelligentCollabMgr.ViewModels
 
             InitPlayer();
             InitSetting();
-            // Set default options
-            FaceEnhanceLvl = 1;
+            // Set default options: the level follows the stored flags (High > Med > Low), as sent to
+            // the device.
+            FaceEnhanceLvl = PresetSettings.AppearanceSettings.FaceEnhanceHigh ? 3 : PresetSettings.AppearanceSettings.FaceEnhanceMed ? 2 : 1;
             PresetListSelectIdx = 0;
 
             _events.GetEvent<NavigateToHomeEvent>().Subscribe(OnNavigateToHome);
@@ -201,11 +202,12 @@ namespace IntelligentCollabMgr.ViewModels
                 }
             };
 
-            // The player is disposed on application exit. ReleasePlayer tolerates a Player that is
-            // already null.
+            // The player is disposed and the settings are saved on application exit. ReleasePlayer
+            // tolerates a Player that is already null.
             Application.Current.Exit += (s, e) =>
             {
                 ReleasePlayer();
+                SaveSetting();
             };
         }
 
@@ -541,7 +543,7 @@ namespace IntelligentCollabMgr.ViewModels
                     ChosenPreset = temp.PresetName;
 
                     _icSettings.MainMenuSettings.SaveOrDiscardDialog = true;
-                    string textChange = String.Format("PresetChanged/Text", _icSettings.ActivePreset, ChosenPreset);
+                    string textChange = String.Format(Infrastructure.Converters.ResourceDictionaryConverter.GetString("PresetChanged"), _icSettings.ActivePreset, ChosenPreset);
                     PresetTextChange = textChange;
                 }
                 else
@@ -745,7 +747,7 @@ namespace IntelligentCollabMgr.ViewModels
 
             set
             {
-                _ptChange = value;
+                SetProperty(ref _ptChange, value);
             }
         }
         private string _errorText;
@@ -758,7 +760,7 @@ namespace IntelligentCollabMgr.ViewModels
 
             set
             {
-                _errorText = value;
+                SetProperty(ref _errorText, value);
             }
         }
         private bool _isImageAvailable;
@@ -1348,6 +1350,8 @@ namespace IntelligentCollabMgr.ViewModels
                 int i = 0;
                 foreach (int index in DuplicateIndices)
                 {
+                    // Each earlier removal shifts later entries down by one.
+                    _icSettings.ICPresetSettings.RemoveAt(index - i);
                     i = i + 1;
 
                 }

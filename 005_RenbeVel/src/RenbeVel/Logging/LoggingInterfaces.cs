@@ -1,0 +1,17 @@
+using System;
+
+namespace RenbeVel.Logging.LoggingInterfaces
+{
+    public enum LogLevel
+    {
+        Debug,
+        Info,
+        Warning,
+        Error,
+    }
+
+    public interface ILoggingService
+    {
+        void WriteLine(string message, LogLevel level, Exception exception = null);
+    }
+}
