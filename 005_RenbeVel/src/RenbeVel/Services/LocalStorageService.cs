@@ -8,7 +8,8 @@ namespace RenbeVel.Services
 {
     /// <summary>
     /// Keeps the collaboration settings in a JSON file under the user's Settings folder. The
-    /// stored state, when there is one, is read at construction and replaces the settings given.
+    /// stored state, when there is one, is read at construction and replaces the settings given. A
+    /// null file name means the default file; a rooted one is used as it is.
     /// </summary>
     public class LocalStorageService
     {
