@@ -1,11 +1,12 @@
 using CustomizationMgr.Interfaces;
-using Infrastructure.Base;
 using Infrastructure.Events;
 using Infrastructure.Models.FeatureMgr;
 using Prism.Events;
 using Prism.Ioc;
 using Prism.Modularity;
 using Prism.Regions;
+using UserPresenceMgr.Interfaces;
+using UserPresenceMgr.Models;
 using UserPresenceMgr.ViewModels;
 using UserPresenceMgr.Views;
 
@@ -40,6 +41,8 @@ namespace UserPresenceMgr
         {
             // Kept so regions can register views later, once the feature list is known.
             _containerRegistry = containerRegistry;
+            // One manager (and one service link) shared by every card and page.
+            _containerRegistry.RegisterSingleton<IUserPresenceManager, UserPresenceManager>();
         }
    }
 }

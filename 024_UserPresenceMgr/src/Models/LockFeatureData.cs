@@ -1,6 +1,5 @@
 using System;
 using ContextSensingClient;
-using Infrastructure.Base;
 using Prism.Events;
 using Prism.Mvvm;
 using UserPresenceMgr.Events;

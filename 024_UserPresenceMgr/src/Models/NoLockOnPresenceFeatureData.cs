@@ -175,9 +175,7 @@ namespace UserPresenceMgr.Models
 			_externalMonitor = Features.ExternalMonitor;
 			_enableNLoPWithExternalMonitor = Features.EnableNLoPWithExternalMonitor;
 			_enableOnBattery = Features.EnableOnBattery;
-			// The percentage property is loaded from the service field named
-			// LowBatteryRemainingMinutesLimit.
-			_lowBatteryRemainingPercentageLimit = Features.LowBatteryRemainingMinutesLimit;
+			_lowBatteryRemainingPercentageLimit = Features.LowBatteryRemainingPercentageLimit;
 			_waitInterval = Features.WaitInterval;
 			_failSafeTimeout = Features.FailSafeTimeout;
 		}
@@ -200,7 +198,7 @@ namespace UserPresenceMgr.Models
 			_enableOnBattery = Features.EnableOnBattery;
 			RaisePropertyChanged(EMABLE_ON_BATTERY_PROPERTY);
 
-			_lowBatteryRemainingPercentageLimit = Features.LowBatteryRemainingMinutesLimit;
+			_lowBatteryRemainingPercentageLimit = Features.LowBatteryRemainingPercentageLimit;
 			RaisePropertyChanged(LOW_BATTERY_REMAINING_LIMIT_PROPERTY);
 
 			_waitInterval = Features.WaitInterval;

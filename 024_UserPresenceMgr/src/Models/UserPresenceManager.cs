@@ -92,7 +92,7 @@ namespace UserPresenceMgr.Models
 			// Each call starts an asynchronous fetch; the replies can arrive in any order and on a
 			// worker thread.
 			GetOptions(FeatureType.App);
-			GetOptions(FeatureType.LAP);
+			GetOptions(FeatureType.Lock);
 			GetOptions(FeatureType.NLoP);
 			GetOptions(FeatureType.WoA);
 		}

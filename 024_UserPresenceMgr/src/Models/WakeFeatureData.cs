@@ -133,9 +133,7 @@ namespace UserPresenceMgr.Models
             _externalMonitor = Features.ExternalMonitor;
             _enableWakeWithExternalMonitor = Features.EnableWakeWithExternalMonitor;
             _wakeOnLowBattery = Features.WakeOnLowBattery;
-            // The percentage property is loaded from the service field named
-            // LowBatteryRemainingMinutesLimit.
-            _lowBatteryRemainingPercentageLimit = Features.LowBatteryRemainingMinutesLimit;
+            _lowBatteryRemainingPercentageLimit = Features.LowBatteryRemainingPercentageLimit;
         }
 
         /// <summary>
@@ -155,7 +153,7 @@ namespace UserPresenceMgr.Models
             _wakeOnLowBattery = Features.WakeOnLowBattery;
             RaisePropertyChanged(WAKE_LOW_BATTERY_PROPERTY);
 
-            _lowBatteryRemainingPercentageLimit = Features.LowBatteryRemainingMinutesLimit;
+            _lowBatteryRemainingPercentageLimit = Features.LowBatteryRemainingPercentageLimit;
             RaisePropertyChanged(LOW_BATTERY_REMAINING_PROPERTY);
         }
 

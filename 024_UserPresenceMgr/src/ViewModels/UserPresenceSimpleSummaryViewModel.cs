@@ -2,7 +2,6 @@ using ContextSensingClient;
 using CustomizationMgr.Enums;
 using CustomizationMgr.Interfaces;
 using CustomizationMgr.ViewModels;
-using Infrastructure.Base;
 using Prism.Events;
 using UserPresenceMgr.Events;
 using UserPresenceMgr.Interfaces;
