@@ -378,7 +378,7 @@ namespace PeripheralSettingsMgr.Models
         /// <param name="capabilities">Monitor's capabilities</param>
         [JsonConstructor]
         public DisplaySetting(MonitorCapabilities capabilities, double brightness, double contrast,
-            ColorTemperatureType colorTemperatureType, double red, double green, double blue,
+            ColorTemperatureType colorTempType, double red, double green, double blue,
             MonitorDisplayModeProfile.MonitorSetDisplayDelegate setDisplay = null)
         {
             // The delegate is stored first, but the fields below are written directly. Building a
@@ -391,10 +391,10 @@ namespace PeripheralSettingsMgr.Models
             _contrast = contrast;
             _contrastSupported = capabilities.ContrastSupported;
 
-            _colorTempType = colorTemperatureType;
+            _colorTempType = colorTempType;
             // Keeps the slider value in step with the enum, the same way the ColorTempType setter
             // does.
-            _colorTemperature = (uint)colorTemperatureType;
+            _colorTemperature = (uint)colorTempType;
             _colorTemperatureSupported = capabilities.ColorTemperatureSupported;
         
             _red = red;

@@ -86,6 +86,11 @@ namespace PeripheralSettingsMgr.Models
             }
             set
             {
+                // Only the current profile is marked selected, so the next start picks it.
+                if (_current != null)
+                {
+                    _current.Selected = false;
+                }
                 _current = value;
                 if (_current != null)
                 {

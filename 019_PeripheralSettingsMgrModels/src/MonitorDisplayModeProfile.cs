@@ -131,21 +131,21 @@ namespace PeripheralSettingsMgr.Models
         /// </summary>
         /// <param name="monitorName">Monitor's name</param>
         /// <param name="capabilities">Monitor's capabilities</param>
-        /// <param name="ac">AC display setting</param>
-        /// <param name="dc">DC display setting</param>
+        /// <param name="acSettings">AC display setting</param>
+        /// <param name="dcSettings">DC display setting</param>
         [JsonConstructor]
         public MonitorDisplayModeProfile(
             string monitorName, 
             MonitorCapabilities capabilities,
-            DisplaySetting ac,
-            DisplaySetting dc)
+            DisplaySetting acSettings,
+            DisplaySetting dcSettings)
         {
             MonitorName = monitorName;
             _monitorCapabilities = capabilities;
             // The settings come straight from JSON with no delegate. They cannot reach a monitor
             // until UpdateDisplayDelegate is called on them.
-            AcSettings = ac;
-            DcSettings = dc;
+            AcSettings = acSettings;
+            DcSettings = dcSettings;
         }
         #endregion
 
