@@ -5,8 +5,8 @@ using Microsoft.Win32;
 using Microsoft.Win32.SafeHandles;
 using TALLALIO;
 using GALTAVIA;
-using Brinenia.Framework;
 using static GALTAVIA.Win32CoreAudio;
+using Brinenia.Framework;
 
 namespace BeldaZa
 {
