@@ -33,6 +33,7 @@ namespace SystemMonitorMgr
         {
             _containerProvider = containerProvider;
             _regionMgr = containerProvider.Resolve<IRegionManager>();
+            RegisterMonitor();
             // The true argument keeps a strong reference to LoadRegions, so this module stays
             // subscribed for as long as the event aggregator lives.
             containerProvider.Resolve<IEventAggregator>().GetEvent<FeaturesEvent>().Subscribe(LoadRegions, true);

@@ -12,8 +12,8 @@ namespace SystemMonitorMgr.Constants
         /// </summary>
         public static readonly List<FanData> FANS = new List<FanData>()
         {
-            new FanData(FanType.CPU_FAN, 0),
-            new FanData(FanType.GPU_FAN, 0)
+            new FanData(FanType.Processor, 0),
+            new FanData(FanType.Gpu, 0)
         };
     }
 }

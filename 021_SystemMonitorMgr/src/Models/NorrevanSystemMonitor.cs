@@ -18,6 +18,7 @@ using System.Threading;
 using MelbeLio.SystemMonitorService;
 using System.Globalization;
 using NorrevanService = VelnoNo.NorrevanService;
+using FanType = MelbeLio.SystemMonitorService.FanType;
 
 namespace SystemMonitorMgr.Models
 {
@@ -133,7 +134,7 @@ namespace SystemMonitorMgr.Models
 
                 _battery = new SystemMonitorData(SystemDataType.Battery, events.GetEvent<UsageDataEvent>());
                 // The fuel gauge slot deliberately shares SystemDataType.Battery with _battery. It
-                // is fed by SysMonType.Hardware messages.
+                // is fed by SysMonType.HwFuelGauge messages.
                 _hardwareFuelGauge = new SystemMonitorData(SystemDataType.Battery, events.GetEvent<UsageDataEvent>());
                 _cpu = new SystemMonitorData(SystemDataType.Cpu, events.GetEvent<UsageDataEvent>());
                 _dgpu = new SystemMonitorData(SystemDataType.dGpu, events.GetEvent<UsageDataEvent>());
@@ -440,7 +441,7 @@ namespace SystemMonitorMgr.Models
             var dataType = data.DataType;
             switch (dataType)
             {
-                case SysMonType.Hardware:
+                case SysMonType.HwFuelGauge:
                     _hardwareFuelGauge.Data = UpdateBatteryData(data);
                     break;
                 case SysMonType.Battery:
@@ -451,7 +452,7 @@ namespace SystemMonitorMgr.Models
                     batteryData.RemoveAt(0); //Removing Hw Fuel gauge.
                     _battery.Data = batteryData;
                     break;
-                case SysMonType.CPU:
+                case SysMonType.Cpu:
                     var newdicCpu = new Dictionary<string, string>();
                     _cpu.ModelName = _cpuType?.Value?.ToString();
                     // The CPU message is rebuilt by position. It must hold at least four entries:
@@ -470,7 +471,7 @@ namespace SystemMonitorMgr.Models
                         _processorL2CacheSize,
                     });
                     break;
-                case SysMonType.DGPU:
+                case SysMonType.dGpu:
                     // Requires ParseSystemInfo to have run first, because _dgpuType is
                     // dereferenced without a null check.
                     _dgpu.ModelName = _dgpuType.Value?.ToString();
@@ -478,17 +479,17 @@ namespace SystemMonitorMgr.Models
                     data.Data.Remove("PState");
                     _dgpu.Data = UpdateDataWithGauge(SystemDataType.dGpu, data);
                     break;
-                case SysMonType.DGPU_Memory:
+                case SysMonType.dGpu_basic:
                     // Memory rows for the dGPU are appended to the rows from the last DGPU message
                     // instead of replacing them.
                     _dgpu.Data = UpdateDataWithGauge(SystemDataType.dGpu, data, _dgpu.Data);
                     break;
-                case SysMonType.FAN:
+                case SysMonType.Fan:
                     // Fan readings go out only as FanStatusEvent; no slot is updated and no change
                     // event is raised.
                     PublishFanData(data.Data); //No need to update fan data as it is prepared to be put into a datagrid, no progress bars
                     return;
-                case SysMonType.IGPU:
+                case SysMonType.iGpu:
                     _igpu.ModelName = _igpuType.Value?.ToString();
                     _igpu.Data = UpdateDataWithGauge(SystemDataType.iGpu, data);
                     break;
@@ -732,10 +733,10 @@ namespace SystemMonitorMgr.Models
                     switch (pair.Key)
                     {
                         case CPU_FAN_SPEED_KEY:
-                            type = FanType.CPUFan;
+                            type = FanType.Processor;
                             break;
                         case GPU_FAN_SPEED_KEY:
-                            type = FanType.GPUFan;
+                            type = FanType.Gpu;
                             break;
                     }
                 }

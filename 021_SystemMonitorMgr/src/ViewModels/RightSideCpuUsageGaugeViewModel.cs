@@ -37,12 +37,14 @@ namespace SystemMonitorMgr.ViewModels
         }
 
         /// <summary>
-        /// Throws if the dictionary has no Cpu entry. The handler unsubscribes after one call, so
-        /// the name is set only once.
+        /// Waits while the dictionary has no Cpu entry yet (it is published before the system info
+        /// arrives). Once the name is set the handler unsubscribes, so it is set only once.
         /// </summary>
         private void GetStringName(Dictionary<SystemDataType, string> obj)
         {
-            CpuString = obj[SystemDataType.Cpu];
+            if (!obj.TryGetValue(SystemDataType.Cpu, out string name))
+                return;
+            CpuString = name;
             _events.GetEvent<SystemComponentNamesEvent>().Unsubscribe(GetStringName);
         }
     }

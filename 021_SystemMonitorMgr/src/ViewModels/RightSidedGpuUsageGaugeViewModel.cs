@@ -35,12 +35,15 @@ namespace SystemMonitorMgr.ViewModels
         }
 
         /// <summary>
-        /// Throws KeyNotFoundException if the dictionary has no dGpu entry. The handler
-        /// unsubscribes itself, so later name updates are ignored.
+        /// Waits while the dictionary has no dGpu entry (none before the system info arrives, and
+        /// none on a machine without one). Once the name is set the handler unsubscribes itself,
+        /// so later name updates are ignored.
         /// </summary>
         private void GetStringName(Dictionary<SystemDataType,string> obj)
         {
-            GpuString = obj[SystemDataType.dGpu];
+            if (!obj.TryGetValue(SystemDataType.dGpu, out string name))
+                return;
+            GpuString = name;
             _events.GetEvent<SystemComponentNamesEvent>().Unsubscribe(GetStringName);
         }
     }
