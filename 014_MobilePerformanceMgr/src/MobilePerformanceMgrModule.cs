@@ -6,11 +6,14 @@ using Infrastructure.Events;
 using Infrastructure.Models;
 using Infrastructure.Models.FeatureMgr;
 using MobilePerformanceMgr.Models;
+using MobilePerformanceMgr.Views;
 using Prism.Events;
 using Prism.Ioc;
 using Prism.Modularity;
 using Prism.Regions;
 using VelnoNo.NorrevanService;
+using Feature = Infrastructure.Models.FeatureMgr.Feature;
+using FeatureType = Infrastructure.Models.FeatureMgr.FeatureType;
 
 namespace MobilePerformanceMgr
 {
@@ -55,8 +58,34 @@ namespace MobilePerformanceMgr
 
         public void RegisterTypes(IContainerRegistry containerRegistry)
         {
-            // Kept for later registrations; nothing is registered here.
+            // Kept for the navigation views registered in LoadRegions.
             _containerRegistry = containerRegistry;
+            // Singleton, so the summary card and the detail view share one settings manager.
+            _containerRegistry.RegisterSingleton<IMobilePerformanceSettingsMgr, MobilePerformanceSettingsMgr>();
+        }
+
+        /// <summary>
+        /// FeatureManager loads this module for any of the performance feature types; the card goes
+        /// to the content region of the first one listed.
+        /// </summary>
+        private void LoadRegions(List<Feature> features)
+        {
+            foreach (var feature in features)
+            {
+                switch (feature.Type)
+                {
+                    case FeatureType.CpuFanControl:
+                    case FeatureType.GpuFanControl:
+                    case FeatureType.MemoryCardFanControl:
+                    case FeatureType.CpuPowerMode:
+                    case FeatureType.dGpuPowerMode:
+                    case FeatureType.FanPowerMode:
+                        _containerRegistry.RegisterForNavigation<MobilePerformanceView>(MobilePerformanceTuningConstants.MOBILE_PERFORMANCE_VIEW);
+                        _containerRegistry.RegisterForNavigation<MobilePerformanceSummaryView>(MobilePerformanceTuningConstants.MOBILE_PERFORMANCE_SUMMARY_VIEW);
+                        _regionMgr.RegisterViewWithRegion("ContentRegion" + feature.PriorityLevel.ToString() + feature.Index.ToString(), typeof(MobilePerformanceSummaryView));
+                        return;
+                }
+            }
         }
 
     }

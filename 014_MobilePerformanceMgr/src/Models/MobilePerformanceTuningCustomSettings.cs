@@ -45,19 +45,19 @@ namespace MobilePerformanceMgr.Models
             {
                 Ac = new PerformanceMode() { CpuMode = 1, DGpuMode = 1, FanMode = 1 },
                 Dc = new PerformanceMode() { CpuMode = 1, DGpuMode = 1, FanMode = 1 },
-                Index = ProfileIndex.PerformanceMode
+                Index = ProfileIndex.Performance
             },
             new PerformanceProfile()
             {
                 Ac = new PerformanceMode() { CpuMode = 2, DGpuMode = 2, FanMode = 2 },
                 Dc = new PerformanceMode() { CpuMode = 2, DGpuMode = 2, FanMode = 2 },
-                Index = ProfileIndex.BalancedStandardMode
+                Index = ProfileIndex.Balanced
             },
             new PerformanceProfile()
             {
                 Ac = new PerformanceMode() { CpuMode = 3, DGpuMode = 3, FanMode = 3 },
                 Dc = new PerformanceMode() { CpuMode = 3, DGpuMode = 3, FanMode = 3 },
-                Index = ProfileIndex.BatteryQuietMode
+                Index = ProfileIndex.BatterySaver
             }
         };
         /// <summary>

@@ -63,8 +63,8 @@ namespace MobilePerformanceMgr.Models
         public static ProfileIndex Loadindexfromjson(ProfileIndex index)
         {
            
-            // Tests for the index file itself, unlike the other loaders, which check for a
-            // non-empty folder.
+            // Tests for the index file itself, as LoadCurrentStatefromjson does for each profile
+            // file.
             if (!File.Exists(SETTINGS_DIRECTORY + "index" + FILE_FORMAT))
             {
                 CreateFolder();
@@ -80,9 +80,8 @@ namespace MobilePerformanceMgr.Models
 
         public static StateModel LoadCurrentStatefromjson(PerformanceProfile profile)
         {
-            // Once index.json exists the folder is no longer empty, so a profile never saved
-            // before goes to the else branch and is not written.
-            if ((!Directory.Exists(SETTINGS_DIRECTORY)) || (!Directory.EnumerateFileSystemEntries(SETTINGS_DIRECTORY).Any()))
+            // Tests for this profile's own file, so each profile never saved before is written.
+            if (!File.Exists(SETTINGS_DIRECTORY + profile.Index.ToString() + FILE_FORMAT))
             {
                 CreateFolder();
                 SerializeState(profile, profile.Index.ToString());
