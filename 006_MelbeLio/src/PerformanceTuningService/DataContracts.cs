@@ -35,8 +35,12 @@ namespace MelbeLio.PerformanceTuningService {
         [DataMember()] public FanSetting[] fanSettings { get; set; }
     }
 
+    /// <summary>
+    /// One fan's curve. A struct like PowerProfile: 022 edits fields of a FanSetting it never
+    /// assigns and reads a never-assigned one's temperature as 0.
+    /// </summary>
     [DataContract(Name="FanSetting", Namespace="http://schemas.datacontract.org/2004/07/PerformanceTuningLibrary")]
-    public class FanSetting : IExtensibleDataObject {
+    public struct FanSetting : IExtensibleDataObject {
         public ExtensionDataObject ExtensionData { get; set; }
         [DataMember()] public byte PrimaryDutyIncrement { get; set; }
         [DataMember()] public byte PrimaryFanOffTemperature { get; set; }

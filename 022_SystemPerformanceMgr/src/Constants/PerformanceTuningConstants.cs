@@ -8,12 +8,12 @@ namespace SystemPerformanceMgr.Constants
         /// <summary>
         /// Constant PERFORMANCE_VIEW.
         /// </summary>
-        public const string PERFORMANCE_VIEW = "PerformanceSummaryView";
+        public const string PERFORMANCE_VIEW = "PerformanceView";
 
         /// <summary>
         /// Constant PERFORMANCE_SUMMARY_VIEW.
         /// </summary>
-        public const string PERFORMANCE_SUMMARY_VIEW = "PerformanceView";
+        public const string PERFORMANCE_SUMMARY_VIEW = "PerformanceSummaryView";
 
     }
 }

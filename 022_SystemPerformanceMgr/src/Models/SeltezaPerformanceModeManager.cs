@@ -1,18 +1,10 @@
 using CustomizationMgr.Interfaces;
 using Infrastructure.Converters;
 using Infrastructure.Events;
-using Infrastructure.EventTypes;
 using Infrastructure.Models;
-using Infrastructure.Models.XmlParser;
-using Infrastructure.Util;
 using MelbeLio;
-using MelbeLio.Dispatcher.Interface;
 using MelbeLio.Events;
 using MelbeLio.PerformanceTuning.Interface;
-using MelbeLio.PowerManagement;
-using MelbeLio.PowerSharing;
-using MelbeLio.PowerSharing.Interface;
-using MelbeLio.SystemConfig.Interface;
 using Prism.Events;
 using Prism.Logging;
 using Prism.Mvvm;
@@ -247,11 +239,17 @@ namespace SystemPerformanceMgr.Models
             {
                 FanModesSupported = false;
             }
-            // These three steps run whether or not power or fan modes are supported, and they read
-            // SupportedCpuModes and SupportedFanModes, which stay null on the unsupported path.
+            // The fan slider range needs the fan modes and the tray presets the power modes, so each
+            // runs only when its modes are supported.
             AllTauValues();
-            SetDefaultTemprature();
-            PublishTrayAppMenuItems();
+            if (FanModesSupported)
+            {
+                SetDefaultTemprature();
+            }
+            if (PowerModesSupported)
+            {
+                PublishTrayAppMenuItems();
+            }
         }
 
         /// <summary>
@@ -259,23 +257,8 @@ namespace SystemPerformanceMgr.Models
         /// </summary>
         private void PublishTrayAppMenuItems()
         {
-            var trayappMenuitems = new Dictionary<string, EventHandler>();
-            // Each lambda captures its own loop variable (C# 5 and later foreach semantics), so
-            // every menu entry switches to its own profile.
-            foreach (PowerProfile SupportedCpuMode in SupportedCpuModes)
-            {
-                // The Custom entry is left out of the tray menu because switching by name alone
-                // would not apply its PL1, PL2 and Tau values.
-                if (SupportedCpuMode.Name != ResourceDictionaryConverter.GetString("Custom"))
-                {
-                    // The key is the localized display name, so two profiles that localize to the
-                    // same text would make Add throw.
-                    trayappMenuitems.Add(ResourceDictionaryConverter.GetString(SupportedCpuMode.Name), (s, e) => 
-                    {
-                        SwitchProfiles(SupportedCpuMode.Name);
-                    });
-                }
-            }
+            var trayappMenuitems = PerformanceTuningSdk.TrayMenuItems(SupportedCpuModes, ResourceDictionaryConverter.GetString("Custom"),
+                ResourceDictionaryConverter.GetString, SwitchProfiles);
             _events.GetEvent<AddTrayAppMenuItemsEvent>().Publish(trayappMenuitems);
         }
 
@@ -369,40 +352,10 @@ namespace SystemPerformanceMgr.Models
                 }
                 // Custom is added after sorting so it always sits last in the list.
                 SupportedCpuModes.Add(Custom);
-                foreach (var item in SupportedCpuModes)
+                int current = PerformanceTuningSdk.SelectCurrentPowerMode(SupportedCpuModes, savedSetting, CurrentBiosPowerSetting);
+                if (current > -1)
                 {
-                    // With nothing saved, the first profile whose PL1, PL2 and Tau all equal the
-                    // BIOS values is selected; if none match, no mode is selected.
-                    if (savedSetting == null)
-                    {
-                        if (item.PL1.Equals((byte)CurrentBiosPowerSetting.PL1)
-                            && item.PL2.Equals((byte)CurrentBiosPowerSetting.PL2)
-                            && item.Tau.Equals((byte)CurrentBiosPowerSetting.Tau))
-                        {
-                            _currentPowerMode = item;
-                            _currentPowerMode.IsSelected = true;
-                            break;
-                        }
-                    }
-                    else
-                    {
-                        // A saved name wins over a matching limit set, so two profiles with the
-                        // same values still restore the one the user picked.
-                        if (string.Equals(item.Name, savedSetting.Value.Name, System.StringComparison.OrdinalIgnoreCase))
-                        {
-                            _currentPowerMode = item;
-                            _currentPowerMode.IsSelected = true;
-                            break;
-                        }
-                        else if (item.PL1.Equals(savedSetting.Value.PL1)
-                             && item.PL2.Equals(savedSetting.Value.PL2)
-                             && item.Tau.Equals(savedSetting.Value.Tau))
-                        {
-                            _currentPowerMode = item;
-                            _currentPowerMode.IsSelected = true;
-                            break;
-                        }
-                    }
+                    _currentPowerMode = SupportedCpuModes[current];
                 }
                 // Slider maximums are taken from the "MAX PERFORMANCE" profile; if the client
                 // reports no such profile, SetMaxValues gets a default struct and every maximum
@@ -431,19 +384,7 @@ namespace SystemPerformanceMgr.Models
             // The selection and its change event are updated before the hardware call, so they
             // change even if the call returns false.
             CurrentPowerMode = NewMode;
-            // Custom is applied as explicit PL1, PL2 and Tau values; every other profile is
-            // applied by name as a BIOS preset.
-            if (NewMode.Name == ResourceDictionaryConverter.GetString("Custom"))
-            {
-                var newPowerSetting = new PowerSetting
-                {
-                    PL1 = NewMode.PL1,
-                    PL2 = NewMode.PL2,
-                    Tau = NewMode.Tau
-                };
-                return _performanceTuningClient.SetCustomPowerSetting(newPowerSetting);
-            }
-            return _performanceTuningClient.ApplyBiosPowerProfile(NewMode.Name);
+            return PerformanceTuningSdk.ApplyPowerMode(_performanceTuningClient, NewMode, ResourceDictionaryConverter.GetString("Custom"));
         }
 
         /// <summary>
@@ -487,6 +428,15 @@ namespace SystemPerformanceMgr.Models
         }
 
         /// <summary>
+        /// Send the custom fan curve.
+        /// </summary>
+        /// <param name="fanSetting">Custom fan setting</param>
+        public bool SetCustomFanSetting(FanSetting fanSetting)
+        {
+            return _performanceTuningClient.SetCustomFanSetting(fanSetting);
+        }
+
+        /// <summary>
         /// Save the current settings
         /// </summary>
         private void SaveCurrentSettings()
@@ -526,7 +476,7 @@ namespace SystemPerformanceMgr.Models
             TauValues.Add(32);
             TauValues.Add(40);
             TauValues.Add(48);
-            TauValues.Add(58);
+            TauValues.Add(56);
             TauValues.Add(64);
             TauValues.Add(80);
             TauValues.Add(96);

@@ -9,7 +9,6 @@ using Prism.Events;
 using Prism.Regions;
 using SystemPerformanceMgr.Interfaces;
 using SystemPerformanceMgr.Models.Events;
-using SystemPerformanceMgr.Models.FeatureMgr;
 
 namespace SystemPerformanceMgr.ViewModels
 {
