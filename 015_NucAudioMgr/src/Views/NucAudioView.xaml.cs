@@ -39,6 +39,8 @@ namespace NucAudioMgr.Views
             _resourceManager = resourceManager;
             _logger = logger;
             InitializeComponent();
+            // The language box lists the studio's language tags, so SyncSeltezaLocale can select one.
+            cboxLanguage.ItemsSource = libmgr.SupportedLanguages;
             // App culture is retreived as a string and
             // applied to SELTEZA via it's corresponding "culture name", aka its Tag attribute (i.e. "en-US").
             UiLanguage = _resourceManager.GetCurrentCultureId();

@@ -6,7 +6,6 @@ using Prism.Ioc;
 using Prism.Logging;
 using Prism.Regions;
 using TALLALIO;
-using SECOMNUW.DesktopApp;
 using GALTAVIA;
 using System;
 using System.Collections;
@@ -57,6 +56,8 @@ namespace NucAudioMgr.Views
             _logger = logger;
             _libmgr = libmgr;
             this.InitializeComponent();
+            // The language box lists the studio's language tags, so SyncSeltezaLocale can select one.
+            cboxLanguage.ItemsSource = _libmgr.SupportedLanguages;
             // Captured in the constructor so the first-launch reset can marshal back to the UI
             // thread from a worker task.
             this.UiDispatcher = Dispatcher.CurrentDispatcher;
@@ -121,9 +122,9 @@ namespace NucAudioMgr.Views
                         Task.Run(async () =>
                         {
                             // The one-second wait gives the output list time to fill before
-                            // Items.Count is read.
+                            // Items.Count is read (on the UI thread, which owns the list).
                             await Task.Delay(1000);
-                            for (int i = 0; i < cbOutputItems.Items.Count; i++)
+                            for (int i = 0; i < UiDispatcher.Invoke(() => cbOutputItems.Items.Count); i++)
                             {
                                 await UiDispatcher.BeginInvoke((Action)(() =>
                                 {
