@@ -1,0 +1,198 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Threading.Tasks;
+using BeldaZa;
+using GALTAVIA;
+using NucAudioMgr;
+using TALLALIO;
+using Xunit;
+
+namespace Tests.NucAudioMgr
+{
+    /// <summary>
+    /// The audio module as the shell loads it, and the engine members its two views bind to and
+    /// call: with an endpoint in the in-memory configuration service, what the page does reaches
+    /// the endpoint.
+    /// </summary>
+    [Collection("ApoService")]
+    public class NucAudioMgrTests : IDisposable
+    {
+        private readonly string endpointA = "{0.0.0.00000000}." + Guid.NewGuid().ToString("B");
+        private readonly string endpointB = "{0.0.0.00000000}." + Guid.NewGuid().ToString("B");
+        private readonly string home = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+
+        private sealed class SyncDispatcher : IUIThreadDispatcher
+        {
+            public Task RunAsync(UIThreadDispatcherPriority priority, UIThreadDispatcherHandler handler)
+            {
+                handler();
+                return Task.FromResult(0);
+            }
+        }
+
+        public NucAudioMgrTests()
+        {
+            foreach (string id in ApoService.Current.GetEndpointIds())
+                ApoService.Current.RemoveEndpoint(id);
+            AddEndpoint(endpointA, "Speakers");
+            AddEndpoint(endpointB, "Headphones");
+        }
+
+        public void Dispose()
+        {
+            ApoService.Current.RemoveEndpoint(endpointA);
+            ApoService.Current.RemoveEndpoint(endpointB);
+            if (Directory.Exists(home))
+                Directory.Delete(home, true);
+        }
+
+        private static void AddEndpoint(string id, string name)
+        {
+            var defaults = new Dictionary<int, float>
+            {
+                { (int)USER_PARAM_ID.POWER_ON, 1f },
+                { (int)USER_PARAM_ID.ENABLE_EQ, 1f },
+                { (int)USER_PARAM_ID.BASS, 0.5f },
+                { (int)USER_PARAM_ID.DETAIL, 0.5f },
+                { (int)USER_PARAM_ID.VOICE, 0.5f },
+                { (int)USER_PARAM_ID.SURROUND, 0.5f },
+            };
+            for (int band = 0; band < 10; band++)
+                defaults[(int)USER_PARAM_ID.EQ_BAND_1 + band] = 0.5f;
+            ApoService.Current.AddEndpoint(id, name, "Engine", "Stereo", defaults, "Default", "Default", new[] { "Music", "Movie" });
+        }
+
+        private static float Stored(string endpoint, USER_PARAM_ID id)
+        {
+            float value;
+            ApoService.Current.GetUserParameter(endpoint, (int)id, out value);
+            return value;
+        }
+
+        /// <summary>The engine as SoundResearchMgr builds it (the views bind to its MainModel).</summary>
+        private static ViewModel Engine()
+        {
+            return new ViewModel { UIThreadDispatcher = new SyncDispatcher() };
+        }
+
+        private static readonly string ShippedStrings = Path.Combine(Path.GetDirectoryName(typeof(NucAudioMgrModule).Assembly.Location), "Assets", "Strings");
+
+        /// <summary>
+        /// The module's style dictionary and the view's spectrum grid image are compiled where their
+        /// pack URIs point (the module cannot be run here: it names its WPF views).
+        /// </summary>
+        [Fact]
+        public void Style_dictionary_and_grid_image_are_compiled_where_the_pack_uris_point()
+        {
+            string uri = (string)typeof(NucAudioMgrModule)
+                .GetField("RESOURCE_DICTIONARY_PATH", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            const string prefix = "pack://application:,,,/NucAudioMgr;component/";
+            Assert.StartsWith(prefix, uri);
+
+            Assembly assembly = typeof(NucAudioMgrModule).Assembly;
+            using (var reader = new ResourceReader(assembly.GetManifestResourceStream(assembly.GetName().Name + ".g.resources")))
+            {
+                var names = reader.Cast<DictionaryEntry>().Select(e => (string)e.Key).ToList();
+                Assert.Contains(Path.ChangeExtension(uri.Substring(prefix.Length), ".baml").ToLowerInvariant(), names);
+                Assert.Contains("resources/eqgrid.png", names);
+            }
+        }
+
+        [Fact]
+        public void Profile_and_power_choices_of_the_page_reach_the_selected_endpoint()
+        {
+            ApoService.Current.CopyUserProfile(endpointA, "Default", "Game");
+            ViewModel engine = Engine();
+            engine.StringsDirectory = ShippedStrings;
+            var model = (MainModel)engine.MainModel;
+            Assert.Equal("Bass", model.str_main_bass);
+            Assert.Equal(2, model.MainProfileMenu_ItemsSource.Count);
+
+            model.MainProfileMenu_SelectedIndex = 1;
+            model.IsPowerOn = false;
+
+            string profile;
+            ApoService.Current.GetUserProfile(endpointA, out profile);
+            Assert.Equal("Game", profile);
+            Assert.Equal(0f, Stored(endpointA, USER_PARAM_ID.POWER_ON));
+        }
+
+        /// <summary>
+        /// The first-launch reset: each output in turn is made the engine's endpoint and the studio
+        /// model's engine (through IModelBase) resets its user parameters.
+        /// </summary>
+        [Fact]
+        public void First_launch_reset_restores_the_defaults_of_every_output()
+        {
+            ViewModel engine = Engine();
+            ApoService.Current.SetUserParameter(endpointA, (int)USER_PARAM_ID.BASS, 0.9f);
+            ApoService.Current.SetUserParameter(endpointB, (int)USER_PARAM_ID.BASS, 0.1f);
+
+            for (int i = 0; i < engine.EndpointInfos.Count; i++)
+            {
+                engine.EndpointInfo = engine.EndpointInfos[i];
+                ((IModelBase)engine.MainModel).EFX.ResetUserParameters();
+            }
+
+            Assert.Equal(0.5f, Stored(endpointA, USER_PARAM_ID.BASS));
+            Assert.Equal(0.5f, Stored(endpointB, USER_PARAM_ID.BASS));
+        }
+
+        /// <summary>The page's spectrum handler (object, object) is called and builds one closed figure from the engine's spectrum.</summary>
+        [Fact]
+        public void Input_spectrum_change_gives_the_clip_figure_of_the_new_spectrum()
+        {
+            ViewModel engine = Engine();
+            var ops = new List<Tuple<float, float, BuildPathCallbackOp>>();
+            EventHandler<object> handler = (object sender, object e) =>
+                Misc.PeakSpectrumToClipPath(engine.InputPeakSpectrum, 100, 60, (x, y, op) => ops.Add(Tuple.Create(x, y, op)));
+            engine.InputPeakSpectrumChanged += handler;
+
+            ((MainModel)engine.MainModel).InputPeakSpectrum = new[] { -120.0, 0.0 };
+
+            Assert.Equal(new[] { BuildPathCallbackOp.BEGIN_FIGURE, BuildPathCallbackOp.LINE_TO, BuildPathCallbackOp.LINE_TO,
+                                 BuildPathCallbackOp.LINE_TO, BuildPathCallbackOp.CLOSE_FIGURE }, ops.Select(o => o.Item3).ToArray());
+            Assert.Equal(60f, ops[1].Item2);
+            Assert.Equal(0f, ops[2].Item2);
+        }
+
+        /// <summary>
+        /// Every language tag the page selects has a shipped string file that the customer copy
+        /// (read and written as resx, as ApplyCustomerStrings does) carries into the studio model.
+        /// </summary>
+        [Fact]
+        public void Each_language_tag_loads_its_strings_from_the_customer_copy()
+        {
+            string baseDirectory = ShippedStrings;
+            string customer = Path.Combine(home, "Strings");
+            Directory.CreateDirectory(customer);
+            ViewModel engine = Engine();
+            engine.StringsDirectory = customer;
+            var model = (MainModel)engine.MainModel;
+
+            foreach (string tag in new[] { "de", "es", "fr", "it", "ja", "ko", "pt", "ru", "zh-CN", "zh-TW", "no", "se", "en" })
+            {
+                string file = tag + "_Resources.txt";
+                var table = new Hashtable();
+                using (var reader = new ResXResourceReader(Path.Combine(baseDirectory, file)))
+                    foreach (DictionaryEntry entry in reader)
+                        table.Add(entry.Key.ToString(), entry.Value.ToString());
+                using (var writer = new ResXResourceWriter(Path.Combine(customer, file)))
+                {
+                    foreach (var key in table.Keys)
+                        writer.AddResource(key.ToString(), table[key]);
+                    writer.Generate();
+                }
+
+                model.SelectedLanguage = tag;
+
+                Assert.Equal(table["str_main_bass"], model.str_main_bass);
+            }
+        }
+    }
+}
