@@ -152,6 +152,18 @@ namespace NucAudioMgr.Views
             }
         }
 
+        /// <summary>
+        /// Opens the audio page the way the other summary cards open theirs: the shell region shows
+        /// DetailView, then its detail region NucAudioView.
+        /// </summary>
+        private void OpenDetailView_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationParameters navigationParameters = new NavigationParameters();
+            navigationParameters.Add("CardTitle", CardTitle.Text);
+            _regionManager.Regions["MainContentRegion"].RequestNavigate("DetailView", navigationParameters);
+            _regionManager.Regions["DetailContentRegion"].RequestNavigate("NucAudioView");
+        }
+
         private void ResetOutputDeviceParameters()
         {
             Task.Run(async () =>
