@@ -16,7 +16,7 @@ namespace Tests.NucSoftwareStudio
 {
     public class ModuleCatalogTests
     {
-        private class Sdk : ISdkManager
+        private class FakeSdkManager : ISdkManager
         {
             public SdkType Sdk { get; set; }
             public IntelPlatformType MachineType { get; set; } = IntelPlatformType.AC;
@@ -35,7 +35,7 @@ namespace Tests.NucSoftwareStudio
         // The on-demand modules App.ConfigureModuleCatalog adds: the types it names with typeof.
         private static IEnumerable<string> CatalogModuleNames()
         {
-            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NucSoftwareStudio.exe");
+            var exe = Path.Combine(Path.GetDirectoryName(typeof(ModuleCatalogTests).Assembly.Location), "NucSoftwareStudio.exe");
             var app = ModuleDefinition.ReadModule(exe).GetType("NucSoftwareStudio.App");
             return app.Methods.Single(m => m.Name == "ConfigureModuleCatalog").Body.Instructions
                 .Where(i => i.OpCode == OpCodes.Ldtoken).Select(i => ((TypeReference)i.Operand).Name);
@@ -50,7 +50,7 @@ namespace Tests.NucSoftwareStudio
             {
                 var features = Enum.GetValues(typeof(FeatureType)).Cast<FeatureType>()
                     .Select((t, i) => new Feature(t, interfaces, 1, i)).ToList();
-                new FeatureManager(new EventAggregator(), modules, new Sdk { Sdk = sdk, SupportedFeatures = features }).LoadFeatures();
+                new FeatureManager(new EventAggregator(), modules, new FakeSdkManager { Sdk = sdk, SupportedFeatures = features }).LoadFeatures();
             }
 
             Assert.Equal(CatalogModuleNames().OrderBy(n => n), modules.Loaded.OrderBy(n => n));
