@@ -1,9 +1,9 @@
 using System;
-using System.IO;
 using System.Reflection;
 using System.Threading.Tasks;
 using KeyboardLedProfileSingleColorMgr.Models;
 using Prism.Events;
+using Tests.Mobile;
 using VelnoNo;
 using VelnoNo.Events;
 using VelnoNo.NorrevanService;
@@ -21,13 +21,10 @@ namespace Tests.KeyboardLedProfileSingleColorMgr
         {
             // The idle-timer files go under the local application data folder; keep them in a
             // temporary home.
-            string home = Path.Combine(Path.GetTempPath(), "nss-tests-home");
-            Directory.CreateDirectory(home);
-            Environment.SetEnvironmentVariable("HOME", home);
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(home, ".local", "share"));
+            TestHome.Use();
         }
 
-        private readonly RecordingNorrevanService _service = new RecordingNorrevanService();
+        private readonly ContractFake<INorrevanService> _service = new ContractFake<INorrevanService>();
 
         private static KeyboardLedProfileSingleColor NewProfile() =>
             new KeyboardLedProfileSingleColor { AcColor = new LimitedRGB(), DcColor = new LimitedRGB() };
@@ -41,7 +38,7 @@ namespace Tests.KeyboardLedProfileSingleColorMgr
         [Fact]
         public void ApplyColour_SendsTheProfileInServiceUnits()
         {
-            KeyboardLedProfileSingleColorSdk.ApplyProfile(_service.Service, NewProfile(), RGBKeyboardEffectSingleColor.Monocolor,
+            KeyboardLedProfileSingleColorSdk.ApplyProfile(_service.Object, NewProfile(), RGBKeyboardEffectSingleColor.Monocolor,
                 255, 128, 0, 0, 0, 255, 100, 50);
 
             var sent = LastAppliedProfile();
@@ -59,7 +56,7 @@ namespace Tests.KeyboardLedProfileSingleColorMgr
             var profile = NewProfile();
             profile.AcColor.Red = 20;
 
-            KeyboardLedProfileSingleColorSdk.ApplyProfile(_service.Service, profile, RGBKeyboardEffectSingleColor.RainbowCycle,
+            KeyboardLedProfileSingleColorSdk.ApplyProfile(_service.Object, profile, RGBKeyboardEffectSingleColor.RainbowCycle,
                 255, 255, 255, 255, 255, 255, 75, 25);
 
             var sent = LastAppliedProfile();
@@ -74,7 +71,7 @@ namespace Tests.KeyboardLedProfileSingleColorMgr
         {
             var profile = NewProfile();
 
-            KeyboardLedProfileSingleColorSdk.SetBrightness(_service.Service, profile, 75, true);
+            KeyboardLedProfileSingleColorSdk.SetBrightness(_service.Object, profile, 75, true);
 
             Assert.Equal(new object[] { 3, true }, _service.CallsTo("SetKeyboardBrightness")[0]);
             // The profile holds steps, as the profile the service sends does.
@@ -84,7 +81,7 @@ namespace Tests.KeyboardLedProfileSingleColorMgr
         [Fact]
         public async Task IdleTimer_IsSentAndReadBackFromItsJsonFile()
         {
-            KeyboardLedProfileSingleColorSdk.SetIdleTimer(_service.Service, 300, false);
+            KeyboardLedProfileSingleColorSdk.SetIdleTimer(_service.Object, 300, false);
 
             Assert.Equal(new object[] { 300, false }, _service.CallsTo("SetIdleTimerValue")[0]);
             // The start-up path reads the saved seconds back (30 is only the default for a
@@ -100,7 +97,7 @@ namespace Tests.KeyboardLedProfileSingleColorMgr
         {
             var defaults = KeyboardLedProfileSingleColorCustomSettings.GetDefaultSettings();
 
-            KeyboardLedProfileSingleColorSdk.SendDefaults(_service.Service, NewProfile(), defaults);
+            KeyboardLedProfileSingleColorSdk.SendDefaults(_service.Object, NewProfile(), defaults);
 
             var sent = LastAppliedProfile();
             Assert.Equal(RGBKeyboardEffectSingleColor.Monocolor, sent.Effect);

@@ -1,6 +1,6 @@
 using System.Linq;
 using LightBarIndicatorMgr.Models;
-using Tests.KeyboardLedProfileSingleColorMgr;
+using Tests.Mobile;
 using VelnoNo.NorrevanService;
 using Xunit;
 
@@ -12,18 +12,18 @@ namespace Tests.LightBarIndicatorMgr
     /// </summary>
     public class LightBarIndicatorTests
     {
-        private readonly RecordingNorrevanService _service = new RecordingNorrevanService();
+        private readonly ContractFake<INorrevanService> _service = new ContractFake<INorrevanService>();
 
         private static RGB Rgb(byte r, byte g, byte b) => new RGB { R = r, G = g, B = b };
 
         [Fact]
         public void Load_ReadsSwitchCurrentModeAndSavedModes()
         {
-            _service.Answers["GetLightbarIndicatorsPower"] = true;
-            _service.Answers["GetCurrentLightbarSetting"] = new LightbarIndicatorSetting { Type = Indicator.CpuFrequency, ACBrightness = 70 };
-            _service.Answers["GetSavedLightbarIndicatorSettings"] = new[] { new LightbarIndicatorSetting { Type = Indicator.Solid } };
+            _service.Returns["GetLightbarIndicatorsPower"] = true;
+            _service.Returns["GetCurrentLightbarSetting"] = new LightbarIndicatorSetting { Type = Indicator.CpuFrequency, ACBrightness = 70 };
+            _service.Returns["GetSavedLightbarIndicatorSettings"] = new[] { new LightbarIndicatorSetting { Type = Indicator.Solid } };
 
-            bool enable = LightBarIndicatorSdk.Load(_service.Service, out var current, out var saved);
+            bool enable = LightBarIndicatorSdk.Load(_service.Object, out var current, out var saved);
 
             Assert.True(enable);
             Assert.Equal(Indicator.CpuFrequency, current.Type);
@@ -34,7 +34,7 @@ namespace Tests.LightBarIndicatorMgr
         [Fact]
         public void Load_WithoutAnswersGivesABlankSettingAndNoSavedModes()
         {
-            LightBarIndicatorSdk.Load(_service.Service, out var current, out var saved);
+            LightBarIndicatorSdk.Load(_service.Object, out var current, out var saved);
 
             Assert.NotNull(current);
             Assert.Empty(saved);
@@ -45,7 +45,7 @@ namespace Tests.LightBarIndicatorMgr
         {
             var setting = new LightbarIndicatorSetting { Type = Indicator.CpuFrequency };
 
-            LightBarIndicatorSdk.SendSetting(_service.Service, setting, 80, 40, true, false, Rgb(255, 0, 0), Rgb(0, 0, 255));
+            LightBarIndicatorSdk.SendSetting(_service.Object, setting, 80, 40, true, false, Rgb(255, 0, 0), Rgb(0, 0, 255));
 
             var sent = (LightbarIndicatorSetting)_service.CallsTo("SetLightbarSetting").Single()[0];
             Assert.Equal(Indicator.CpuFrequency, sent.Type);
@@ -59,7 +59,7 @@ namespace Tests.LightBarIndicatorMgr
         {
             var setting = new LightbarIndicatorSetting { Type = Indicator.BatteryChargeState };
 
-            LightBarIndicatorSdk.SendSetting(_service.Service, setting, 80, 40, true, true, Rgb(255, 0, 0), Rgb(0, 0, 255));
+            LightBarIndicatorSdk.SendSetting(_service.Object, setting, 80, 40, true, true, Rgb(255, 0, 0), Rgb(0, 0, 255));
 
             var sent = (LightbarIndicatorSetting)_service.CallsTo("SetLightbarSetting").Single()[0];
             Assert.Equal((255, 0, 0), (sent.SecondColor.R, sent.SecondColor.G, sent.SecondColor.B));
@@ -70,7 +70,7 @@ namespace Tests.LightBarIndicatorMgr
         {
             var setting = new LightbarIndicatorSetting { Type = Indicator.Solid, DCBrightness = 50 };
 
-            LightBarIndicatorSdk.SetBrightness(_service.Service, setting, 60, false);
+            LightBarIndicatorSdk.SetBrightness(_service.Object, setting, 60, false);
 
             Assert.Equal(new object[] { 60, false }, _service.CallsTo("SetLightbarBrightness").Single());
             Assert.Equal(60, setting.DCBrightness);
@@ -82,7 +82,7 @@ namespace Tests.LightBarIndicatorMgr
             var defaults = LightBarIndicatorCustomSettings.GetDefaultSettings();
 
             var current = LightBarIndicatorSdk.GetDefaultSetting(defaults);
-            LightBarIndicatorSdk.SendDefaults(_service.Service, defaults, current);
+            LightBarIndicatorSdk.SendDefaults(_service.Object, defaults, current);
 
             var settings = _service.CallsTo("SetLightbarSetting").Select(c => ((LightbarIndicatorSetting)c[0]).Type).ToArray();
             Assert.Equal(new[] { Indicator.Solid, Indicator.Rainbow, Indicator.VoiceAssistant, Indicator.CpuFrequency,

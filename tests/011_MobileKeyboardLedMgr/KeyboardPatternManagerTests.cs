@@ -3,7 +3,10 @@ using System.Linq;
 using MobileKeyboardLedMgr.Events;
 using MobileKeyboardLedMgr.ManagersKC;
 using Prism.Events;
+using Tests.Mobile;
 using VelnoNo.Events;
+using VelnoNo.Interfaces;
+using VelnoNo.NorrevanService;
 using Xunit;
 
 namespace Tests.MobileKeyboardLedMgr
@@ -14,15 +17,18 @@ namespace Tests.MobileKeyboardLedMgr
     /// </summary>
     public class KeyboardPatternManagerTests
     {
-        private readonly FakeNorrevanService _service = new FakeNorrevanService();
+        private readonly ContractFake<INorrevanService> _service = new ContractFake<INorrevanService>();
         private readonly EventAggregator _events = new EventAggregator();
 
         private KeyboardPatternManager CreateManager()
         {
-            _service.Answers["GetKeyboardBrightness"] = Tuple.Create(80, 40);
-            _service.Answers["GetIdleTimerValue"] = Tuple.Create(300, 30);
-            _service.Answers["GetKeyboardLedsPower"] = true;
-            var manager = new KeyboardPatternManager(_events, new FakeNorrevanClient(_service), null, null, null);
+            _service.Returns["GetKeyboardBrightness"] = Tuple.Create(80, 40);
+            _service.Returns["GetIdleTimerValue"] = Tuple.Create(300, 30);
+            _service.Returns["GetKeyboardLedsPower"] = true;
+            var client = new ContractFake<INorrevanClient>();
+            client.Returns["get_Client"] = _service.Object;
+            client.Returns["GetKeyboardType"] = RGBKeyboardCapabilities.KEY85;
+            var manager = new KeyboardPatternManager(_events, client.Object, null, null, null);
             _service.Calls.Clear();
             return manager;
         }

@@ -11,12 +11,13 @@ namespace Tests.Mobile
     /// <summary>
     /// A test's own stand-in for a service contract (or any interface): every call is recorded,
     /// and answers come from Returns by method name (default value otherwise; a completed task
-    /// for the Async operations).
+    /// for the Async operations), or every call throws Fail when it is set.
     /// </summary>
     public class ContractFake<T> : RealProxy where T : class
     {
         public readonly List<KeyValuePair<string, object[]>> Calls = new List<KeyValuePair<string, object[]>>();
         public readonly Dictionary<string, object> Returns = new Dictionary<string, object>();
+        public Exception Fail;
 
         public ContractFake() : base(typeof(T)) { }
 
@@ -33,6 +34,8 @@ namespace Tests.Mobile
             var call = (IMethodCallMessage)msg;
             lock (Calls)
                 Calls.Add(new KeyValuePair<string, object[]>(call.MethodName, call.Args));
+            if (Fail != null)
+                return new ReturnMessage(Fail, call);
 
             Type returnType = ((MethodInfo)call.MethodBase).ReturnType;
             if (!Returns.TryGetValue(call.MethodName, out object result))
