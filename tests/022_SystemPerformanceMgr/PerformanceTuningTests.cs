@@ -54,6 +54,14 @@ namespace Tests.SystemPerformanceMgr
         }
 
         [Fact]
+        public void A_saved_name_wins_over_an_earlier_profile_with_the_same_limits()
+        {
+            var modes = new ObservableCollection<PowerProfile> { Mode("BALANCED", 28, 45, 28), Mode(Custom, 28, 45, 28) };
+
+            Assert.Equal(1, PerformanceTuningSdk.SelectCurrentPowerMode(modes, Mode(Custom, 28, 45, 28), default(PowerSetting)));
+        }
+
+        [Fact]
         public void Tray_presets_leave_out_custom_and_switch_by_name()
         {
             var switched = new List<string>();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using MelbeLio.PerformanceTuning.Interface;
 using MelbeLio.PerformanceTuningService;
 
@@ -39,6 +40,8 @@ namespace SystemPerformanceMgr.Models
         public static int SelectCurrentPowerMode(IList<PowerProfile> SupportedCpuModes, PowerProfile? savedSetting, PowerSetting CurrentBiosPowerSetting)
         {
             PowerProfile _currentPowerMode;
+            bool savedNameListed = savedSetting != null
+                && SupportedCpuModes.Any(m => string.Equals(m.Name, savedSetting.Value.Name, System.StringComparison.OrdinalIgnoreCase));
             for (int i = 0; i < SupportedCpuModes.Count; i++)
             {
                 var item = SupportedCpuModes[i];
@@ -58,8 +61,8 @@ namespace SystemPerformanceMgr.Models
                 }
                 else
                 {
-                    // A profile matches the saved one by name or by its limits; the first match
-                    // in the list is taken.
+                    // A saved name wins over a matching limit set, so two profiles with the
+                    // same values still restore the one the user picked.
                     if (string.Equals(item.Name, savedSetting.Value.Name, System.StringComparison.OrdinalIgnoreCase))
                     {
                         _currentPowerMode = item;
@@ -67,7 +70,8 @@ namespace SystemPerformanceMgr.Models
                         SupportedCpuModes[i] = _currentPowerMode;
                         return i;
                     }
-                    else if (item.PL1.Equals(savedSetting.Value.PL1)
+                    else if (!savedNameListed
+                         && item.PL1.Equals(savedSetting.Value.PL1)
                          && item.PL2.Equals(savedSetting.Value.PL2)
                          && item.Tau.Equals(savedSetting.Value.Tau))
                     {
