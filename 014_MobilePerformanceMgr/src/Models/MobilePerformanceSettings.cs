@@ -34,16 +34,6 @@ namespace MobilePerformanceMgr.Models
         private readonly IEventAggregator _events;
         private readonly ILoggerFacade _logger;
 
-        public string CpuUsageRegion => "CpuUsageRegion";
-        public string dGpuUsageRegion => "DgpuUsageRegion";
-        public string DetailedCpuUsageRegion => "RightCpuUsageRegion";
-        public string DetaileddGpuUsageRegion => "RightDgpuUsageRegion";
-
-        public string FullFanRegion => "FullFanRegion";
-        public string IconFanRegion => "IconFanRegion";
-        public string RpmFanRegion => "RpmFanRegion";
-        public string PerfTuningFanRegion => "PerformanceTuningFanRegion";
-        public string HorizontalFanRegion => "HorizontalFanRegion";
         /// <summary>
         /// A change to the error flag refreshes every bound property, not only this one.
         /// </summary>

@@ -25,6 +25,17 @@ namespace MobilePerformanceMgr.Models
 
         private readonly MobilePerformanceSettings _settings;
 
+        public string CpuUsageRegion => "CpuUsageRegion";
+        public string dGpuUsageRegion => "DgpuUsageRegion";
+        public string DetailedCpuUsageRegion => "RightCpuUsageRegion";
+        public string DetaileddGpuUsageRegion => "RightDgpuUsageRegion";
+
+        public string FullFanRegion => "FullFanRegion";
+        public string IconFanRegion => "IconFanRegion";
+        public string RpmFanRegion => "RpmFanRegion";
+        public string PerfTuningFanRegion => "PerformanceTuningFanRegion";
+        public string HorizontalFanRegion => "HorizontalFanRegion";
+
         public MobilePerformanceSettingsMgr(IEventAggregator events, IRegionManager regionMgr, ILoggerFacade logger,
             ICustomResourceManager resourceManager, INorrevanClient client)
             : base(regionMgr, resourceManager, CARD_TITLE_STRING, MobilePerformanceTuningConstants.MOBILE_PERFORMANCE_VIEW, IconType.Performance)
