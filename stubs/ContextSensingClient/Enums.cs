@@ -7,7 +7,6 @@ namespace ContextSensingClient
     {
         App,
         Lock,
-        LAP,
         NLoP,
         WoA
     }

@@ -14,14 +14,13 @@ namespace ContextSensingClient
 
         internal virtual FeatureSetting Copy() => (FeatureSetting)MemberwiseClone();
 
-        /// <summary>The settings class of a feature: Lock and LAP both answer with the lock options.</summary>
+        /// <summary>The settings class of a feature.</summary>
         internal static FeatureSetting Create(FeatureType type)
         {
             switch (type)
             {
                 case FeatureType.App: return new AppFeatures();
-                case FeatureType.Lock:
-                case FeatureType.LAP: return new LockFeatures();
+                case FeatureType.Lock: return new LockFeatures();
                 case FeatureType.NLoP: return new NoLockOnPresenceFeatures();
                 case FeatureType.WoA: return new WakeFeatures();
                 default: throw new ArgumentOutOfRangeException(nameof(type));
