@@ -4,9 +4,6 @@ namespace RenbeVel.Logging.LoggingInterfaces
 {
     public enum LogLevel
     {
-        Debug,
-        Info,
-        Warning,
         Error,
     }
 

@@ -12,7 +12,6 @@ namespace RenbeVel.Models
             PresetName = presetName;
             PresetImagePath = presetImagePath;
             PresetModified = presetModified;
-            IsUserPreset = isUserPreset;
             IsSelected = isSelected;
         }
 
@@ -21,11 +20,6 @@ namespace RenbeVel.Models
         public string PresetImagePath { get; }
 
         public bool PresetModified { get; }
-
-        /// <summary>
-        /// False for Default, true for the presets the user saved.
-        /// </summary>
-        public bool IsUserPreset { get; }
 
         private bool _isSelected;
         public bool IsSelected { get => _isSelected; set => SetProperty(ref _isSelected, value); }
