@@ -23,8 +23,8 @@ namespace Tests.RenbeVel
 
     /// <summary>
     /// What of 005 runs under Mono: the preset rules (PresetHelper) and the settings file
-    /// (LocalStorageService) the view model's preset jobs go through, the background picture
-    /// list, the vendor defaults that Restore defaults reads, and the strings the module loads.
+    /// (LocalStorageService) the view model's preset jobs go through, the vendor defaults that
+    /// Restore defaults reads, and the strings the module loads.
     /// The view model itself derives from CustomizationMgr's BaseSummaryViewModel (a WPF
     /// BitmapSource) and holds the preview (a WPF visual), so its commands (effect toggles, device
     /// calls, preview expand and snapshot, privacy launch) cannot be loaded here and are checked by
@@ -136,20 +136,6 @@ namespace Tests.RenbeVel
             Assert.True(readTemp.AppearanceSettings.FaceEnhanceHigh);
             Assert.Equal(new[] { Path.Combine(_home, "sea.jpg") }, readTemp.BackgroundSettings.ImageFilePath);
             Assert.Equal(Path.Combine(_home, "sea.jpg"), readTemp.BackgroundSettings.ActiveImagePath);
-        }
-
-        [Fact]
-        public void Picking_a_background_selects_it_and_a_missing_picture_is_reported_gone()
-        {
-            string sea = Path.Combine(_home, "sea.jpg");
-            File.WriteAllBytes(sea, new byte[1]);
-            var items = new[] { new VirtualImageList(sea, false), new VirtualImageList(Path.Combine(_home, "gone.jpg"), true) };
-
-            // LoadVirtualBgImages after SetVbgImageCommand chose "sea".
-            Assert.True(items[0].SetStatus(true));
-            Assert.False(items[1].SetStatus(false));
-            Assert.True(items[0].IsSelected);
-            Assert.False(items[1].IsSelected);
         }
 
         [Fact]

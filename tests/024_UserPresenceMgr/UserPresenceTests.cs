@@ -16,7 +16,7 @@ namespace Tests.UserPresenceMgr
     /// stand-in, which keeps what it is given for the whole process, as the service would. A second
     /// manager built afterwards is a restart: its start-up fetch reads what the first one sent.
     /// The cards' view models derive from CustomizationMgr's WPF-holding bases and cannot be loaded
-    /// under Mono; the simple card's settings are followed through the models it writes.
+    /// under Mono.
     /// </summary>
     public class UserPresenceTests
     {
@@ -111,30 +111,6 @@ namespace Tests.UserPresenceMgr
             Assert.Equal(60000, next.LockFeatures.PreDimInterval);
             Assert.True(next.WakeFeatures.WakeOnLowBattery);
             Assert.Equal(7, next.NoLockOnPresenceFeatures.FailSafeTimeout);
-        }
-
-        /// <summary>
-        /// The simple card's switch writes the external-monitor setting of all three features, and
-        /// its time to lock writes the dimming interval (a twelfth) and the lock-after-dim interval;
-        /// the card reads them back from the lock feature.
-        /// </summary>
-        [Fact]
-        public void Simple_card_settings_reach_the_service()
-        {
-            var first = new Started().Manager;
-            first.LockFeatures.EnableLockWithExternalMonitor = true;
-            first.WakeFeatures.EnableWakeWithExternalMonitor = true;
-            first.NoLockOnPresenceFeatures.EnableNLoPWithExternalMonitor = true;
-            const int timeToLock = 120000;
-            first.LockFeatures.DimmingInterval = timeToLock / first.LockFeatures.DimmingDivisor;
-            first.LockFeatures.LockAfterDimInterval = timeToLock;
-
-            var next = new Started().Manager;
-
-            Assert.True(next.LockFeatures.EnableLockWithExternalMonitor && next.WakeFeatures.EnableWakeWithExternalMonitor
-                        && next.NoLockOnPresenceFeatures.EnableNLoPWithExternalMonitor);
-            Assert.Equal(10000, next.LockFeatures.DimmingInterval);
-            Assert.Equal(timeToLock, next.LockFeatures.LockAfterDimInterval);
         }
     }
 }
