@@ -12,8 +12,7 @@ namespace Prism.Events
     public enum ThreadOption
     {
         PublisherThread,
-        UIThread,
-        BackgroundThread
+        UIThread
     }
 
     public sealed class SubscriptionToken : IEquatable<SubscriptionToken>
@@ -95,7 +94,6 @@ namespace Prism.Events
         {
             public SubscriptionToken Token;
             public DelegateReference Action;
-            public DelegateReference Filter;
             public ThreadOption ThreadOption;
         }
 
@@ -103,14 +101,13 @@ namespace Prism.Events
 
         public SynchronizationContext SynchronizationContext { get; set; }
 
-        internal SubscriptionToken AddSubscription(Delegate action, Delegate filter, ThreadOption threadOption, bool keepAlive)
+        internal SubscriptionToken AddSubscription(Delegate action, ThreadOption threadOption, bool keepAlive)
         {
             if (action == null) throw new ArgumentNullException(nameof(action));
             var s = new Subscription
             {
                 Token = new SubscriptionToken(),
                 Action = new DelegateReference(action, keepAlive),
-                Filter = filter == null ? null : new DelegateReference(filter, keepAlive),
                 ThreadOption = threadOption
             };
             lock (_subscriptions) _subscriptions.Add(s);
@@ -131,13 +128,13 @@ namespace Prism.Events
             }
         }
 
-        /// <summary>Calls every live subscriber whose filter passes; drops subscribers that were collected.</summary>
+        /// <summary>Calls every live subscriber; drops subscribers that were collected.</summary>
         internal void InternalPublish(object[] args)
         {
             List<Subscription> current;
             lock (_subscriptions)
             {
-                _subscriptions.RemoveAll(s => s.Action.Target == null || (s.Filter != null && s.Filter.Target == null));
+                _subscriptions.RemoveAll(s => s.Action.Target == null);
                 current = _subscriptions.ToList();
             }
 
@@ -145,11 +142,6 @@ namespace Prism.Events
             {
                 Delegate action = s.Action.Target;
                 if (action == null) continue;
-                if (s.Filter != null)
-                {
-                    Delegate filter = s.Filter.Target;
-                    if (filter == null || !(bool)filter.DynamicInvoke(args)) continue;
-                }
                 Dispatch(action, args, s.ThreadOption);
             }
         }
@@ -164,9 +156,6 @@ namespace Prism.Events
                         ctx.Post(_ => Invoke(action, args), null);
                     else
                         Invoke(action, args);
-                    break;
-                case ThreadOption.BackgroundThread:
-                    ThreadPool.QueueUserWorkItem(_ => Invoke(action, args));
                     break;
                 default:
                     Invoke(action, args);
@@ -199,7 +188,7 @@ namespace Prism.Events
             Subscribe(action, threadOption, false);
 
         public virtual SubscriptionToken Subscribe(Action action, ThreadOption threadOption, bool keepSubscriberReferenceAlive) =>
-            AddSubscription(action, null, threadOption, keepSubscriberReferenceAlive);
+            AddSubscription(action, threadOption, keepSubscriberReferenceAlive);
 
         public virtual void Publish() => InternalPublish(new object[0]);
 
@@ -210,23 +199,16 @@ namespace Prism.Events
     public class PubSubEvent<TPayload> : EventBase
     {
         public SubscriptionToken Subscribe(Action<TPayload> action) =>
-            Subscribe(action, ThreadOption.PublisherThread, false, null);
+            Subscribe(action, ThreadOption.PublisherThread, false);
 
         public SubscriptionToken Subscribe(Action<TPayload> action, bool keepSubscriberReferenceAlive) =>
-            Subscribe(action, ThreadOption.PublisherThread, keepSubscriberReferenceAlive, null);
+            Subscribe(action, ThreadOption.PublisherThread, keepSubscriberReferenceAlive);
 
         public SubscriptionToken Subscribe(Action<TPayload> action, ThreadOption threadOption) =>
-            Subscribe(action, threadOption, false, null);
+            Subscribe(action, threadOption, false);
 
-        public SubscriptionToken Subscribe(Action<TPayload> action, ThreadOption threadOption, bool keepSubscriberReferenceAlive) =>
-            Subscribe(action, threadOption, keepSubscriberReferenceAlive, null);
-
-        public SubscriptionToken Subscribe(Action<TPayload> action, Predicate<TPayload> filter) =>
-            Subscribe(action, ThreadOption.PublisherThread, false, filter);
-
-        public virtual SubscriptionToken Subscribe(Action<TPayload> action, ThreadOption threadOption,
-            bool keepSubscriberReferenceAlive, Predicate<TPayload> filter) =>
-            AddSubscription(action, filter, threadOption, keepSubscriberReferenceAlive);
+        public virtual SubscriptionToken Subscribe(Action<TPayload> action, ThreadOption threadOption, bool keepSubscriberReferenceAlive) =>
+            AddSubscription(action, threadOption, keepSubscriberReferenceAlive);
 
         public virtual void Publish(TPayload payload) => InternalPublish(new object[] { payload });
 

@@ -20,13 +20,8 @@ namespace Prism.Ioc
         IContainerRegistry RegisterSingleton(Type from, Type to);
         IContainerRegistry RegisterSingleton<TFrom, TTo>() where TTo : TFrom;
         IContainerRegistry RegisterSingleton<T>();
-        IContainerRegistry Register(Type from, Type to);
         IContainerRegistry Register(Type from, Type to, string name);
-        IContainerRegistry Register<TFrom, TTo>() where TTo : TFrom;
-        IContainerRegistry Register<T>();
-        bool IsRegistered(Type type);
         bool IsRegistered(Type type, string name);
-        bool IsRegistered<T>();
     }
 
     public interface IContainerExtension : IContainerProvider, IContainerRegistry
@@ -83,23 +78,12 @@ namespace Prism.Unity
         public IContainerRegistry RegisterSingleton<TFrom, TTo>() where TTo : TFrom => RegisterSingleton(typeof(TFrom), typeof(TTo));
         public IContainerRegistry RegisterSingleton<T>() => RegisterSingleton(typeof(T), typeof(T));
 
-        public IContainerRegistry Register(Type from, Type to)
-        {
-            Instance.RegisterType(from, to);
-            return this;
-        }
-
         public IContainerRegistry Register(Type from, Type to, string name)
         {
             Instance.RegisterType(from, to, name);
             return this;
         }
 
-        public IContainerRegistry Register<TFrom, TTo>() where TTo : TFrom => Register(typeof(TFrom), typeof(TTo));
-        public IContainerRegistry Register<T>() => Register(typeof(T), typeof(T));
-
-        public bool IsRegistered(Type type) => Instance.IsRegistered(type);
         public bool IsRegistered(Type type, string name) => Instance.IsRegistered(type, name);
-        public bool IsRegistered<T>() => IsRegistered(typeof(T));
     }
 }

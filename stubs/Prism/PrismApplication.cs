@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Markup;
 using Prism.Events;
 using Prism.Ioc;
-using Prism.Logging;
 using Prism.Modularity;
 using Prism.Mvvm;
 using Prism.Regions;
@@ -45,8 +44,6 @@ namespace Prism.Unity
             _moduleCatalog = CreateModuleCatalog();
             RegisterRequiredTypes(_containerExtension);
             RegisterTypes(_containerExtension);
-            if (!_containerExtension.IsRegistered(typeof(ILoggerFacade)))
-                _containerExtension.RegisterSingleton<ILoggerFacade, TextLogger>();
 
             ConfigureModuleCatalog(_moduleCatalog);
 

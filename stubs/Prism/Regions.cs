@@ -53,26 +53,6 @@ namespace Prism.Regions
         public NavigationParameters Parameters { get; }
     }
 
-    public class NavigationResult
-    {
-        public NavigationResult(NavigationContext context, bool? result)
-        {
-            Context = context;
-            Result = result;
-        }
-
-        public NavigationResult(NavigationContext context, Exception error)
-        {
-            Context = context;
-            Error = error;
-            Result = false;
-        }
-
-        public NavigationContext Context { get; }
-        public bool? Result { get; }
-        public Exception Error { get; }
-    }
-
     public interface INavigationAware
     {
         void OnNavigatedTo(NavigationContext navigationContext);
@@ -90,8 +70,6 @@ namespace Prism.Regions
         void Activate(object view);
         void RequestNavigate(string target);
         void RequestNavigate(string target, NavigationParameters navigationParameters);
-        void RequestNavigate(string target, Action<NavigationResult> navigationCallback);
-        void RequestNavigate(string target, Action<NavigationResult> navigationCallback, NavigationParameters navigationParameters);
     }
 
     /// <summary>What shows a region's views on screen (a ContentControl or an ItemsControl).</summary>
@@ -144,28 +122,21 @@ namespace Prism.Regions
             _host?.Activate(view);
         }
 
-        public void RequestNavigate(string target) => RequestNavigate(target, null, null);
-
-        public void RequestNavigate(string target, NavigationParameters navigationParameters) =>
-            RequestNavigate(target, null, navigationParameters);
-
-        public void RequestNavigate(string target, Action<NavigationResult> navigationCallback) =>
-            RequestNavigate(target, navigationCallback, null);
+        public void RequestNavigate(string target) => RequestNavigate(target, null);
 
         /// <summary>
         /// Shows the view registered for navigation under target: an existing view of that name is
         /// reused when it (or its DataContext) agrees through IsNavigationTarget, else a new one
         /// comes from the container. Active views get OnNavigatedFrom, the shown one OnNavigatedTo.
-        /// Failures go to the callback, as a NavigationResult with Error.
+        /// Failures are traced, not thrown.
         /// </summary>
-        public void RequestNavigate(string target, Action<NavigationResult> navigationCallback, NavigationParameters navigationParameters)
+        public void RequestNavigate(string target, NavigationParameters navigationParameters)
         {
-            NavigationContext context = null;
             try
             {
                 if (string.IsNullOrEmpty(target)) throw new ArgumentNullException(nameof(target));
                 string name = target;
-                context = new NavigationContext(this, new Uri(target, UriKind.RelativeOrAbsolute), navigationParameters);
+                var context = new NavigationContext(this, new Uri(target, UriKind.RelativeOrAbsolute), navigationParameters);
 
                 object view = _views.FirstOrDefault(v => (v.GetType().Name == name || v.GetType().FullName == name) && IsTarget(v, context))
                               ?? CreateView(name);
@@ -175,12 +146,10 @@ namespace Prism.Regions
                 if (!_views.Contains(view)) Add(view);
                 Activate(view);
                 ForNavigationAware(view, n => n.OnNavigatedTo(context));
-                navigationCallback?.Invoke(new NavigationResult(context, true));
             }
             catch (Exception ex)
             {
                 Trace.WriteLine($"Navigation to '{target}' in region '{Name}' failed: {ex}");
-                navigationCallback?.Invoke(new NavigationResult(context, ex));
             }
         }
 
@@ -221,11 +190,8 @@ namespace Prism.Regions
     {
         IRegionCollection Regions { get; }
         IRegionManager RegisterViewWithRegion(string regionName, Type viewType);
-        IRegionManager RegisterViewWithRegion(string regionName, Func<object> getContentDelegate);
         void RequestNavigate(string regionName, string source);
         void RequestNavigate(string regionName, string source, NavigationParameters navigationParameters);
-        void RequestNavigate(string regionName, string source, Action<NavigationResult> navigationCallback);
-        void RequestNavigate(string regionName, string source, Action<NavigationResult> navigationCallback, NavigationParameters navigationParameters);
     }
 
     public partial class RegionManager : IRegionManager
@@ -244,12 +210,10 @@ namespace Prism.Regions
 
         public IRegionCollection Regions => _regions;
 
-        public IRegionManager RegisterViewWithRegion(string regionName, Type viewType) =>
-            RegisterViewWithRegion(regionName, () => Container.Resolve(viewType));
-
         /// <summary>The view is made and shown when the region appears, or at once when it exists.</summary>
-        public IRegionManager RegisterViewWithRegion(string regionName, Func<object> getContentDelegate)
+        public IRegionManager RegisterViewWithRegion(string regionName, Type viewType)
         {
+            Func<object> getContentDelegate = () => Container.Resolve(viewType);
             lock (_registeredViews)
             {
                 if (!_registeredViews.TryGetValue(regionName, out var list))
@@ -262,24 +226,14 @@ namespace Prism.Regions
         }
 
         public void RequestNavigate(string regionName, string source) =>
-            RequestNavigate(regionName, source, null, null);
+            RequestNavigate(regionName, source, null);
 
-        public void RequestNavigate(string regionName, string source, NavigationParameters navigationParameters) =>
-            RequestNavigate(regionName, source, null, navigationParameters);
-
-        public void RequestNavigate(string regionName, string source, Action<NavigationResult> navigationCallback) =>
-            RequestNavigate(regionName, source, navigationCallback, null);
-
-        public void RequestNavigate(string regionName, string source, Action<NavigationResult> navigationCallback, NavigationParameters navigationParameters)
+        public void RequestNavigate(string regionName, string source, NavigationParameters navigationParameters)
         {
             if (_regions.ContainsRegionWithName(regionName))
-            {
-                _regions[regionName].RequestNavigate(source, navigationCallback, navigationParameters);
-                return;
-            }
-            var error = new KeyNotFoundException("The region manager has no region named '" + regionName + "'.");
-            Trace.WriteLine(error.Message);
-            navigationCallback?.Invoke(new NavigationResult(new NavigationContext(null, null, navigationParameters), error));
+                _regions[regionName].RequestNavigate(source, navigationParameters);
+            else
+                Trace.WriteLine("The region manager has no region named '" + regionName + "'.");
         }
 
         /// <summary>A new region gets the views registered for its name.</summary>
