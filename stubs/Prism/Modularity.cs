@@ -95,9 +95,6 @@ namespace Prism.Modularity
 
         public ModuleInfo ModuleInfo { get; }
         public Exception Error { get; }
-
-        /// <summary>Set by a handler that has dealt with Error; otherwise the error is thrown on.</summary>
-        public bool IsErrorHandled { get; set; }
     }
 
     public interface IModuleManager
@@ -163,9 +160,8 @@ namespace Prism.Modularity
 
             lock (info) info.State = error == null ? ModuleState.Initialized : ModuleState.NotStarted;
 
-            var args = new LoadModuleCompletedEventArgs(info, error);
-            LoadModuleCompleted?.Invoke(this, args);
-            if (error != null && !args.IsErrorHandled)
+            LoadModuleCompleted?.Invoke(this, new LoadModuleCompletedEventArgs(info, error));
+            if (error != null)
                 throw error;
         }
     }
