@@ -1,9 +1,8 @@
 // Stand-in for Microsoft.Toolkit.Uwp.Notifications.ToastNotificationActivatedEventArgsCompat (the
-// toast-notification library): the arguments of a clicked toast.
+// toast-notification library): what a clicked toast hands its handler. No caller reads a member.
 namespace Microsoft.Toolkit.Uwp.Notifications
 {
     public class ToastNotificationActivatedEventArgsCompat
     {
-        public string Argument { get; set; }
     }
 }
