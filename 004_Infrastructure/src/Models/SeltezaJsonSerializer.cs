@@ -31,23 +31,12 @@ namespace Infrastructure.Models
 
         public static T Deserialize<T>(string path, List<Type> knownTypes, EventHandler<ErrorEventArgs> errorHandler = null)
         {
-            if (!File.Exists(path))
-                return default(T);
-
-            try
-            {
-                return JsonConvert.DeserializeObject<T>(File.ReadAllText(path),
-                                                        new JsonSerializerSettings
-                                                        {
-                                                            TypeNameHandling = TypeNameHandling.Auto,
-                                                            SerializationBinder = new KnownTypesBinder { KnownTypes = knownTypes },
-                                                            Error = errorHandler
-                                                        });
-            }
-            catch (Exception)
-            {
-                return default(T);
-            }
+            return Read<T>(path, new JsonSerializerSettings
+                                 {
+                                     TypeNameHandling = TypeNameHandling.Auto,
+                                     SerializationBinder = new KnownTypesBinder { KnownTypes = knownTypes },
+                                     Error = errorHandler
+                                 });
         }
 
         public static Task<T> DeserializeAsync<T>(string path, List<Type> knownTypes, EventHandler<ErrorEventArgs> errorHandler = null)
@@ -68,19 +57,23 @@ namespace Infrastructure.Models
 
         public static T DeserializeWithBinding<T>(string path, List<Type> knownTypes, EventHandler<ErrorEventArgs> errorHandler = null)
         {
+            return Read<T>(path, new JsonSerializerSettings
+                                 {
+                                     TypeNameHandling = TypeNameHandling.Objects,
+                                     MetadataPropertyHandling = MetadataPropertyHandling.ReadAhead,
+                                     SerializationBinder = new KnownTypesBinder { KnownTypes = knownTypes },
+                                     Error = errorHandler
+                                 });
+        }
+
+        private static T Read<T>(string path, JsonSerializerSettings settings)
+        {
             if (!File.Exists(path))
                 return default(T);
 
             try
             {
-                return JsonConvert.DeserializeObject<T>(File.ReadAllText(path),
-                                                        new JsonSerializerSettings
-                                                        {
-                                                            TypeNameHandling = TypeNameHandling.Objects,
-                                                            MetadataPropertyHandling = MetadataPropertyHandling.ReadAhead,
-                                                            SerializationBinder = new KnownTypesBinder { KnownTypes = knownTypes },
-                                                            Error = errorHandler
-                                                        });
+                return JsonConvert.DeserializeObject<T>(File.ReadAllText(path), settings);
             }
             catch (Exception)
             {
