@@ -60,7 +60,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
         internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
@@ -125,10 +124,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
-        internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
         internal unsafe void Changed_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanged.Remove(callback, ref token, invokeCallback); }
 
@@ -190,8 +185,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
@@ -255,7 +248,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
         internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
@@ -320,12 +312,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
-        internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
-        internal unsafe void Changed_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanged.Remove(callback, ref token, invokeCallback); }
 
         public long AddCoercing(PropertyHandler Handler, bool InvokeCallback) { return this._ValueCoercing.Add(__ProxyCallback, Handler, InvokeCallback); }
         public long AddChanging(PropertyHandler Handler, bool InvokeCallback) { return this._ValueChanging.Add(__ProxyCallback, Handler, InvokeCallback); }
@@ -385,12 +371,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
-        internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
-        internal unsafe void Changed_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanged.Remove(callback, ref token, invokeCallback); }
 
         public long AddCoercing(PropertyHandler Handler, bool InvokeCallback) { return this._ValueCoercing.Add(__ProxyCallback, Handler, InvokeCallback); }
         public long AddChanging(PropertyHandler Handler, bool InvokeCallback) { return this._ValueChanging.Add(__ProxyCallback, Handler, InvokeCallback); }
@@ -450,12 +430,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
-        internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
-        internal unsafe void Changed_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanged.Remove(callback, ref token, invokeCallback); }
 
         public long AddCoercing(PropertyHandler Handler, bool InvokeCallback) { return this._ValueCoercing.Add(__ProxyCallback, Handler, InvokeCallback); }
         public long AddChanging(PropertyHandler Handler, bool InvokeCallback) { return this._ValueChanging.Add(__ProxyCallback, Handler, InvokeCallback); }
@@ -515,8 +489,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
@@ -580,12 +552,8 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
-        internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
-        internal unsafe void Changed_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanged.Remove(callback, ref token, invokeCallback); }
 
         public long AddCoercing(PropertyHandler Handler, bool InvokeCallback) { return this._ValueCoercing.Add(__ProxyCallback, Handler, InvokeCallback); }
         public long AddChanging(PropertyHandler Handler, bool InvokeCallback) { return this._ValueChanging.Add(__ProxyCallback, Handler, InvokeCallback); }
@@ -645,11 +613,8 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
         internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
         internal unsafe void Changed_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanged.Remove(callback, ref token, invokeCallback); }
 
         public long AddCoercing(PropertyHandler Handler, bool InvokeCallback) { return this._ValueCoercing.Add(__ProxyCallback, Handler, InvokeCallback); }
@@ -710,7 +675,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
         internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
@@ -775,8 +739,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
@@ -840,8 +802,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
@@ -905,7 +865,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
         internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
@@ -970,12 +929,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
-        internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
-        internal unsafe void Changed_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanged.Remove(callback, ref token, invokeCallback); }
 
         public long AddCoercing(PropertyHandler Handler, bool InvokeCallback) { return this._ValueCoercing.Add(__ProxyCallback, Handler, InvokeCallback); }
         public long AddChanging(PropertyHandler Handler, bool InvokeCallback) { return this._ValueChanging.Add(__ProxyCallback, Handler, InvokeCallback); }
@@ -1035,12 +988,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
-        internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
-        internal unsafe void Changed_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanged.Remove(callback, ref token, invokeCallback); }
 
         public long AddCoercing(PropertyHandler Handler, bool InvokeCallback) { return this._ValueCoercing.Add(__ProxyCallback, Handler, InvokeCallback); }
         public long AddChanging(PropertyHandler Handler, bool InvokeCallback) { return this._ValueChanging.Add(__ProxyCallback, Handler, InvokeCallback); }
@@ -1100,7 +1047,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
         internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
@@ -1165,7 +1111,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
         internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
@@ -1230,7 +1175,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
         internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
@@ -1295,7 +1239,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
         internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
@@ -1360,12 +1303,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
-        internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
-        internal unsafe void Changed_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanged.Remove(callback, ref token, invokeCallback); }
 
         public long AddCoercing(PropertyHandler Handler, bool InvokeCallback) { return this._ValueCoercing.Add(__ProxyCallback, Handler, InvokeCallback); }
         public long AddChanging(PropertyHandler Handler, bool InvokeCallback) { return this._ValueChanging.Add(__ProxyCallback, Handler, InvokeCallback); }
@@ -1425,12 +1362,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
-        internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
-        internal unsafe void Changed_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanged.Remove(callback, ref token, invokeCallback); }
 
         public long AddCoercing(PropertyHandler Handler, bool InvokeCallback) { return this._ValueCoercing.Add(__ProxyCallback, Handler, InvokeCallback); }
         public long AddChanging(PropertyHandler Handler, bool InvokeCallback) { return this._ValueChanging.Add(__ProxyCallback, Handler, InvokeCallback); }
@@ -1490,7 +1421,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
         internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
@@ -1555,7 +1485,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
         internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
@@ -1572,19 +1501,6 @@ namespace TALLALIO
 
     internal partial class DateTimeProperty
     {
-        internal DateTimeProperty(ViewModel Owner, string Name, DateTime DefaultValue)
-        {
-            this._Owner = Owner;
-            this._Name = Name;
-            this._DefaultValue = DefaultValue;
-            this._Value = DefaultValue;
-            this._NewValue = DefaultValue;
-            this.valueStatus = ValueStatus.Coerce;
-            this._ValueCoercing = new CallbackHandle();
-            this._ValueChanging = new CallbackHandle();
-            this._ValueChanged = new CallbackHandle();
-        }
-
         internal void _SetNewValue(DateTime value)
         {
             if (this.valueStatus == ValueStatus.Coercing || this.valueStatus == ValueStatus.LockValue)
@@ -1620,12 +1536,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
-        internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
-        internal unsafe void Changed_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanged.Remove(callback, ref token, invokeCallback); }
 
         public long AddCoercing(PropertyHandler Handler, bool InvokeCallback) { return this._ValueCoercing.Add(__ProxyCallback, Handler, InvokeCallback); }
         public long AddChanging(PropertyHandler Handler, bool InvokeCallback) { return this._ValueChanging.Add(__ProxyCallback, Handler, InvokeCallback); }
@@ -1637,19 +1547,6 @@ namespace TALLALIO
 
     internal partial class BrowserInfoProperty
     {
-        internal BrowserInfoProperty(ViewModel Owner, string Name, BROWSER_INFO DefaultValue)
-        {
-            this._Owner = Owner;
-            this._Name = Name;
-            this._DefaultValue = DefaultValue;
-            this._Value = DefaultValue;
-            this._NewValue = DefaultValue;
-            this.valueStatus = ValueStatus.Coerce;
-            this._ValueCoercing = new CallbackHandle();
-            this._ValueChanging = new CallbackHandle();
-            this._ValueChanged = new CallbackHandle();
-        }
-
         internal void _SetNewValue(BROWSER_INFO value)
         {
             if (this.valueStatus == ValueStatus.Coercing || this.valueStatus == ValueStatus.LockValue)
@@ -1685,8 +1582,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
@@ -1750,7 +1645,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
         internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
@@ -1815,12 +1709,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
-        internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
-        internal unsafe void Changed_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanged.Remove(callback, ref token, invokeCallback); }
 
         public long AddCoercing(PropertyHandler Handler, bool InvokeCallback) { return this._ValueCoercing.Add(__ProxyCallback, Handler, InvokeCallback); }
         public long AddChanging(PropertyHandler Handler, bool InvokeCallback) { return this._ValueChanging.Add(__ProxyCallback, Handler, InvokeCallback); }
@@ -1880,10 +1768,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
-        internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
         internal unsafe void Changed_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanged.Remove(callback, ref token, invokeCallback); }
 
@@ -1945,12 +1829,8 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
-        internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
-        internal unsafe void Changed_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanged.Remove(callback, ref token, invokeCallback); }
 
         public long AddCoercing(PropertyHandler Handler, bool InvokeCallback) { return this._ValueCoercing.Add(__ProxyCallback, Handler, InvokeCallback); }
         public long AddChanging(PropertyHandler Handler, bool InvokeCallback) { return this._ValueChanging.Add(__ProxyCallback, Handler, InvokeCallback); }
@@ -2010,7 +1890,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
         internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
         internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
@@ -2075,12 +1954,8 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
-        internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
         internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
-        internal unsafe void Changed_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanged.Remove(callback, ref token, invokeCallback); }
 
         public long AddCoercing(PropertyHandler Handler, bool InvokeCallback) { return this._ValueCoercing.Add(__ProxyCallback, Handler, InvokeCallback); }
         public long AddChanging(PropertyHandler Handler, bool InvokeCallback) { return this._ValueChanging.Add(__ProxyCallback, Handler, InvokeCallback); }
@@ -2140,12 +2015,6 @@ namespace TALLALIO
             this._Owner.OnPropertyChanged(this._Name);
         }
 
-        internal unsafe void Coercing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueCoercing.Add(callback, invokeCallback); }
-        internal unsafe void Coercing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueCoercing.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changing_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanging.Add(callback, invokeCallback); }
-        internal unsafe void Changing_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanging.Remove(callback, ref token, invokeCallback); }
-        internal unsafe void Changed_Add(PropertyCallback* callback, ref long token, bool invokeCallback) { token = this._ValueChanged.Add(callback, invokeCallback); }
-        internal unsafe void Changed_Remove(PropertyCallback* callback, ref long token, bool invokeCallback) { this._ValueChanged.Remove(callback, ref token, invokeCallback); }
 
         public long AddCoercing(PropertyHandler Handler, bool InvokeCallback) { return this._ValueCoercing.Add(__ProxyCallback, Handler, InvokeCallback); }
         public long AddChanging(PropertyHandler Handler, bool InvokeCallback) { return this._ValueChanging.Add(__ProxyCallback, Handler, InvokeCallback); }
