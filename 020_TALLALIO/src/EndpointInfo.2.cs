@@ -102,14 +102,14 @@ namespace TALLALIO
             this.ViewModel = ViewModel;
         }
 
-        private static void Connect(INotifyingProperty source, PropertyHandler coercing, PropertyHandler changing, PropertyHandler changed, ref long coercingToken, ref long changingToken, ref long changedToken)
+        internal static void Connect(INotifyingProperty source, PropertyHandler coercing, PropertyHandler changing, PropertyHandler changed, ref long coercingToken, ref long changingToken, ref long changedToken)
         {
             coercingToken = source.AddCoercing(coercing, false);
             changingToken = source.AddChanging(changing, false);
             changedToken = source.AddChanged(changed, false);
         }
 
-        private static void Disconnect(INotifyingProperty source, PropertyHandler coercing, PropertyHandler changing, PropertyHandler changed, ref long coercingToken, ref long changingToken, ref long changedToken)
+        internal static void Disconnect(INotifyingProperty source, PropertyHandler coercing, PropertyHandler changing, PropertyHandler changed, ref long coercingToken, ref long changingToken, ref long changedToken)
         {
             source.RemoveCoercing(coercing, coercingToken, false);
             source.RemoveChanging(changing, changingToken, false);

@@ -35,21 +35,6 @@ namespace TALLALIO
             this.UpdateValue();
         }
 
-        private static void Connect(INotifyingProperty source, PropertyHandler coercing, PropertyHandler changing, PropertyHandler changed, ref long coercingToken, ref long changingToken, ref long changedToken)
-        {
-            coercingToken = source.AddCoercing(coercing, false);
-            changingToken = source.AddChanging(changing, false);
-            changedToken = source.AddChanged(changed, false);
-        }
-
-        private static void Disconnect(INotifyingProperty source, PropertyHandler coercing, PropertyHandler changing, PropertyHandler changed, ref long coercingToken, ref long changingToken, ref long changedToken)
-        {
-            source.RemoveCoercing(coercing, coercingToken, false);
-            source.RemoveChanging(changing, changingToken, false);
-            source.RemoveChanged(changed, changedToken, false);
-            coercingToken = changingToken = changedToken = 0;
-        }
-
         private void UserParamViewModel_ViewModelChanging(object Target, CallReason callReason)
         {
             ViewModel viewModel = __ViewModel.Value;
@@ -57,10 +42,10 @@ namespace TALLALIO
             {
                 return;
             }
-            Disconnect(viewModel.__EndpointInfo, bindable_property_connector_ToTarget_EndpointInfo_Coercing, bindable_property_connector_ToTarget_EndpointInfo_Changing, bindable_property_connector_ToTarget_EndpointInfo_Changed, ref bindable_property_connector_ToTarget_EndpointInfo_CoercingToken, ref bindable_property_connector_ToTarget_EndpointInfo_ChangingToken, ref bindable_property_connector_ToTarget_EndpointInfo_ChangedToken);
-            Disconnect(__EndpointInfo, bindable_property_connector_ToSource_EndpointInfo_Coercing, bindable_property_connector_ToSource_EndpointInfo_Changing, bindable_property_connector_ToSource_EndpointInfo_Changed, ref bindable_property_connector_ToSource_EndpointInfo_CoercingToken, ref bindable_property_connector_ToSource_EndpointInfo_ChangingToken, ref bindable_property_connector_ToSource_EndpointInfo_ChangedToken);
-            Disconnect(viewModel.__APOEndpoint, bindable_property_connector_ToTarget_APOEndpoint_Coercing, bindable_property_connector_ToTarget_APOEndpoint_Changing, bindable_property_connector_ToTarget_APOEndpoint_Changed, ref bindable_property_connector_ToTarget_APOEndpoint_CoercingToken, ref bindable_property_connector_ToTarget_APOEndpoint_ChangingToken, ref bindable_property_connector_ToTarget_APOEndpoint_ChangedToken);
-            Disconnect(__APOEndpoint, bindable_property_connector_ToSource_APOEndpoint_Coercing, bindable_property_connector_ToSource_APOEndpoint_Changing, bindable_property_connector_ToSource_APOEndpoint_Changed, ref bindable_property_connector_ToSource_APOEndpoint_CoercingToken, ref bindable_property_connector_ToSource_APOEndpoint_ChangingToken, ref bindable_property_connector_ToSource_APOEndpoint_ChangedToken);
+            EndpointInfo.Disconnect(viewModel.__EndpointInfo, bindable_property_connector_ToTarget_EndpointInfo_Coercing, bindable_property_connector_ToTarget_EndpointInfo_Changing, bindable_property_connector_ToTarget_EndpointInfo_Changed, ref bindable_property_connector_ToTarget_EndpointInfo_CoercingToken, ref bindable_property_connector_ToTarget_EndpointInfo_ChangingToken, ref bindable_property_connector_ToTarget_EndpointInfo_ChangedToken);
+            EndpointInfo.Disconnect(__EndpointInfo, bindable_property_connector_ToSource_EndpointInfo_Coercing, bindable_property_connector_ToSource_EndpointInfo_Changing, bindable_property_connector_ToSource_EndpointInfo_Changed, ref bindable_property_connector_ToSource_EndpointInfo_CoercingToken, ref bindable_property_connector_ToSource_EndpointInfo_ChangingToken, ref bindable_property_connector_ToSource_EndpointInfo_ChangedToken);
+            EndpointInfo.Disconnect(viewModel.__APOEndpoint, bindable_property_connector_ToTarget_APOEndpoint_Coercing, bindable_property_connector_ToTarget_APOEndpoint_Changing, bindable_property_connector_ToTarget_APOEndpoint_Changed, ref bindable_property_connector_ToTarget_APOEndpoint_CoercingToken, ref bindable_property_connector_ToTarget_APOEndpoint_ChangingToken, ref bindable_property_connector_ToTarget_APOEndpoint_ChangedToken);
+            EndpointInfo.Disconnect(__APOEndpoint, bindable_property_connector_ToSource_APOEndpoint_Coercing, bindable_property_connector_ToSource_APOEndpoint_Changing, bindable_property_connector_ToSource_APOEndpoint_Changed, ref bindable_property_connector_ToSource_APOEndpoint_CoercingToken, ref bindable_property_connector_ToSource_APOEndpoint_ChangingToken, ref bindable_property_connector_ToSource_APOEndpoint_ChangedToken);
         }
 
         private void UserParamViewModel_ViewModelChanged(object Target, CallReason callReason)
@@ -70,10 +55,10 @@ namespace TALLALIO
             {
                 return;
             }
-            Connect(viewModel.__EndpointInfo, bindable_property_connector_ToTarget_EndpointInfo_Coercing, bindable_property_connector_ToTarget_EndpointInfo_Changing, bindable_property_connector_ToTarget_EndpointInfo_Changed, ref bindable_property_connector_ToTarget_EndpointInfo_CoercingToken, ref bindable_property_connector_ToTarget_EndpointInfo_ChangingToken, ref bindable_property_connector_ToTarget_EndpointInfo_ChangedToken);
-            Connect(__EndpointInfo, bindable_property_connector_ToSource_EndpointInfo_Coercing, bindable_property_connector_ToSource_EndpointInfo_Changing, bindable_property_connector_ToSource_EndpointInfo_Changed, ref bindable_property_connector_ToSource_EndpointInfo_CoercingToken, ref bindable_property_connector_ToSource_EndpointInfo_ChangingToken, ref bindable_property_connector_ToSource_EndpointInfo_ChangedToken);
-            Connect(viewModel.__APOEndpoint, bindable_property_connector_ToTarget_APOEndpoint_Coercing, bindable_property_connector_ToTarget_APOEndpoint_Changing, bindable_property_connector_ToTarget_APOEndpoint_Changed, ref bindable_property_connector_ToTarget_APOEndpoint_CoercingToken, ref bindable_property_connector_ToTarget_APOEndpoint_ChangingToken, ref bindable_property_connector_ToTarget_APOEndpoint_ChangedToken);
-            Connect(__APOEndpoint, bindable_property_connector_ToSource_APOEndpoint_Coercing, bindable_property_connector_ToSource_APOEndpoint_Changing, bindable_property_connector_ToSource_APOEndpoint_Changed, ref bindable_property_connector_ToSource_APOEndpoint_CoercingToken, ref bindable_property_connector_ToSource_APOEndpoint_ChangingToken, ref bindable_property_connector_ToSource_APOEndpoint_ChangedToken);
+            EndpointInfo.Connect(viewModel.__EndpointInfo, bindable_property_connector_ToTarget_EndpointInfo_Coercing, bindable_property_connector_ToTarget_EndpointInfo_Changing, bindable_property_connector_ToTarget_EndpointInfo_Changed, ref bindable_property_connector_ToTarget_EndpointInfo_CoercingToken, ref bindable_property_connector_ToTarget_EndpointInfo_ChangingToken, ref bindable_property_connector_ToTarget_EndpointInfo_ChangedToken);
+            EndpointInfo.Connect(__EndpointInfo, bindable_property_connector_ToSource_EndpointInfo_Coercing, bindable_property_connector_ToSource_EndpointInfo_Changing, bindable_property_connector_ToSource_EndpointInfo_Changed, ref bindable_property_connector_ToSource_EndpointInfo_CoercingToken, ref bindable_property_connector_ToSource_EndpointInfo_ChangingToken, ref bindable_property_connector_ToSource_EndpointInfo_ChangedToken);
+            EndpointInfo.Connect(viewModel.__APOEndpoint, bindable_property_connector_ToTarget_APOEndpoint_Coercing, bindable_property_connector_ToTarget_APOEndpoint_Changing, bindable_property_connector_ToTarget_APOEndpoint_Changed, ref bindable_property_connector_ToTarget_APOEndpoint_CoercingToken, ref bindable_property_connector_ToTarget_APOEndpoint_ChangingToken, ref bindable_property_connector_ToTarget_APOEndpoint_ChangedToken);
+            EndpointInfo.Connect(__APOEndpoint, bindable_property_connector_ToSource_APOEndpoint_Coercing, bindable_property_connector_ToSource_APOEndpoint_Changing, bindable_property_connector_ToSource_APOEndpoint_Changed, ref bindable_property_connector_ToSource_APOEndpoint_CoercingToken, ref bindable_property_connector_ToSource_APOEndpoint_ChangingToken, ref bindable_property_connector_ToSource_APOEndpoint_ChangedToken);
             this.EndpointInfo = viewModel.EndpointInfo;
             this.APOEndpoint = viewModel.APOEndpoint;
         }
