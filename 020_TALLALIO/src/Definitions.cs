@@ -114,22 +114,12 @@ namespace TALLALIO
         event OnKeyUp KeyUp;
     }
 
-    /// <summary>Raises the key events it is told about.</summary>
+    /// <summary>The key events of the scene model; nothing in the program raises them.</summary>
     public sealed class KeyInputProvider : IKeyInputProvider
     {
         public event OnKeyDown KeyDown;
 
         public event OnKeyUp KeyUp;
-
-        public void RaiseKeyDown(int Key)
-        {
-            KeyDown?.Invoke(Key);
-        }
-
-        public void RaiseKeyUp(int Key)
-        {
-            KeyUp?.Invoke(Key);
-        }
     }
 
     /// <summary>User parameters of an effects endpoint.</summary>
