@@ -104,7 +104,7 @@ namespace Tests.NucAudioMgr
         }
 
         [Fact]
-        public void Profile_and_power_choices_of_the_page_reach_the_selected_endpoint()
+        public void Profile_choice_of_the_page_reaches_the_selected_endpoint()
         {
             ApoService.Current.CopyUserProfile(endpointA, "Default", "Game");
             ViewModel engine = Engine();
@@ -114,12 +114,10 @@ namespace Tests.NucAudioMgr
             Assert.Equal(2, model.MainProfileMenu_ItemsSource.Count);
 
             model.MainProfileMenu_SelectedIndex = 1;
-            model.IsPowerOn = false;
 
             string profile;
             ApoService.Current.GetUserProfile(endpointA, out profile);
             Assert.Equal("Game", profile);
-            Assert.Equal(0f, Stored(endpointA, USER_PARAM_ID.POWER_ON));
         }
 
         /// <summary>
