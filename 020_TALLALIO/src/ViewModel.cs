@@ -211,15 +211,10 @@ namespace TALLALIO
         public ObservableCollection<UserParamViewModel> UserParamViewModels { get { return __UserParamViewModels; } }
 
         public SEAPOCOMAPI APOAPI { get { return __APOAPI.Value; } set { __APOAPI.Value = value; } }
-        public INotifyingProperty _APOAPI { get { return __APOAPI; } }
         public bool IsDspOnly { get { return __IsDspOnly.Value; } set { __IsDspOnly.Value = value; } }
-        public INotifyingProperty _IsDspOnly { get { return __IsDspOnly; } }
         public bool IsAPIInitialized { get { return __IsAPIInitialized.Value; } set { __IsAPIInitialized.Value = value; } }
-        public INotifyingProperty _IsAPIInitialized { get { return __IsAPIInitialized; } }
         public bool AutoUpdateControls { get { return __AutoUpdateControls.Value; } set { __AutoUpdateControls.Value = value; } }
-        public INotifyingProperty _AutoUpdateControls { get { return __AutoUpdateControls; } }
         public string APOType { get { return __APOType.Value; } set { __APOType.Value = value; } }
-        public INotifyingProperty _APOType { get { return __APOType; } }
         public EndpointInfo EndpointInfo { get { return __EndpointInfo.Value; } set { __EndpointInfo.Value = value; } }
         public INotifyingProperty _EndpointInfo { get { return __EndpointInfo; } }
         public SEAPOENDPOINT APOEndpoint { get { return __APOEndpoint.Value; } set { __APOEndpoint.Value = value; } }
@@ -239,13 +234,10 @@ namespace TALLALIO
         public bool EndpointHasEarCal { get { return __EndpointHasEarCal.Value; } set { __EndpointHasEarCal.Value = value; } }
         public INotifyingProperty _EndpointHasEarCal { get { return __EndpointHasEarCal; } }
         public bool IsLoaded { get { return __IsLoaded.Value; } set { __IsLoaded.Value = value; } }
-        public INotifyingProperty _IsLoaded { get { return __IsLoaded; } }
         public int LoadedCount { get { return __LoadedCount.Value; } set { __LoadedCount.Value = value; } }
         public INotifyingProperty _LoadedCount { get { return __LoadedCount; } }
         public IKeyInputProvider KeyInputProvider { get { return __KeyInputProvider.Value; } set { __KeyInputProvider.Value = value; } }
-        public INotifyingProperty _KeyInputProvider { get { return __KeyInputProvider; } }
         public IIdleProvider IdleProvider { get { return __IdleProvider.Value; } set { __IdleProvider.Value = value; } }
-        public INotifyingProperty _IdleProvider { get { return __IdleProvider; } }
 
         /// <summary>A view shown or hidden counts into LoadedCount and is handed to the scene model.</summary>
         private void ViewModel_IsLoadedChanged(object Target, CallReason callReason)
