@@ -170,9 +170,9 @@ namespace GALTAVIA
     internal static class SECOMNUW_INotifyingPropertyExtensions
     {
         /// <summary>
-        /// Each table maps a caller's handler, then its parameter, to the wrapper and handle that
-        /// were registered. Removal needs the same wrapper instance, and a newly built lambda would
-        /// not match it. Entries are keyed by handler and parameter only, not by property.
+        /// Each table maps a caller's handler, then the property and its parameter, to the wrapper
+        /// and handle that were registered. Removal needs the same wrapper instance, and a newly built
+        /// lambda would not match it.
         /// </summary>
         static Dictionary<BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason>, Dictionary<(INotifyingProperty, object), (long Handle, TALLALIO.PropertyHandler Handler)>> PropertyCoercingHandlers = new Dictionary<BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason>, Dictionary<(INotifyingProperty, object), (long Handle, TALLALIO.PropertyHandler Handler)>>();
         static Dictionary<BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason>, Dictionary<(INotifyingProperty, object), (long Handle, TALLALIO.PropertyHandler Handler)>> PropertyChangingHandlers = new Dictionary<BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason>, Dictionary<(INotifyingProperty, object), (long Handle, TALLALIO.PropertyHandler Handler)>>();
@@ -190,7 +190,7 @@ namespace GALTAVIA
             
             var Handle = Property.AddCoercing(_Handler, InvokeCallback);
 
-            // Registering the same handler and parameter again overwrites the stored entry, so
+            // Registering the same handler and parameter on the same property again overwrites the stored entry, so
             // only the latest wrapper can be removed through this table.
             Dictionary[(Property, Parameter)] = (Handle, _Handler);
 
@@ -200,7 +200,7 @@ namespace GALTAVIA
         public static void RemoveCoercing(this INotifyingProperty Property, object Owner, BindableHandler<IPropertyOwner, IBindableProperty, PropertyHandlerCallReason> Handler,
             int CallbackHandle, object Parameter = null, bool InvokeCallback = false)
         {
-            // Nothing happens when the handler and parameter were never registered here. The
+            // Nothing happens when the handler and parameter were never registered on this property. The
             // CallbackHandle argument is not used for the lookup.
             if (PropertyCoercingHandlers.TryGetValue(Handler, out var Dictionary) && Dictionary.TryGetValue((Property, Parameter), out var _Handler))
             {
