@@ -3,10 +3,10 @@ using System.ServiceModel;
 using System.Threading.Tasks;
 using MelbeLio.AppSettingsService;
 using MelbeLio.SupportedFeatures;
-using Tests.VelnoNo;
+using Tests.VelnoNoTests;
 using Xunit;
 
-namespace Tests.MelbeLio
+namespace Tests.MelbeLioTests
 {
     /// <summary>The test's own AppSettings service.</summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
@@ -28,14 +28,12 @@ namespace Tests.MelbeLio
     [Collection("WCF clients")]
     public class FeatureClientTests
     {
-        public FeatureClientTests()
-        {
-            MonoWcf.FindConfiguredContract<IAppSettingsServiceContract>("AppSettings");
-        }
-
         [Fact]
-        public void SupportedFeaturesComeFromTheAppSettingsService()
+        public void SupportedFeaturesComeFromTheAppSettingsService() => ConfiguredWcf.RunWithTestConfiguration(SupportedFeaturesComeFromTheAppSettingsServiceInItsDomain);
+
+        private static void SupportedFeaturesComeFromTheAppSettingsServiceInItsDomain()
         {
+            ConfiguredWcf.FindConfiguredContract<IAppSettingsServiceContract>("AppSettings");
             var host = new ServiceHost(new FakeAppSettingsService());
             host.AddServiceEndpoint(typeof(IAppSettingsServiceContract), new NetTcpBinding(SecurityMode.None), FakeAppSettingsService.ADDRESS);
             host.Open();
@@ -53,8 +51,11 @@ namespace Tests.MelbeLio
         }
 
         [Fact]
-        public void NoServiceGivesNoFeatures()
+        public void NoServiceGivesNoFeatures() => ConfiguredWcf.RunWithTestConfiguration(NoServiceGivesNoFeaturesInItsDomain);
+
+        private static void NoServiceGivesNoFeaturesInItsDomain()
         {
+            ConfiguredWcf.FindConfiguredContract<IAppSettingsServiceContract>("AppSettings");
             Assert.Empty(new FeatureClient().GetSupportedFeatures());
         }
     }

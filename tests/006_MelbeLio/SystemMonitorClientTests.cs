@@ -6,10 +6,10 @@ using System.Threading.Tasks;
 using MelbeLio.SystemMonitor;
 using MelbeLio.SystemMonitorService;
 using Prism.Events;
-using Tests.VelnoNo;
+using Tests.VelnoNoTests;
 using Xunit;
 
-namespace Tests.MelbeLio
+namespace Tests.MelbeLioTests
 {
     /// <summary>The test's own SystemMonitor service: each Subscribe is answered with one snapshot.</summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
@@ -36,9 +36,11 @@ namespace Tests.MelbeLio
     public class SystemMonitorClientTests
     {
         [Fact]
-        public void SubscribedSnapshotsArriveAsSystemMonitorDataEvent()
+        public void SubscribedSnapshotsArriveAsSystemMonitorDataEvent() => ConfiguredWcf.RunWithTestConfiguration(SubscribedSnapshotsArriveAsSystemMonitorDataEventInItsDomain);
+
+        private static void SubscribedSnapshotsArriveAsSystemMonitorDataEventInItsDomain()
         {
-            MonoWcf.FindConfiguredContract<ISystemMonitorServiceContract>("SystemMonitor");
+            ConfiguredWcf.FindConfiguredContract<ISystemMonitorServiceContract>("SystemMonitor");
             var events = new EventAggregator();
             var received = new TaskCompletionSource<Tuple<FanSpeed[], SystemMonitorData>>();
             events.GetEvent<SystemMonitorDataEvent>().Subscribe(d => received.TrySetResult(d));

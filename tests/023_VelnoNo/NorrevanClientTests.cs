@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -13,7 +12,7 @@ using VelnoNo.Events;
 using VelnoNo.NorrevanService;
 using Xunit;
 
-namespace Tests.VelnoNo
+namespace Tests.VelnoNoTests
 {
     /// <summary>
     /// The test's own Norrevan service: the contract's name and actions, only the operations the
@@ -63,14 +62,19 @@ namespace Tests.VelnoNo
     [Collection("WCF clients")]
     public class NorrevanClientTests
     {
+        private class NullLogger : ILoggerFacade
+        {
+            public void Log(string message, Category category, Priority priority) { }
+        }
+
         /// <summary>
         /// NorrevanClient as SdkManager starts it. Without a display (Mono on a build machine) the
         /// WinForms status timer cannot start; the client and its callback wiring are built before it.
         /// </summary>
         internal static NorrevanClient Connect(IEventAggregator events)
         {
-            MonoWcf.FindConfiguredContract<INorrevanService>("NorrevanService");
-            var client = new NorrevanClient(events, new TextLogger(TextWriter.Null));
+            ConfiguredWcf.FindConfiguredContract<INorrevanService>("NorrevanService");
+            var client = new NorrevanClient(events, new NullLogger());
             try { client.Initialize(); }
             catch (TypeInitializationException) { }
             // Initialize starts the first status check on the thread pool; it reads the channel
@@ -84,7 +88,9 @@ namespace Tests.VelnoNo
             typeof(NorrevanClient).GetMethod("CheckStatus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(client, null);
 
         [Fact]
-        public void ConnectsAndReconnectsAfterTheChannelIsLost()
+        public void ConnectsAndReconnectsAfterTheChannelIsLost() => ConfiguredWcf.RunWithTestConfiguration(ConnectsAndReconnectsAfterTheChannelIsLostInItsDomain);
+
+        private static void ConnectsAndReconnectsAfterTheChannelIsLostInItsDomain()
         {
             ServiceHost host = FakeNorrevanService.Open(new FakeNorrevanService());
             try
@@ -114,7 +120,9 @@ namespace Tests.VelnoNo
         }
 
         [Fact]
-        public void ServicePushesArriveAsVelnoNoEvents()
+        public void ServicePushesArriveAsVelnoNoEvents() => ConfiguredWcf.RunWithTestConfiguration(ServicePushesArriveAsVelnoNoEventsInItsDomain);
+
+        private static void ServicePushesArriveAsVelnoNoEventsInItsDomain()
         {
             var events = new EventAggregator();
             var batteryState = new TaskCompletionSource<BatteryState>();
