@@ -471,7 +471,7 @@ namespace SystemMonitorMgr.Models
                         _processorL2CacheSize,
                     });
                     break;
-                case SysMonType.dGpu:
+                case SysMonType.dGpu_basic:
                     // Requires ParseSystemInfo to have run first, because _dgpuType is
                     // dereferenced without a null check.
                     _dgpu.ModelName = _dgpuType.Value?.ToString();
@@ -479,7 +479,7 @@ namespace SystemMonitorMgr.Models
                     data.Data.Remove("PState");
                     _dgpu.Data = UpdateDataWithGauge(SystemDataType.dGpu, data);
                     break;
-                case SysMonType.dGpu_basic:
+                case SysMonType.dGpu:
                     // Memory rows for the dGPU are appended to the rows from the last DGPU message
                     // instead of replacing them.
                     _dgpu.Data = UpdateDataWithGauge(SystemDataType.dGpu, data, _dgpu.Data);
