@@ -15,8 +15,6 @@ namespace VelnoNo.NorrevanService {
 
     [DataContract(Name="FanType", Namespace="http://schemas.datacontract.org/2004/07/IntelSDK")]
     public enum FanType : int {
-        [EnumMember()] CPUFan = 0,
-        [EnumMember()] GPUFan = 1,
     }
 
     [DataContract(Name="FanCurveSetting", Namespace="http://schemas.datacontract.org/2004/07/IntelSDK")]
