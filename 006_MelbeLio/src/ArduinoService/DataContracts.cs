@@ -1,8 +1,8 @@
 namespace MelbeLio.ArduinoService {
     using System.Runtime.Serialization;
 
-    // The LED board records the contract passes. No caller reads their members, so they carry
-    // the service's elements through ExtensionData unchanged.
+    // The LED board records the contract passes, with the members 017 NucLedMgr reads and writes;
+    // the service's other elements round-trip through ExtensionData.
 
     [DataContract(Name="LedStatus", Namespace="http://schemas.datacontract.org/2004/07/SerialDeviceAccessLibrary")]
     public class LedStatus : IExtensibleDataObject {
