@@ -13,7 +13,7 @@ namespace Tests.SystemPerformanceMgr
     /// The CPU power mode decisions of 022 (PerformanceTuningSdk, which SeltezaPerformanceModeManager
     /// calls with the localised "Custom" name) against a fake PerformanceTuning client. The manager
     /// itself holds a WPF DoubleCollection and the view model WPF sliders, so neither loads under
-    /// Mono; their fan mode and fan curve calls pass straight to the client and are checked by
+    /// Mono; their fan mode calls pass straight to the client and are checked by
     /// reading.
     /// </summary>
     public class PerformanceTuningTests

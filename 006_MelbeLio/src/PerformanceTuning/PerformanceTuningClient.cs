@@ -311,33 +311,6 @@ namespace MelbeLio.PerformanceTuning
         }
 
         /// <summary>
-        /// Apply a custom fan curve with the Performance Tuning Service
-        /// </summary>
-        /// <param name="fanSetting"></param>
-        /// <returns></returns>
-        public bool SetCustomFanSetting(FanSetting fanSetting)
-        {
-            try
-            {
-                if (_client == null)
-                {
-                    CreateChannel();
-                }
-                return _client.SetCustomFanSetting(fanSetting);
-            }
-            catch (CommunicationException)
-            {
-                _channelFactory.Abort();
-                CreateChannel();
-                return _client.SetCustomFanSetting(fanSetting);
-            }
-            catch (Exception)
-            {
-                return false;
-            }
-        }
-
-        /// <summary>
         /// Apply Performance Tuning Service BIOS Power profile
         /// </summary>
         /// <param name="powerSettingName"></param>

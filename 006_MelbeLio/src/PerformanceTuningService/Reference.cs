@@ -133,10 +133,6 @@ namespace MelbeLio.PerformanceTuningService {
             "se")]
         System.Threading.Tasks.Task<bool> SetCustomPowerSettingAsync(PowerSetting PowerSetting);
         
-        // The custom fan curve, sent as SetCustomPowerSetting sends the custom power limits.
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPerformanceTuningServiceContract/SetCustomFanSetting", ReplyAction="http://tempuri.org/IPerformanceTuningServiceContract/SetCustomFanSettingResponse")]
-        bool SetCustomFanSetting(FanSetting FanSetting);
-        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPerformanceTuningServiceContract/ApplyBiosPowerProfile", ReplyAction="http://tempuri.org/IPerformanceTuningServiceContract/ApplyBiosPowerProfileRespo" +
             "nse")]
         bool ApplyBiosPowerProfile(string PowerProfileName);

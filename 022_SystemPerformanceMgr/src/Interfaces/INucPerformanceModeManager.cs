@@ -92,11 +92,6 @@ namespace SystemPerformanceMgr.Interfaces
         bool SetFanMode(string NewMode);
 
         /// <summary>
-        /// Send the custom fan curve.
-        /// </summary>
-        bool SetCustomFanSetting(FanSetting fanSetting);
-
-        /// <summary>
         /// Custom Performance Tuning Profile
         /// </summary>
         PowerProfile Custom { get; set; }

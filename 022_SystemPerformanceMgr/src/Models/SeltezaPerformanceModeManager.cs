@@ -428,15 +428,6 @@ namespace SystemPerformanceMgr.Models
         }
 
         /// <summary>
-        /// Send the custom fan curve.
-        /// </summary>
-        /// <param name="fanSetting">Custom fan setting</param>
-        public bool SetCustomFanSetting(FanSetting fanSetting)
-        {
-            return _performanceTuningClient.SetCustomFanSetting(fanSetting);
-        }
-
-        /// <summary>
         /// Save the current settings
         /// </summary>
         private void SaveCurrentSettings()

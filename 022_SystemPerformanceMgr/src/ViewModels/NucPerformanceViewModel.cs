@@ -484,7 +484,8 @@ namespace SystemPerformanceMgr.ViewModels
 
         public void MinimumTemperatureChange(object sender, EventArgs args)
         {
-            // These edits go into CurrentFanSetting, the custom fan curve that Save sends.
+            // These edits go into CurrentFanSetting, which this class never assigns, so these
+            // handlers depend on it being set from outside.
             _currentFanSetting.PrimaryMinimumTemperature = (byte)((Slider)sender).Value;
             _saveButtonEnabled = true;
             RaisePropertyChanged("SaveButtonEnabled");
@@ -523,9 +524,8 @@ namespace SystemPerformanceMgr.ViewModels
         /// </summary>
         public void SaveCustomProfile()
         {
-            // The CPU values go to the manager as the Custom power mode; the fan branch below copies
-            // the displayed values into CurrentFanSetting and sends it as the custom fan curve, kept
-            // as LastFanSetting for the next time Custom is selected.
+            // Only CPU values are sent to the manager. The fan branch below copies the displayed
+            // values into CurrentFanSetting and sends nothing.
             if (IsSliderEnable)
             {
                 if(_performanceModeManager.SetPowerMode(_selectedCpuPowerMode))
@@ -555,8 +555,6 @@ namespace SystemPerformanceMgr.ViewModels
                 _currentFanSetting.PrimaryMinimumDuty = (byte)MinDuty;
                 _currentFanSetting.PrimaryDutyIncrement = (byte)DutyIncrement;
                 _currentFanSetting.PrimaryFanOffTemperature = (byte)OffTemperature;                
-                _performanceModeManager.SetCustomFanSetting(_currentFanSetting);
-                _lastLastSetting = _currentFanSetting;
             }
             _saveButtonEnabled = false;
             RaisePropertyChanged("SaveButtonEnabled");

@@ -29,8 +29,6 @@ namespace MelbeLio.PerformanceTuning.Interface
 
          bool SetCustomPowerSetting(PowerSetting powerSetting);
 
-         bool SetCustomFanSetting(FanSetting fanSetting);
-
          bool ApplyBiosPowerProfile(string powerSettingName);
 
          FanProfile GetFanProfileData(string currentFanMode);
