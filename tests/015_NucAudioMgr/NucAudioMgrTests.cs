@@ -22,25 +22,15 @@ namespace Tests.NucAudioMgr
     [Collection("ApoService")]
     public class NucAudioMgrTests : IDisposable
     {
-        private readonly string endpointA = "{0.0.0.00000000}." + Guid.NewGuid().ToString("B");
-        private readonly string endpointB = "{0.0.0.00000000}." + Guid.NewGuid().ToString("B");
+        private readonly string endpointA = AudioEndpoints.NewId();
+        private readonly string endpointB = AudioEndpoints.NewId();
         private readonly string home = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-
-        private sealed class SyncDispatcher : IUIThreadDispatcher
-        {
-            public Task RunAsync(UIThreadDispatcherPriority priority, UIThreadDispatcherHandler handler)
-            {
-                handler();
-                return Task.FromResult(0);
-            }
-        }
 
         public NucAudioMgrTests()
         {
-            foreach (string id in ApoService.Current.GetEndpointIds())
-                ApoService.Current.RemoveEndpoint(id);
-            AddEndpoint(endpointA, "Speakers");
-            AddEndpoint(endpointB, "Headphones");
+            AudioEndpoints.RemoveAll();
+            AudioEndpoints.Add(endpointA, "Speakers");
+            AudioEndpoints.Add(endpointB, "Headphones");
         }
 
         public void Dispose()
@@ -49,29 +39,6 @@ namespace Tests.NucAudioMgr
             ApoService.Current.RemoveEndpoint(endpointB);
             if (Directory.Exists(home))
                 Directory.Delete(home, true);
-        }
-
-        private static void AddEndpoint(string id, string name)
-        {
-            var defaults = new Dictionary<int, float>
-            {
-                { (int)USER_PARAM_ID.POWER_ON, 1f },
-                { (int)USER_PARAM_ID.ENABLE_EQ, 1f },
-                { (int)USER_PARAM_ID.BASS, 0.5f },
-                { (int)USER_PARAM_ID.DETAIL, 0.5f },
-                { (int)USER_PARAM_ID.VOICE, 0.5f },
-                { (int)USER_PARAM_ID.SURROUND, 0.5f },
-            };
-            for (int band = 0; band < 10; band++)
-                defaults[(int)USER_PARAM_ID.EQ_BAND_1 + band] = 0.5f;
-            ApoService.Current.AddEndpoint(id, name, "Engine", "Stereo", defaults, "Default", "Default", new[] { "Music", "Movie" });
-        }
-
-        private static float Stored(string endpoint, USER_PARAM_ID id)
-        {
-            float value;
-            ApoService.Current.GetUserParameter(endpoint, (int)id, out value);
-            return value;
         }
 
         /// <summary>The engine as SoundResearchMgr builds it (the views bind to its MainModel).</summary>
@@ -137,8 +104,8 @@ namespace Tests.NucAudioMgr
                 ((IModelBase)engine.MainModel).EFX.ResetUserParameters();
             }
 
-            Assert.Equal(0.5f, Stored(endpointA, USER_PARAM_ID.BASS));
-            Assert.Equal(0.5f, Stored(endpointB, USER_PARAM_ID.BASS));
+            Assert.Equal(0.5f, AudioEndpoints.Stored(endpointA, USER_PARAM_ID.BASS));
+            Assert.Equal(0.5f, AudioEndpoints.Stored(endpointB, USER_PARAM_ID.BASS));
         }
 
         /// <summary>The page's spectrum handler (object, object) is called and builds one closed figure from the engine's spectrum.</summary>

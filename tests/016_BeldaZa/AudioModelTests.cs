@@ -18,34 +18,13 @@ namespace Tests.AudioModel
     [Collection("ApoService")]
     public class AudioModelTests : IDisposable
     {
-        private readonly string endpointId = "{0.0.0.00000000}." + Guid.NewGuid().ToString("B");
+        private readonly string endpointId = AudioEndpoints.NewId();
         private readonly string stringsDirectory = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-
-        private sealed class SyncDispatcher : IUIThreadDispatcher
-        {
-            public Task RunAsync(UIThreadDispatcherPriority priority, UIThreadDispatcherHandler handler)
-            {
-                handler();
-                return Task.FromResult(0);
-            }
-        }
 
         public AudioModelTests()
         {
-            var defaults = new Dictionary<int, float>
-            {
-                { (int)USER_PARAM_ID.POWER_ON, 1f },
-                { (int)USER_PARAM_ID.ENABLE_EQ, 1f },
-                { (int)USER_PARAM_ID.BASS, 0.5f },
-                { (int)USER_PARAM_ID.DETAIL, 0.5f },
-                { (int)USER_PARAM_ID.VOICE, 0.5f },
-                { (int)USER_PARAM_ID.SURROUND, 0.5f },
-            };
-            for (int band = 0; band < 10; band++)
-                defaults[(int)USER_PARAM_ID.EQ_BAND_1 + band] = 0.5f;
-            foreach (string id in ApoService.Current.GetEndpointIds())
-                ApoService.Current.RemoveEndpoint(id);
-            ApoService.Current.AddEndpoint(endpointId, "Speakers", "Engine", "Stereo", defaults, "Default", "Default", new[] { "Music", "Movie" });
+            AudioEndpoints.RemoveAll();
+            AudioEndpoints.Add(endpointId, "Speakers");
         }
 
         public void Dispose()
@@ -53,13 +32,6 @@ namespace Tests.AudioModel
             ApoService.Current.RemoveEndpoint(endpointId);
             if (Directory.Exists(stringsDirectory))
                 Directory.Delete(stringsDirectory, true);
-        }
-
-        private static float Stored(string endpoint, USER_PARAM_ID id)
-        {
-            float value;
-            ApoService.Current.GetUserParameter(endpoint, (int)id, out value);
-            return value;
         }
 
         private static MainModel Load(out ViewModel engine)
@@ -78,7 +50,7 @@ namespace Tests.AudioModel
 
             model.BASSSlider_Value = 80;
 
-            Assert.Equal(0.8f, Stored(endpointId, USER_PARAM_ID.BASS), 3);
+            Assert.Equal(0.8f, AudioEndpoints.Stored(endpointId, USER_PARAM_ID.BASS), 3);
         }
 
         [Fact]
@@ -90,7 +62,7 @@ namespace Tests.AudioModel
 
             model.IsPowerOn = false;
 
-            Assert.Equal(0f, Stored(endpointId, USER_PARAM_ID.POWER_ON));
+            Assert.Equal(0f, AudioEndpoints.Stored(endpointId, USER_PARAM_ID.POWER_ON));
             Assert.False(engine.EndpointInfo.IsPowerOn);
         }
 
@@ -108,12 +80,12 @@ namespace Tests.AudioModel
             Assert.Equal(new[] { "Flat" }, model.MainEQPresetsMenu_ItemsSource);
             model.EQSlider1_Value = 6;
             model.MainEQPresetsMenu_SelectedItemIndex = -1;
-            Assert.Equal(0.75f, Stored(endpointId, USER_PARAM_ID.EQ_BAND_1), 3);
+            Assert.Equal(0.75f, AudioEndpoints.Stored(endpointId, USER_PARAM_ID.EQ_BAND_1), 3);
 
             model.MainEQPresetsMenu_SelectedItemIndex = 0;
 
             for (int band = 0; band < 10; band++)
-                Assert.Equal(0.5f, Stored(endpointId, USER_PARAM_ID.EQ_BAND_1 + band), 3);
+                Assert.Equal(0.5f, AudioEndpoints.Stored(endpointId, USER_PARAM_ID.EQ_BAND_1 + band), 3);
             Assert.Equal(0.0, model.EQSlider1_Value, 3);
         }
 

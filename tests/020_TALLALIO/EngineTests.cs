@@ -13,24 +13,12 @@ namespace Tests.Engine
     [Collection("ApoService")]
     public class EngineTests : IDisposable
     {
-        private readonly string endpointId = "{0.0.0.00000000}." + Guid.NewGuid().ToString("B");
+        private readonly string endpointId = AudioEndpoints.NewId();
 
         public EngineTests()
         {
-            var defaults = new Dictionary<int, float>
-            {
-                { (int)USER_PARAM_ID.POWER_ON, 1f },
-                { (int)USER_PARAM_ID.ENABLE_EQ, 0f },
-                { (int)USER_PARAM_ID.BASS, 0.5f },
-                { (int)USER_PARAM_ID.DETAIL, 0.5f },
-                { (int)USER_PARAM_ID.VOICE, 0.5f },
-                { (int)USER_PARAM_ID.SURROUND, 0.5f },
-            };
-            for (int band = 0; band < 10; band++)
-                defaults[(int)USER_PARAM_ID.EQ_BAND_1 + band] = 0.5f;
-            foreach (string id in ApoService.Current.GetEndpointIds())
-                ApoService.Current.RemoveEndpoint(id);
-            ApoService.Current.AddEndpoint(endpointId, "Speakers", "Engine", "Stereo", defaults, "Default", "Default", new[] { "Music", "Movie" });
+            AudioEndpoints.RemoveAll();
+            AudioEndpoints.Add(endpointId, "Speakers", enableEq: 0f);
         }
 
         public void Dispose()
@@ -47,22 +35,6 @@ namespace Tests.Engine
             return new ViewModel { UIThreadDispatcher = new SyncDispatcher() };
         }
 
-        private sealed class SyncDispatcher : IUIThreadDispatcher
-        {
-            public System.Threading.Tasks.Task RunAsync(UIThreadDispatcherPriority priority, UIThreadDispatcherHandler handler)
-            {
-                handler();
-                return System.Threading.Tasks.Task.FromResult(0);
-            }
-        }
-
-        private static float Stored(string endpoint, USER_PARAM_ID id)
-        {
-            float value;
-            ApoService.Current.GetUserParameter(endpoint, (int)id, out value);
-            return value;
-        }
-
         [Fact]
         public void UserParameterSetThroughItsViewModelReachesTheEndpointAndReadsBack()
         {
@@ -71,11 +43,11 @@ namespace Tests.Engine
             Assert.Equal(50.0, bass.Value, 3);
 
             bass.Value = 80;
-            Assert.Equal(0.8f, Stored(endpointId, USER_PARAM_ID.BASS), 3);
+            Assert.Equal(0.8f, AudioEndpoints.Stored(endpointId, USER_PARAM_ID.BASS), 3);
 
             ApoService.Current.SetUserParameter(endpointId, (int)USER_PARAM_ID.BASS, 0.25f);
             Assert.Equal(25.0, bass.Value, 3);
-            Assert.Equal(0.25f, Stored(endpointId, USER_PARAM_ID.BASS), 3);
+            Assert.Equal(0.25f, AudioEndpoints.Stored(endpointId, USER_PARAM_ID.BASS), 3);
         }
 
         [Fact]
@@ -86,7 +58,7 @@ namespace Tests.Engine
 
             vm.IsPowerOn = false;
 
-            Assert.Equal(0f, Stored(endpointId, USER_PARAM_ID.POWER_ON));
+            Assert.Equal(0f, AudioEndpoints.Stored(endpointId, USER_PARAM_ID.POWER_ON));
             Assert.False(vm.EndpointInfo.IsPowerOn);
         }
 
@@ -109,7 +81,7 @@ namespace Tests.Engine
 
             voice.Value = 90;
             vm.ResetUserParameters();
-            Assert.Equal(0.5f, Stored(endpointId, USER_PARAM_ID.VOICE), 3);
+            Assert.Equal(0.5f, AudioEndpoints.Stored(endpointId, USER_PARAM_ID.VOICE), 3);
             Assert.Equal(50.0, voice.Value, 3);
 
             voice.Value = 10;
