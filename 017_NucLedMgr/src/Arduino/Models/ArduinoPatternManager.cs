@@ -1,16 +1,14 @@
-using Infrastructure.Models;
 using MelbeLio.ArduinoService;
-using Newtonsoft.Json;
 using NucLedMgr.Arduino.Enums;
 using NucLedMgr.Arduino.Events;
 using NucLedMgr.Arduino.Interfaces;
 using NucLedMgr.Interfaces;
+using NucLedMgr.Models;
 using Prism.Events;
 using Prism.Mvvm;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 
@@ -24,11 +22,10 @@ namespace NucLedMgr.Arduino.Models
     public class ArduinoPatternManager : BindableBase, IArduinoPatternManager
     {
         private const string PROFILES_FOLDER = "ArduinoLedProfiles";
-        private const string PROFILE_EXTENSION = ".json";
 
         private readonly IEventAggregator _events;
         private readonly ISerialDeviceClient _serial;
-        private readonly string _profilesDirectory;
+        private readonly LedProfileFiles<LedProfile> _profileFiles = new LedProfileFiles<LedProfile>(PROFILES_FOLDER);
         private readonly Dictionary<MonsterCoveZone, LedPattern> _previous = new Dictionary<MonsterCoveZone, LedPattern>();
 
         private bool _on = true;
@@ -89,9 +86,6 @@ namespace NucLedMgr.Arduino.Models
             // The board is known once it has reported its zones.
             NucType = _previous.Count > 0 ? NucType.Beast : NucType.Error;
 
-            _profilesDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
-                                              ApplicationConstants.NUC_SOFTWARE_FOLDER, PROFILES_FOLDER);
-            Directory.CreateDirectory(_profilesDirectory);
             LoadProfiles();
         }
 
@@ -181,33 +175,15 @@ namespace NucLedMgr.Arduino.Models
             ApplyPatterns(_previous.Values.ToList());
         }
 
-        private string ProfilePath(string name) => Path.Combine(_profilesDirectory, name + PROFILE_EXTENSION);
-
         private void LoadProfiles()
         {
-            foreach (string file in Directory.GetFiles(_profilesDirectory, "*" + PROFILE_EXTENSION))
-            {
-                LedProfile profile = ReadProfile(file);
-                if (profile != null)
-                    Profiles.Add(profile);
-            }
-        }
-
-        private static LedProfile ReadProfile(string fileName)
-        {
-            try
-            {
-                return JsonConvert.DeserializeObject<LedProfile>(File.ReadAllText(fileName));
-            }
-            catch (Exception)
-            {
-                return null;
-            }
+            foreach (LedProfile profile in _profileFiles.ReadAll())
+                Profiles.Add(profile);
         }
 
         public Task SaveProfile(LedProfile profile, bool setAsCurrentProfile)
         {
-            File.WriteAllText(ProfilePath(profile.Name), JsonConvert.SerializeObject(profile, Formatting.Indented));
+            _profileFiles.Write(profile.Name, profile);
 
             LedProfile existing = GetProfileByName(profile.Name);
             if (existing != null)
@@ -225,8 +201,7 @@ namespace NucLedMgr.Arduino.Models
 
         public Task RemoveAllProfileFiles()
         {
-            foreach (string file in Directory.GetFiles(_profilesDirectory, "*" + PROFILE_EXTENSION))
-                File.Delete(file);
+            _profileFiles.DeleteAll();
             Profiles.Clear();
             _currentProfile = null;
             RaisePropertyChanged(nameof(CurrentProfile));
@@ -235,7 +210,7 @@ namespace NucLedMgr.Arduino.Models
 
         public void ProcessJsonFile(string fileName, string newName = null)
         {
-            LedProfile profile = ReadProfile(fileName);
+            LedProfile profile = LedProfileFiles<LedProfile>.Read(fileName);
             if (profile == null)
                 return;
             if (newName != null)
@@ -256,7 +231,7 @@ namespace NucLedMgr.Arduino.Models
                 if (profile == null)
                     continue;
                 Profiles.Remove(profile);
-                File.Delete(ProfilePath(profile.Name));
+                _profileFiles.Delete(profile.Name);
                 if (profile == _currentProfile)
                 {
                     _currentProfile = null;

@@ -1,7 +1,6 @@
-using Infrastructure.Models;
 using MelbeLio.NucLed.Interface;
-using Newtonsoft.Json;
 using NucLedMgr.Interfaces;
+using NucLedMgr.Models;
 using NucLedMgr.WMI.Enums;
 using NucLedMgr.WMI.Events;
 using NucLedMgr.WMI.Interfaces;
@@ -12,7 +11,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using MediaColors = System.Windows.Media.Colors;
@@ -26,12 +24,11 @@ namespace NucLedMgr.WMI.Models
     public class SettingsManager : BindableBase, ISettingsManager
     {
         private const string PROFILES_FOLDER = "LedProfiles";
-        private const string PROFILE_EXTENSION = ".json";
 
         private readonly IEventAggregator _events;
         private readonly IColorManager _colorMgr;
         private readonly WmiWrapper.WmiCallDelegate _wmi;
-        private readonly string _profilesDirectory;
+        private readonly LedProfileFiles<LedProfile> _profileFiles = new LedProfileFiles<LedProfile>(PROFILES_FOLDER);
 
         private Led _selectedSetting;
         private ObservableCollection<Led> _currentSettings = new ObservableCollection<Led>();
@@ -100,9 +97,6 @@ namespace NucLedMgr.WMI.Models
             _events = events;
             _colorMgr = colorMgr;
             _wmi = nucLedManager.Wmi;
-            _profilesDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
-                                              ApplicationConstants.NUC_SOFTWARE_FOLDER, PROFILES_FOLDER);
-            Directory.CreateDirectory(_profilesDirectory);
 
             LoadLeds();
             LoadProfiles();
@@ -278,33 +272,15 @@ namespace NucLedMgr.WMI.Models
             Reset();
         }
 
-        private string ProfilePath(string name) => Path.Combine(_profilesDirectory, name + PROFILE_EXTENSION);
-
         private void LoadProfiles()
         {
-            foreach (string file in Directory.GetFiles(_profilesDirectory, "*" + PROFILE_EXTENSION))
-            {
-                LedProfile profile = ReadProfile(file);
-                if (profile != null)
-                    Profiles.Add(profile);
-            }
-        }
-
-        private static LedProfile ReadProfile(string fileName)
-        {
-            try
-            {
-                return JsonConvert.DeserializeObject<LedProfile>(File.ReadAllText(fileName));
-            }
-            catch (Exception)
-            {
-                return null;
-            }
+            foreach (LedProfile profile in _profileFiles.ReadAll())
+                Profiles.Add(profile);
         }
 
         public Task SaveProfile(LedProfile profile, bool setAsCurrentProfile)
         {
-            File.WriteAllText(ProfilePath(profile.Name), JsonConvert.SerializeObject(profile, Formatting.Indented));
+            _profileFiles.Write(profile.Name, profile);
 
             LedProfile existing = GetProfileByName(profile.Name);
             if (existing != null)
@@ -329,7 +305,7 @@ namespace NucLedMgr.WMI.Models
                 if (profile == null)
                     continue;
                 Profiles.Remove(profile);
-                File.Delete(ProfilePath(profile.Name));
+                _profileFiles.Delete(profile.Name);
                 if (profile == _currentProfile)
                 {
                     _currentProfile = null;
@@ -340,8 +316,7 @@ namespace NucLedMgr.WMI.Models
 
         public Task RemoveAllProfileFiles()
         {
-            foreach (string file in Directory.GetFiles(_profilesDirectory, "*" + PROFILE_EXTENSION))
-                File.Delete(file);
+            _profileFiles.DeleteAll();
             Profiles.Clear();
             _currentProfile = null;
             RaisePropertyChanged(nameof(CurrentProfile));
@@ -358,7 +333,7 @@ namespace NucLedMgr.WMI.Models
         /// </summary>
         public void ProcessJsonFile(string fileName, string newName = null)
         {
-            LedProfile profile = ReadProfile(fileName);
+            LedProfile profile = LedProfileFiles<LedProfile>.Read(fileName);
             if (profile == null)
                 return;
             if (newName != null)
