@@ -1,13 +1,11 @@
 using Infrastructure.Models;
 using MelbeLio;
-using MelbeLio.AlexaSettingsService;
 using Microsoft.Win32;
 using Prism.Logging;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.ServiceModel;
 
 namespace AlexaLightBarMgr
 {
@@ -21,12 +19,7 @@ namespace AlexaLightBarMgr
         public const string MICROSOFT_LINK = "https://www.microsoft.com/en-us/p/alexa/9n12z3cctcnz?cid=intellightring";
         private const string ALEXA_FOLDER_NAME = "57540AMZNMobileLLC.AmazonAlexa_";
         private readonly ILoggerFacade _logger;
-        private IAlexaSettingsServiceContract _proxy;
-        /// <summary>
-        /// Makes a proxy for the settings service contract: the configured AlexaSettingsServiceProxy
-        /// unless a caller passes its own.
-        /// </summary>
-        private readonly Func<IAlexaSettingsServiceContract> _newProxy;
+        private AlexaSettingsServiceProxy _proxy;
 
 
         /// <summary>
@@ -63,14 +56,9 @@ namespace AlexaLightBarMgr
         public bool AlexaHostPresent { get; }
 
 
-        public AlexaServiceClient(ILoggerFacade logger) : this(logger, () => new AlexaSettingsServiceProxy())
-        {
-        }
-
-        public AlexaServiceClient(ILoggerFacade logger, Func<IAlexaSettingsServiceContract> newProxy)
+        public AlexaServiceClient(ILoggerFacade logger)
         {
             _logger = logger;
-            _newProxy = newProxy;
             AlexaHostPresent = VerifyAlexaHostPresent();
         }
 
@@ -79,7 +67,7 @@ namespace AlexaLightBarMgr
         /// </summary>
         ~AlexaServiceClient()
         {
-            (_proxy as ICommunicationObject)?.Close();
+            _proxy?.Close();
         }
 
 
@@ -91,7 +79,7 @@ namespace AlexaLightBarMgr
         {
             if (_proxy is null)
             {
-                _proxy = _newProxy();
+                _proxy = new AlexaSettingsServiceProxy();
             }
 
             try
@@ -114,7 +102,7 @@ namespace AlexaLightBarMgr
         {
             if (_proxy is null)
             {
-                _proxy = _newProxy();
+                _proxy = new AlexaSettingsServiceProxy();
             }
 
             try
@@ -149,7 +137,7 @@ namespace AlexaLightBarMgr
         {
             if (_proxy is null)
             {
-                _proxy = _newProxy();
+                _proxy = new AlexaSettingsServiceProxy();
             }
 
             try

@@ -45,8 +45,6 @@ namespace Prism.Unity
 
     public class UnityContainerExtension : IContainerExtension
     {
-        public UnityContainerExtension() : this(new UnityContainer()) { }
-
         public UnityContainerExtension(IUnityContainer container)
         {
             Instance = container;

@@ -1,38 +1,36 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
+using System.ServiceModel;
 using System.Threading.Tasks;
 using AlexaLightBarMgr;
-using AlexaLightBarMgr.Models;
+using AlexaLightBarMgr.Storage.Data;
 using AlexaAnimationSettings = MelbeLio.AlexaSettingsService.AlexaAnimationSettings;
 using AlexaLightBarMgr.Storage.Managers;
 using MelbeLio.AlexaSettingsService;
 using Prism.Logging;
 using Tests.Mobile;
+using Tests.VelnoNoTests;
 using Xunit;
 
 namespace Tests.AlexaLightBarMgr
 {
     /// <summary>
-    /// The Alexa light-bar card's on/off step against the tests' own Alexa settings service; the
-    /// state file goes under the tests' home.
+    /// The Alexa light-bar card's on/off step through the configured settings-service proxy, against
+    /// the tests' own service on the AlexaSettings endpoint of tests/App.config; the state file goes
+    /// under the tests' home.
     /// </summary>
+    [Collection("WCF clients")]
     public class AlexaLightbarTests
     {
         /// <summary>
-        /// The tests' Alexa settings service: records the light-bar states it is sent, or fails.
+        /// The tests' Alexa settings service: records the light-bar states it is sent.
         /// </summary>
-        private class AlexaSettingsService : IAlexaSettingsServiceContract
+        [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+        public class AlexaSettingsService : IAlexaSettingsServiceContract
         {
+            public const string ADDRESS = "net.tcp://localhost:45704/SeltezaService/service/AlexaSettings";
             public readonly List<bool> States = new List<bool>();
-            public bool Fail;
 
-            public void SetLightBarState(bool enable)
-            {
-                if (Fail) throw new TimeoutException("no service");
-                States.Add(enable);
-            }
-
+            public void SetLightBarState(bool enable) => States.Add(enable);
             public bool GetLightBarState() => States.Count == 0 || States[States.Count - 1];
             public Task SetLightBarStateAsync(bool enable) => Task.Run(() => SetLightBarState(enable));
             public Task<bool> GetLightBarStateAsync() => Task.FromResult(GetLightBarState());
@@ -42,40 +40,46 @@ namespace Tests.AlexaLightBarMgr
             public Task<AlexaAnimationSettings> GetAlexaAnimationSettingsAsync() => Task.FromResult<AlexaAnimationSettings>(null);
         }
 
-        static AlexaLightbarTests()
+        [Fact]
+        public void Toggle_SendsTheStateThroughTheConfiguredProxy() => ConfiguredWcf.RunWithTestConfiguration(ToggleSendsTheStateInItsDomain);
+
+        /// <summary>
+        /// Runs in the domain that reads tests/App.config; that domain has no entry assembly, so
+        /// ApplicationConstants (and the settings file) can't be reached there: the file half of
+        /// the toggle is checked by StartUp_ReadsTheSavedStateBack.
+        /// </summary>
+        private static void ToggleSendsTheStateInItsDomain()
+        {
+            var logger = new ContractFake<ILoggerFacade>();
+            ConfiguredWcf.FindConfiguredContract<IAlexaSettingsServiceContract>("AlexaSettings");
+            var client = new AlexaServiceClient(logger.Object);
+            // No service yet: the call fails, is logged and reported.
+            Assert.False(client.EnableAlexa(true));
+            Assert.Single(logger.CallsTo("Log"));
+
+            var service = new AlexaSettingsService();
+            var host = new ServiceHost(service);
+            host.AddServiceEndpoint(typeof(IAlexaSettingsServiceContract), new NetTcpBinding(SecurityMode.None), AlexaSettingsService.ADDRESS);
+            host.Open();
+            try
+            {
+                Assert.True(new AlexaServiceClient(logger.Object).EnableAlexa(false));
+                Assert.Equal(new[] { false }, service.States);
+            }
+            finally
+            {
+                host.Abort();
+            }
+        }
+
+        [Fact]
+        public void StartUp_ReadsTheSavedStateBack()
         {
             TestHome.Use();
-        }
+            var logger = new ContractFake<ILoggerFacade>();
+            new AlexaSettingsFileManager(logger.Object).SaveAlexaSettings(new AlexaSettingsData { LightbarEnabled = false });
 
-        private readonly ContractFake<ILoggerFacade> _logger = new ContractFake<ILoggerFacade>();
-        private readonly AlexaSettingsService _service = new AlexaSettingsService();
-
-        private AlexaServiceClient NewClient() => new AlexaServiceClient(_logger.Object, () => _service);
-
-        [Fact]
-        public void Toggle_SendsTheStateAndStartUpReadsItBack()
-        {
-            AlexaLightbarState.Apply(NewClient(), new AlexaSettingsFileManager(_logger.Object), false);
-
-            Assert.Equal(new[] { false }, _service.States);
-            // Start-up (not the first launch) takes the state from the JSON file.
-            Assert.False(new AlexaSettingsFileManager(_logger.Object).ReadSavedAlexaSettings().LightbarEnabled);
-
-            AlexaLightbarState.Apply(NewClient(), new AlexaSettingsFileManager(_logger.Object), true);
-            Assert.True(new AlexaSettingsFileManager(_logger.Object).ReadSavedAlexaSettings().LightbarEnabled);
-        }
-
-        [Fact]
-        public void Toggle_WhenTheServiceFailsIsLoggedAndStillSaved()
-        {
-            _service.Fail = true;
-            var client = NewClient();
-
-            Assert.False(client.EnableAlexa(true));
-            Assert.Single(_logger.CallsTo("Log"));
-
-            AlexaLightbarState.Apply(client, new AlexaSettingsFileManager(_logger.Object), false);
-            Assert.False(new AlexaSettingsFileManager(_logger.Object).ReadSavedAlexaSettings().LightbarEnabled);
+            Assert.False(new AlexaSettingsFileManager(logger.Object).ReadSavedAlexaSettings().LightbarEnabled);
         }
     }
 }

@@ -5,6 +5,7 @@ using Prism.Events;
 using Prism.Ioc;
 using Prism.Regions;
 using Prism.Unity;
+using Unity;
 using Xunit;
 
 namespace Tests.FeatureMgr
@@ -24,7 +25,7 @@ namespace Tests.FeatureMgr
         [Fact]
         public void Detail_page_shows_the_card_title_and_its_home_command_returns_to_the_profiles_view()
         {
-            var container = new UnityContainerExtension();
+            var container = new UnityContainerExtension(new UnityContainer());
             var events = new EventAggregator();
             var regionManager = new RegionManager(container);
             container.RegisterInstance<IEventAggregator>(events);

@@ -7,6 +7,7 @@ using Prism.Events;
 using Prism.Ioc;
 using Prism.Regions;
 using Prism.Unity;
+using Unity;
 using SystemMonitorMgr;
 using SystemMonitorMgr.Enums;
 using SystemMonitorMgr.Events;
@@ -14,7 +15,6 @@ using SystemMonitorMgr.Interfaces;
 using SystemMonitorMgr.Models;
 using SystemMonitorMgr.ViewModels;
 using Tests.Mobile;
-using Unity;
 using Xunit;
 using FanType = MelbeLio.SystemMonitorService.FanType;
 
@@ -34,7 +34,7 @@ namespace Tests.SystemMonitor
         [InlineData(SdkType.Intel, typeof(GenericSystemMonitor))]
         public void TheModuleRegistersTheMonitorOfTheServiceFound(SdkType sdk, System.Type monitor)
         {
-            var container = new UnityContainerExtension();
+            var container = new UnityContainerExtension(new UnityContainer());
             var sdkManager = new ContractFake<ISdkManager>();
             sdkManager.Returns["get_Sdk"] = sdk;
             container.RegisterInstance(sdkManager.Object);

@@ -56,17 +56,6 @@ namespace MobileKeyboardLedMgr.Models
             return isLeft ? GetFirstKeyInRow(keyboardType, row) + position : GetLastKeyInRow(keyboardType, row) - position;
         }
 
-        public static int GetRowOfKey(RGBKeyboardCapabilities keyboardType, int keyId)
-        {
-            int[] starts = RowStarts(keyboardType);
-            for (int row = 0; row < ROW_COUNT; row++)
-            {
-                if (keyId < starts[row + 1])
-                    return row;
-            }
-            return ROW_COUNT - 1;
-        }
-
         /// <summary>
         /// Keys that span two rows: the key in the upper row maps to the ids of its lower parts,
         /// which always show the upper key's colour. Only the ISO and JIS Enter keys do so.
