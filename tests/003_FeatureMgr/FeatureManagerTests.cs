@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Xml;
 using FeatureMgr.Enums;
 using FeatureMgr.Events;
 using FeatureMgr.Interfaces;
@@ -9,7 +13,13 @@ using Infrastructure.Events;
 using Infrastructure.Models.FeatureMgr;
 using Prism.Events;
 using Prism.Modularity;
+using Tests.Mobile;
+using VelnoNo.Interfaces;
+using VelnoNo.NorrevanService;
 using Xunit;
+using Feature = Infrastructure.Models.FeatureMgr.Feature;
+using FeatureInterfaceType = Infrastructure.Models.FeatureMgr.FeatureInterfaceType;
+using FeatureType = Infrastructure.Models.FeatureMgr.FeatureType;
 
 namespace Tests.FeatureMgr
 {
@@ -107,7 +117,33 @@ namespace Tests.FeatureMgr
                  F(FeatureType.KbdBrightnessMgr, 1, 0),
                  F(FeatureType.MobileKeyboarLighting6Yoga, 1, 0, FeatureInterfaceType.HardwareAccess));
 
-            Assert.Equal(new[] { "MobileKeyboardSettingsMgrModule" }, _modules.Loaded);
+            Assert.Equal(new[] { "SystemMonitorMgrModule", "MobileKeyboardSettingsMgrModule" }, _modules.Loaded);
+        }
+
+        private static string WireFeature(string type, int index, string face) =>
+            $"<Feature><Index>{index}</Index><PriorityLevel>1</PriorityLevel><SupportedInterfaces>" +
+            $"<FeatureInterfaceType>{face}</FeatureInterfaceType></SupportedInterfaces><Type>{type}</Type></Feature>";
+
+        [Fact]
+        public void A_Norrevan_reply_naming_later_features_loads_their_modules_and_the_monitor_with_the_keyboard_settings()
+        {
+            string reply = "<ArrayOfFeature xmlns=\"http://schemas.datacontract.org/2004/07/IntelSDK\">" +
+                WireFeature("BatteryChargeEnhanced", 0, "OdmSdk") + WireFeature("KbdBrightnessMgr", 1, "HardwareAccess") +
+                WireFeature("Colors", 2, "AlexaLightbarService") + "</ArrayOfFeature>";
+            var service = new ContractFake<INorrevanService>();
+            service.Returns["GetSupportedFeatures"] = new DataContractSerializer(typeof(VelnoNo.NorrevanService.Feature[]))
+                .ReadObject(XmlReader.Create(new StringReader(reply)));
+            var client = new ContractFake<INorrevanClient>();
+            client.Returns["get_Client"] = service.Object;
+            // SdkManager's own conversion of the reply; its constructor looks for Windows services.
+            var sdkManager = (SdkManager)FormatterServices.GetUninitializedObject(typeof(SdkManager));
+            typeof(SdkManager).GetField("_norrevanClient", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(sdkManager, client.Object);
+            var features = (List<Feature>)typeof(SdkManager).GetMethod("NorrevanFeatures", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sdkManager, null);
+
+            Load(features.ToArray());
+
+            Assert.Equal(new[] { "MobileBatterySettingsMgrModule", "SystemMonitorMgrModule", "MobileKeyboardSettingsMgrModule", "AlexaLightBarMgrModule" }, _modules.Loaded);
+            Assert.Equal(FeatureInterfaceType.AlexaLightbarService, _published.Single(f => f.Type == FeatureType.Colors).SupportedInterfaces.Single());
         }
 
         [Fact]

@@ -239,10 +239,11 @@ namespace FeatureMgr.Models
                     case FeatureType.MobileKeyboarLighting6HingeP:
                     case FeatureType.MobileKeyboarLighting6SlimCls:
                         // Several keyboard feature types share one module, and this flag makes sure
-                        // it loads only once.
+                        // it loads only once. Its detail pages take the ISystemMonitor that the
+                        // system monitor module registers, so that module loads first.
                         if (!keyboardLoaded)
                         {
-
+                            _moduleManager.LoadModule("SystemMonitorMgrModule");
                             _moduleManager.LoadModule("MobileKeyboardSettingsMgrModule");
                             keyboardLoaded = true;
                         }
