@@ -114,13 +114,21 @@ namespace NucSoftwareStudio.Views
             var textRange = new TextRange(rtb.Document.ContentStart, rtb.Document.ContentEnd);
             textRange.Load(localizedEulaStream, DataFormats.Rtf);
             textRange.ApplyPropertyValue(Control.ForegroundProperty, rtb.Foreground);
+
+            // A licence that fits the box as the empty box did raises no scroll change, so its fit
+            // is checked here once laid out.
+            rtb.UpdateLayout();
+            AcceptButton.IsEnabled |= rtb.ExtentHeight <= rtb.ViewportHeight;
         }
 
         private void EulaTextBox_Scroll(object sender, ScrollChangedEventArgs e)
         {
-            // When there is no scroll bar, the scrollable height becomes 0
+            // When there is no scroll bar, the scrollable height becomes 0 and the whole text is in
+            // view; that counts once the licence is loaded (the first layout runs on the still empty
+            // box, before EulaTextBox_Loaded)
             if (((ScrollViewer) e.OriginalSource).ScrollableHeight == 0.0)
             {
+                AcceptButton.IsEnabled |= EulaTextBox.IsLoaded;
                 return;
             }
             
