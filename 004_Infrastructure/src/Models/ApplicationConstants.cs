@@ -47,16 +47,9 @@ namespace Infrastructure.Models
             string optimizationsPath = System.IO.Path.Combine(ApplicationConstants.GetProfileFolderPath() + OPTIMIZED_MULTICORE_JIT_DIRECTORY);
             System.IO.Directory.CreateDirectory(optimizationsPath);
 
-            if (!OptimizationsFileExists())
-            {
-                // Creates an empty profile file only when none exists, leaving earlier recorded
-                // profiles intact.
-                using (var stream = new System.IO.FileStream((ApplicationConstants.GetProfileFolderPath() + @"\Optimizations\Startup.Profile"), System.IO.FileMode.Create))
-                {
-                }
-            }
-
-            // The root must be set before StartProfile, otherwise profiling does nothing.
+            // The root must be set before StartProfile, otherwise profiling does nothing. The runtime
+            // writes Startup.Profile when the session ends, so on a new install it does not exist
+            // while the modules ask IsFirstLaunch.
             ProfileOptimization.SetProfileRoot(optimizationsPath);
             ProfileOptimization.StartProfile(OPTIMIZED_MULTICORE_JIT_FILENAME);
         }
