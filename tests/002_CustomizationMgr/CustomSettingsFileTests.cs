@@ -4,6 +4,16 @@ using System.IO;
 using CustomizationMgr.Enums;
 using CustomizationMgr.Models;
 using Infrastructure.Models;
+using KeyboardLedProfileSingleColorMgr.Models;
+using LightBarIndicatorMgr.Models;
+using MobileBatterySettingsMgr.Models;
+using MobileDisplayModeMgr.Models;
+using MobileKeyboardSettingsMgr.Models;
+using MobileLightBarLedMgr.Models;
+using MobilePerformanceMgr.Models;
+using Newtonsoft.Json;
+using NucAudioMgr.Models;
+using VelnoNo.NorrevanService;
 using Xunit;
 
 namespace Tests.CustomizationMgr
@@ -14,11 +24,10 @@ namespace Tests.CustomizationMgr
     /// </summary>
     public class CustomSettingsFileTests : IDisposable
     {
-        // A module's custom settings, registered through AddKnownCustomSettingType.
+        // A module's custom settings, as a file of an OEM may hold them.
         public class LedCustomSettings
         {
             public int Brightness { get; set; }
-            public List<string> Effects { get; set; }
         }
 
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "nss-custom-" + Guid.NewGuid().ToString("N"));
@@ -29,34 +38,49 @@ namespace Tests.CustomizationMgr
                 Directory.Delete(_dir, true);
         }
 
+        /// <summary>
+        /// Every module's default, with the types the modules' OnInitialized registers (AddKnownCustomSettingType(s)).
+        /// </summary>
         [Fact]
-        public void DefaultFilesReadBackAsCustomisation()
+        public void EveryModuleDefaultReadsBackAsWritten()
         {
-            var knownTypes = new List<Type> { typeof(LedCustomSettings) };
-            var defaults = new List<object> { new LedCustomSettings { Brightness = 40, Effects = new List<string> { "Wave" } } };
+            var knownTypes = new List<Type>
+            {
+                typeof(BatteryHealthOptimizerCustomSetting), typeof(KeyboardLedProfileSingleColorCustomSettings),
+                typeof(MobileKeyboardCustomSettings), typeof(BatteryChargeRateCustomSettings), typeof(IntelligentCollabCustomSettings),
+                typeof(MobilePerformanceTuningCustomSettings), typeof(PerformanceProfile), typeof(PerformanceMode), typeof(ProfileIndex),
+                typeof(AudioTuningCustomSettings),
+                typeof(MobileDisplayModeCustomSettings), typeof(DisplayMode), typeof(DisplayModeType), typeof(LightBarIndicatorCustomSettings),
+                typeof(MobileLightBarCustomSettings), typeof(LightbarProfile), typeof(LightbarSetting), typeof(LightBarEffect), typeof(Tuple<int, int>)
+            };
+            var defaults = new List<object>
+            {
+                BatteryHealthOptimizerCustomSetting.GetDefaultSetting(), KeyboardLedProfileSingleColorCustomSettings.GetDefaultSettings(),
+                MobileKeyboardCustomSettings.GetDefaultSettingDormeNo(), BatteryChargeRateCustomSettings.GetDefaultSettings(),
+                IntelligentCollabCustomSettings.GetDefaultSettings(), MobilePerformanceTuningCustomSettings.GetDefaultSettingsAlderCounty(),
+                AudioTuningCustomSettings.GetDefaultSettings(),
+                MobileDisplayModeCustomSettings.GetDefaultSettingsDormeNo(), LightBarIndicatorCustomSettings.GetDefaultSettings(),
+                MobileLightBarCustomSettings.GetDefaultSettingsDormeNo()
+            };
 
             // GenerateDefaultFile
             string appSettings = Path.Combine(_dir, AppSettingsConstants.APP_SETTINGS_FILE_NAME);
             string appTitle = Path.Combine(_dir, AppSettingsConstants.CUSTOM_APP_TITLE_SETTINGS_FILE_NAME);
-            SeltezaJsonSerializer.SerializeWithBinding(CustomAppSettings.GetDefaultSettings(defaults), appSettings, knownTypes);
+            CustomAppSettings written = CustomAppSettings.GetDefaultSettings(defaults);
+            SeltezaJsonSerializer.SerializeWithBinding(written, appSettings, knownTypes);
             SeltezaJsonSerializer.Serialize<CustomAppTitleSettings>(CustomAppTitleSettings.GetDefaultSettings(), appTitle);
 
             // LoadCustomResources: GetSavedSettings and LoadCustomAppTitleSettings
             knownTypes.Add(typeof(CustomAppSettings));
-            CustomAppSettings settings = CustomSettingsDeserializer.DeserializeCustomSettings(appSettings, knownTypes, (s, e) => e.ErrorContext.Handled = true);
+            CustomAppSettings read = CustomSettingsDeserializer.DeserializeCustomSettings(appSettings, knownTypes, (s, e) => e.ErrorContext.Handled = true);
             CustomAppTitleSettings title = SeltezaJsonSerializer.Deserialize<CustomAppTitleSettings>(appTitle,
                 new List<Type> { typeof(CustomAppTitleSettings), typeof(Dictionary<string, string>), typeof(List<AppTitleLocation>) },
                 (s, e) => e.ErrorContext.Handled = true);
 
-            Assert.Equal("en-US", settings.DefaultLanguage);
-            Assert.Equal(AppLogoType.Default, settings.LogoType);
-            var led = Assert.IsType<LedCustomSettings>(Assert.Single(settings.Settings));
-            Assert.Equal(40, led.Brightness);
-            Assert.Equal(new[] { "Wave" }, led.Effects);
-
-            Assert.Equal("en-US", title.DefaultTitleLanguage);
-            Assert.Equal(new List<AppTitleLocation> { AppTitleLocation.MainTitleBar, AppTitleLocation.TrayAppHover, AppTitleLocation.TrayAppMenu }, title.CustomAppTitleLocation);
-            Assert.Equal("My Custom App Name", title.CustomAppTitle["en-US"]);
+            // Compared with the type of every setting.
+            var typed = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto };
+            Assert.Equal(JsonConvert.SerializeObject(written, typed), JsonConvert.SerializeObject(read, typed));
+            Assert.Equal(JsonConvert.SerializeObject(CustomAppTitleSettings.GetDefaultSettings()), JsonConvert.SerializeObject(title));
         }
 
         [Fact]

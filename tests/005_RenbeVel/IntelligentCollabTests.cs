@@ -5,10 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
-using CustomizationMgr.Models;
 using IntelligentCollabMgr;
-using Infrastructure.Models;
-using MobileLightBarLedMgr.Models;
 using RenbeVel.Helpers;
 using RenbeVel.Models;
 using RenbeVel.Services;
@@ -136,26 +133,6 @@ namespace Tests.RenbeVel
             Assert.True(readTemp.AppearanceSettings.FaceEnhanceHigh);
             Assert.Equal(new[] { Path.Combine(_home, "sea.jpg") }, readTemp.BackgroundSettings.ImageFilePath);
             Assert.Equal(Path.Combine(_home, "sea.jpg"), readTemp.BackgroundSettings.ActiveImagePath);
-        }
-
-        [Fact]
-        public void Restore_defaults_finds_the_vendor_settings_the_module_registers()
-        {
-            // GenerateDefaultFile writes the registered defaults; LoadCustomResources reads them.
-            var knownTypes = new List<Type> { typeof(IntelligentCollabCustomSettings) };
-            IntelligentCollabCustomSettings vendor = IntelligentCollabCustomSettings.GetDefaultSettings();
-            vendor.AppearFilterLevel = 3;
-            vendor.NoiseCancelSetting = "Group";
-            string file = Path.Combine(_home, "AppSettings.json");
-            SeltezaJsonSerializer.SerializeWithBinding(CustomAppSettings.GetDefaultSettings(new List<object> { vendor }), file, knownTypes);
-            knownTypes.Add(typeof(CustomAppSettings));
-            CustomAppSettings read = CustomSettingsDeserializer.DeserializeCustomSettings(file, knownTypes, (s, e) => e.ErrorContext.Handled = true);
-
-            // LoadCustomSettings looks the entry up by its exact type.
-            var found = read.Settings.Find(x => x.GetType().Equals(typeof(IntelligentCollabCustomSettings))) as IntelligentCollabCustomSettings;
-            Assert.NotNull(found);
-            Assert.Equal(3, found.AppearFilterLevel);
-            Assert.Equal("Group", found.NoiseCancelSetting);
         }
 
         [Fact]

@@ -11,8 +11,9 @@ namespace Infrastructure.Models
     /// <summary>
     /// Writes and reads settings files as JSON. A missing or unreadable file reads as default(T).
     /// Type names go through KnownTypesBinder (short names, resolved only from the known types):
-    /// Serialize/Deserialize write them where the declared type differs, the *WithBinding variants
-    /// for every object (not for lists, so only the element types need to be known).
+    /// both serializers write them only where the declared type differs (e.g. the entries of a
+    /// List&lt;object&gt;), so only those types need to be known and nested objects read back as
+    /// their declared types; DeserializeWithBinding reads them on any object.
     /// </summary>
     public static class SeltezaJsonSerializer
     {
@@ -50,7 +51,7 @@ namespace Infrastructure.Models
             File.WriteAllText(path, JsonConvert.SerializeObject(value, Formatting.Indented,
                                                                 new JsonSerializerSettings
                                                                 {
-                                                                    TypeNameHandling = TypeNameHandling.Objects,
+                                                                    TypeNameHandling = TypeNameHandling.Auto,
                                                                     SerializationBinder = new KnownTypesBinder { KnownTypes = knownTypes }
                                                                 }));
         }
