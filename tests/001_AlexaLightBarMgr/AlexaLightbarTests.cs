@@ -6,6 +6,7 @@ using AlexaLightBarMgr;
 using AlexaLightBarMgr.Models;
 using AlexaAnimationSettings = MelbeLio.AlexaSettingsService.AlexaAnimationSettings;
 using AlexaLightBarMgr.Storage.Managers;
+using Infrastructure.Models;
 using MelbeLio.AlexaSettingsService;
 using Prism.Logging;
 using Tests.Mobile;
@@ -76,6 +77,19 @@ namespace Tests.AlexaLightBarMgr
 
             AlexaLightbarState.Apply(client, new AlexaSettingsFileManager(_logger.Object), false);
             Assert.False(new AlexaSettingsFileManager(_logger.Object).ReadSavedAlexaSettings().LightbarEnabled);
+        }
+
+        [Fact]
+        public void StartUpReadsAnEmptyOrBrokenStateFileAsLightbarOn()
+        {
+            var files = new AlexaSettingsFileManager(_logger.Object);
+            string file = Path.Combine(ApplicationConstants.GetProfileFolderPath(), "Alexa", "Alexa.json");
+
+            foreach (string text in new[] { "", "{\"LightbarEnabled\":" })
+            {
+                File.WriteAllText(file, text);
+                Assert.True(files.ReadSavedAlexaSettings().LightbarEnabled);
+            }
         }
     }
 }

@@ -55,8 +55,9 @@ namespace AlexaLightBarMgr.Storage.Managers
 
             try
             {
-                // Any read or parse error falls back to the default above.
-                return SeltezaJsonSerializer.DeserializeWithBinding<AlexaSettingsData>(ALEXA_SETTINGS_FILE_PATH, ACCEPTED_JSON_TYPES);
+                // Any read or parse error falls back to the default above; the serializer reads an
+                // empty or unparsable file as null.
+                return SeltezaJsonSerializer.DeserializeWithBinding<AlexaSettingsData>(ALEXA_SETTINGS_FILE_PATH, ACCEPTED_JSON_TYPES) ?? settings;
             }
             catch (Exception e)
             {
