@@ -1,10 +1,12 @@
 using System.Collections.Generic;
+using System.IO;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using AlexaLightBarMgr;
 using AlexaLightBarMgr.Storage.Data;
 using AlexaAnimationSettings = MelbeLio.AlexaSettingsService.AlexaAnimationSettings;
 using AlexaLightBarMgr.Storage.Managers;
+using Infrastructure.Models;
 using MelbeLio.AlexaSettingsService;
 using Prism.Logging;
 using Tests.Mobile;
@@ -73,13 +75,20 @@ namespace Tests.AlexaLightBarMgr
         }
 
         [Fact]
-        public void StartUp_ReadsTheSavedStateBack()
+        public void StartUp_ReadsTheSavedStateBack_AndAnEmptyOrBrokenFileAsLightbarOn()
         {
             TestHome.Use();
             var logger = new ContractFake<ILoggerFacade>();
-            new AlexaSettingsFileManager(logger.Object).SaveAlexaSettings(new AlexaSettingsData { LightbarEnabled = false });
-
+            var files = new AlexaSettingsFileManager(logger.Object);
+            files.SaveAlexaSettings(new AlexaSettingsData { LightbarEnabled = false });
             Assert.False(new AlexaSettingsFileManager(logger.Object).ReadSavedAlexaSettings().LightbarEnabled);
+
+            string file = Path.Combine(ApplicationConstants.GetProfileFolderPath(), "Alexa", "Alexa.json");
+            foreach (string text in new[] { "", "{\"LightbarEnabled\":" })
+            {
+                File.WriteAllText(file, text);
+                Assert.True(files.ReadSavedAlexaSettings().LightbarEnabled);
+            }
         }
     }
 }
