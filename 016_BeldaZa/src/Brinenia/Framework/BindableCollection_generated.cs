@@ -287,10 +287,6 @@ namespace Brinenia.Framework
 				{
 					this.items[i - 1] = this.items[i];
 				}
-				// Clearing the freed slot keeps the rule that slots at or past Count hold
-				// default(TItem), and releases the reference.
-				this.items[this.Count - 1] = default(TItem);
-
 				// Keeps the selection on the same item when an earlier one is removed: current 5,
 				// remove index 2, current becomes 4. Removing the current item selects the
 				// previous one when AutoSetCurrentItem is true, otherwise none. Removing a current
@@ -314,8 +310,11 @@ namespace Brinenia.Framework
 				CurrentItemIndex = Math.Max(-1, cItemIndex);
 
 				// Count drops after the shift and after CurrentItemIndex is corrected, so bindings
-				// recomputed from the new Count read the already shifted array.
+				// recomputed from the new Count read the already shifted array. The freed slot is
+				// cleared only then (keeping the rule that slots at or past Count hold
+				// default(TItem)), so the bindings that run on the index never meet a null item.
 				--this.Count;
+				this.items[this.Count] = default(TItem);
 				this.OnItemRemoved(index, oldItem);
 				if(notifyCollection && this._CollectionChanged != null) 
 				{
