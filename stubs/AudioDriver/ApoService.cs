@@ -1,7 +1,7 @@
 // Stand-in for the audio effects (APO) configuration service that the engine reaches through its
 // RPC client (SEAPOCOMAPIRPC): the per-endpoint user parameters, user profiles with their aliases,
-// content types and FX property store live in memory here. It starts with no endpoints; a host
-// (or a test) adds them with AddEndpoint.
+// content types and FX property store live in memory here. It holds an endpoint for each output
+// and input of the stand-in audio device (AudioDevice.cs), with one profile, "Default".
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -68,11 +68,17 @@ namespace TALLALIO
         /// <summary>Raised after a user parameter of an endpoint took another value: endpoint, id, value.</summary>
         public event Action<string, int, float> ParamChanged;
 
+        private ApoService()
+        {
+            foreach (AudioDevice.Endpoint endpoint in AudioDevice.Endpoints)
+                AddEndpoint(endpoint.Id, endpoint.Name, "Stand-in", "Stereo", AudioDevice.Defaults(), "Default", "Default", new[] { "Music", "Movie" });
+        }
+
         /// <summary>
         /// Adds an endpoint whose supported user parameters and their default values are given; its
         /// first profile is the given default profile.
         /// </summary>
-        public void AddEndpoint(string id, string friendlyName, string engineName, string ioConfig,
+        private void AddEndpoint(string id, string friendlyName, string engineName, string ioConfig,
             IDictionary<int, float> defaults, string defaultProfile, string defaultProfileAlias, string[] contentTypes)
         {
             lock (sync)
@@ -92,15 +98,6 @@ namespace TALLALIO
                 endpoints[id] = ep;
                 if (!endpointOrder.Contains(id))
                     endpointOrder.Add(id);
-            }
-        }
-
-        public void RemoveEndpoint(string id)
-        {
-            lock (sync)
-            {
-                endpoints.Remove(id);
-                endpointOrder.Remove(id);
             }
         }
 

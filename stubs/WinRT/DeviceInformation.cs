@@ -1,10 +1,15 @@
 // Stand-in for the WinRT Windows.Devices.Enumeration device listing (DeviceInformation,
 // DeviceWatcher), which .NET Framework 4.8 cannot reference here. Only the members the program
-// calls. No devices are ever found: FindAllAsync returns an empty list and a watcher never raises.
+// calls. The devices are the outputs and the input of the stand-in audio device
+// (stubs/AudioDriver/AudioDevice.cs): FindAllAsync lists them for the MediaDevice audio render and
+// capture selectors (and finds nothing for any other), and a started watcher raises Added for each
+// device of its class.
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Windows.Foundation;
+using Windows.Media.Devices;
 
 namespace Windows.Devices.Enumeration
 {
@@ -25,6 +30,17 @@ namespace Windows.Devices.Enumeration
 
     public sealed class DeviceInformation
     {
+        private static readonly DeviceInformation[] AudioDevices = AudioDevice.Endpoints.Select(e => new DeviceInformation
+        {
+            Id = @"\\?\SWD#MMDEVAPI#" + e.Id,
+            Name = e.Name,
+            Kind = DeviceInformationKind.DeviceInterface,
+            IsEnabled = true,
+            IsInput = e.IsInput,
+        }).ToArray();
+
+        private bool IsInput;
+
         public string Id { get; internal set; }
 
         public string Name { get; internal set; }
@@ -41,12 +57,13 @@ namespace Windows.Devices.Enumeration
 
         public static Task<DeviceInformationCollection> FindAllAsync(string aqsFilter)
         {
-            return Task.FromResult(new DeviceInformationCollection());
+            bool render = aqsFilter == MediaDevice.GetAudioRenderSelector(), capture = aqsFilter == MediaDevice.GetAudioCaptureSelector();
+            return Task.FromResult(new DeviceInformationCollection(AudioDevices.Where(d => d.IsInput ? capture : render)));
         }
 
         public static DeviceWatcher CreateWatcher(DeviceClass deviceClass)
         {
-            return new DeviceWatcher();
+            return new DeviceWatcher(AudioDevices.Where(d => deviceClass == DeviceClass.All || d.IsInput == (deviceClass == DeviceClass.AudioCapture)));
         }
     }
 
@@ -93,7 +110,12 @@ namespace Windows.Devices.Enumeration
 
     public sealed class DeviceInformationCollection : IReadOnlyList<DeviceInformation>
     {
-        private readonly List<DeviceInformation> items = new List<DeviceInformation>();
+        private readonly List<DeviceInformation> items;
+
+        internal DeviceInformationCollection(IEnumerable<DeviceInformation> items)
+        {
+            this.items = items.ToList();
+        }
 
         public int Count => items.Count;
 
@@ -121,6 +143,13 @@ namespace Windows.Devices.Enumeration
 
     public sealed class DeviceWatcher
     {
+        private readonly DeviceInformation[] devices;
+
+        internal DeviceWatcher(IEnumerable<DeviceInformation> devices)
+        {
+            this.devices = devices.ToArray();
+        }
+
         public DeviceWatcherStatus Status { get; private set; }
 
         public event TypedEventHandler<DeviceWatcher, DeviceInformation> Added;
@@ -131,6 +160,8 @@ namespace Windows.Devices.Enumeration
 
         public void Start()
         {
+            foreach (DeviceInformation device in devices)
+                Added?.Invoke(this, device);
             Status = DeviceWatcherStatus.EnumerationCompleted;
         }
 

@@ -16,27 +16,23 @@ namespace Tests.NucAudioMgr
 {
     /// <summary>
     /// The audio module as the shell loads it, and the engine members its two views bind to and
-    /// call: with an endpoint in the in-memory configuration service, what the page does reaches
-    /// the endpoint.
+    /// call: with the stand-in audio device's outputs and input, what the page does reaches the
+    /// endpoint chosen.
     /// </summary>
     [Collection("ApoService")]
     public class NucAudioMgrTests : IDisposable
     {
-        private readonly string endpointA = AudioEndpoints.NewId();
-        private readonly string endpointB = AudioEndpoints.NewId();
+        private readonly string endpointA = ApoService.Current.GetEndpointIds()[0];
+        private readonly string endpointB = ApoService.Current.GetEndpointIds()[1];
         private readonly string home = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 
         public NucAudioMgrTests()
         {
-            AudioEndpoints.RemoveAll();
-            AudioEndpoints.Add(endpointA, "Speakers");
-            AudioEndpoints.Add(endpointB, "Headphones");
+            AudioEndpoints.Restore();
         }
 
         public void Dispose()
         {
-            ApoService.Current.RemoveEndpoint(endpointA);
-            ApoService.Current.RemoveEndpoint(endpointB);
             if (Directory.Exists(home))
                 Directory.Delete(home, true);
         }
@@ -68,6 +64,39 @@ namespace Tests.NucAudioMgr
                 Assert.Contains(Path.ChangeExtension(uri.Substring(prefix.Length), ".baml").ToLowerInvariant(), names);
                 Assert.Contains("resources/eqgrid.png", names);
             }
+        }
+
+        /// <summary>The page's output and input lists hold the stand-in device's, each output joined to its driver endpoint.</summary>
+        [Fact]
+        public void Output_and_input_lists_fill_from_the_audio_device()
+        {
+            var model = (MainModel)Engine().MainModel;
+
+            Assert.Equal(new[] { "Speakers (Stand-in Audio)", "Headphones (Stand-in Audio)" }, model.MainOutputMenu_ItemsSource.Select(d => d.Name));
+            Assert.Equal(new[] { endpointA, endpointB }, model.MainOutputMenu_ItemsSource.Select(d => d.EndpointInfo.epInfo.ID));
+            Assert.Equal(new[] { "Microphone (Stand-in Audio)" }, model.MainInputMenu_ItemsSource.Select(d => d.Name));
+        }
+
+        /// <summary>Choosing the other output, then deleting its current profile, leaves the sliders writing to that output.</summary>
+        [Fact]
+        public void Output_switch_and_current_profile_delete_keep_the_sliders_on_the_chosen_output()
+        {
+            ApoService.Current.CopyUserProfile(endpointB, "Default", "Game");
+            ViewModel engine = Engine();
+            engine.StringsDirectory = ShippedStrings;
+            var model = (MainModel)engine.MainModel;
+
+            model.MainOutputMenu_SelectedIndex = 1;
+            model.MainProfileMenu_SelectedIndex = 1;
+            model.EditProfileName_ProfileName = "Game";
+            model.DeleteProfileYes_Click = true;
+            model.BASSSlider_Value = 80;
+
+            string profile;
+            ApoService.Current.GetUserProfile(endpointB, out profile);
+            Assert.Equal("Default", profile);
+            Assert.Equal(0.8f, AudioEndpoints.Stored(endpointB, USER_PARAM_ID.BASS), 3);
+            Assert.Equal(0.5f, AudioEndpoints.Stored(endpointA, USER_PARAM_ID.BASS), 3);
         }
 
         [Fact]

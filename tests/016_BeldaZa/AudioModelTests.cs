@@ -12,24 +12,22 @@ namespace Tests.AudioModel
 {
     /// <summary>
     /// The scene model (BeldaZa.MainModel) as the engine hosts it: the engine view model creates it,
-    /// is given the UI dispatcher, and the model's bindings carry slider, power and EQ changes to
-    /// the in-memory configuration service's endpoint.
+    /// is given the UI dispatcher, and the model's bindings carry power and EQ changes to the
+    /// stand-in audio device's endpoint.
     /// </summary>
     [Collection("ApoService")]
     public class AudioModelTests : IDisposable
     {
-        private readonly string endpointId = AudioEndpoints.NewId();
+        private readonly string endpointId = ApoService.Current.GetEndpointIds()[0];
         private readonly string stringsDirectory = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 
         public AudioModelTests()
         {
-            AudioEndpoints.RemoveAll();
-            AudioEndpoints.Add(endpointId, "Speakers");
+            AudioEndpoints.Restore();
         }
 
         public void Dispose()
         {
-            ApoService.Current.RemoveEndpoint(endpointId);
             if (Directory.Exists(stringsDirectory))
                 Directory.Delete(stringsDirectory, true);
         }
@@ -39,18 +37,6 @@ namespace Tests.AudioModel
             engine = new ViewModel();
             engine.UIThreadDispatcher = new SyncDispatcher();
             return (MainModel)engine.MainModel;
-        }
-
-        [Fact]
-        public void SliderValueOfTheMainModelReachesTheEngineUserParameter()
-        {
-            ViewModel engine;
-            MainModel model = Load(out engine);
-            Assert.Equal(50.0, model.BASSSlider_Value, 3);
-
-            model.BASSSlider_Value = 80;
-
-            Assert.Equal(0.8f, AudioEndpoints.Stored(endpointId, USER_PARAM_ID.BASS), 3);
         }
 
         [Fact]

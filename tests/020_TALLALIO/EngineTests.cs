@@ -7,23 +7,17 @@ using Xunit;
 namespace Tests.Engine
 {
     /// <summary>
-    /// Runs the engine view model against the in-memory configuration service: one endpoint with
-    /// the sliders, EQ and power switch it supports, and a default profile.
+    /// Runs the engine view model against the stand-in audio device's first output: the sliders,
+    /// EQ and power switch it supports, and a default profile.
     /// </summary>
     [Collection("ApoService")]
-    public class EngineTests : IDisposable
+    public class EngineTests
     {
-        private readonly string endpointId = AudioEndpoints.NewId();
+        private readonly string endpointId = ApoService.Current.GetEndpointIds()[0];
 
         public EngineTests()
         {
-            AudioEndpoints.RemoveAll();
-            AudioEndpoints.Add(endpointId, "Speakers", enableEq: 0f);
-        }
-
-        public void Dispose()
-        {
-            ApoService.Current.RemoveEndpoint(endpointId);
+            AudioEndpoints.Restore();
         }
 
         /// <summary>
