@@ -80,8 +80,6 @@ namespace TALLALIO
             __EndpointInfo.Changed_Add(&callback, ref ViewModel_EndpointInfoChangedToken);
             callback = new PropertyCallback(ViewModel_IsLoadedChanged, null);
             __IsLoaded.Changed_Add(&callback, ref ViewModel_IsLoadedChangedToken);
-            callback = new PropertyCallback(ViewModel_UserProfileChanged, null);
-            __UserProfile.Changed_Add(&callback, ref ViewModel_UserProfileChangedToken);
 
             APOAPI = new SEAPOCOMAPI();
             IsAPIInitialized = true;
@@ -336,6 +334,10 @@ namespace TALLALIO
                 new Connector(endpointInfo._SystemHasEarCal, __HasEarCal),
                 new Connector(endpointInfo._EndpointHasEarCal, __EndpointHasEarCal),
             };
+            // The sliders re-read after the endpoint has taken a profile chosen here: the re-read
+            // is added after the connectors, so it runs after the one that hands the profile over.
+            __UserProfile.RemoveChanged(ViewModel_UserProfileChanged, ViewModel_UserProfileChangedToken, false);
+            ViewModel_UserProfileChangedToken = __UserProfile.AddChanged(ViewModel_UserProfileChanged, false);
         }
 
         private void EndpointInfo_UserProfilesChanged(object sender, NotifyCollectionChangedEventArgs e)

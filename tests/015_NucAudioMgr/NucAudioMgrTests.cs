@@ -99,21 +99,23 @@ namespace Tests.NucAudioMgr
             Assert.Equal(0.5f, AudioEndpoints.Stored(endpointA, USER_PARAM_ID.BASS), 3);
         }
 
+        /// <summary>A profile chosen on the page becomes the endpoint's, and the sliders show its values.</summary>
         [Fact]
-        public void Profile_choice_of_the_page_reaches_the_selected_endpoint()
+        public void Profile_choice_of_the_page_reaches_the_endpoint_and_the_sliders_show_its_values()
         {
-            ApoService.Current.CopyUserProfile(endpointA, "Default", "Game");
+            ApoService.Current.CopyUserProfile(endpointA, "Default", "Quiet");
+            ApoService.Current.SetUserParameter(endpointA, (int)USER_PARAM_ID.VOICE, 0.9f);
             ViewModel engine = Engine();
             engine.StringsDirectory = ShippedStrings;
             var model = (MainModel)engine.MainModel;
-            Assert.Equal("Bass", model.str_main_bass);
-            Assert.Equal(2, model.MainProfileMenu_ItemsSource.Count);
+            Assert.Equal(90.0, model.VOICESlider_Value, 3);
 
             model.MainProfileMenu_SelectedIndex = 1;
 
             string profile;
             ApoService.Current.GetUserProfile(endpointA, out profile);
-            Assert.Equal("Game", profile);
+            Assert.Equal("Quiet", profile);
+            Assert.Equal(50.0, model.VOICESlider_Value, 3);
         }
 
         /// <summary>
