@@ -118,6 +118,18 @@ namespace Tests.NucAudioMgr
             Assert.Equal(50.0, model.VOICESlider_Value, 3);
         }
 
+        /// <summary>Turning the input switch on makes the capture for the current input, which opens it natively.</summary>
+        [Fact]
+        public void Input_switch_opens_the_capture_of_the_current_input()
+        {
+            var model = (MainModel)Engine().MainModel;
+
+            model.EnableInputRTA = true;
+
+            Assert.EndsWith(ApoService.Current.GetEndpointIds()[2], model.RTACapture.CaptureDeviceId);
+            Assert.Equal(NativeCapture.E_NOTFOUND, model.RTACapture.HResult);
+        }
+
         /// <summary>
         /// The first-launch reset: each output in turn is made the engine's endpoint and the studio
         /// model's engine (through IModelBase) resets its user parameters.

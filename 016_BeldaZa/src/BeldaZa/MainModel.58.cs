@@ -59,6 +59,7 @@ namespace BeldaZa
 
             TabButtonInput_IsCheckedReset -= MainModel_TabButtonInput_IsCheckedReset;
             TabButtonInput_IsCheckedSet -= MainModel_TabButtonInput_IsCheckedSet;
+            EnableInputRTAChanged -= MainModel_EnableInputRTAChanged;
 
             IsLoadedReset -= MainModel_IsLoadedReset;
             IsLoadedSet -= MainModel_IsLoadedSet;
@@ -99,6 +100,7 @@ namespace BeldaZa
 
             TabButtonInput_IsCheckedReset += MainModel_TabButtonInput_IsCheckedReset;
             TabButtonInput_IsCheckedSet += MainModel_TabButtonInput_IsCheckedSet;
+            EnableInputRTAChanged += MainModel_EnableInputRTAChanged;
 
             IsLoadedReset += MainModel_IsLoadedReset;
             IsLoadedSet += MainModel_IsLoadedSet;

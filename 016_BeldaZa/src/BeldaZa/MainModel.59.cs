@@ -146,6 +146,15 @@ namespace BeldaZa
             IdleProvider.Idle += SendParamChanges_Idle;
         }
 
+        /// <summary>
+        /// The page has no input tab; its input switch (EnableInputRTA) checks the tab in its
+        /// place, so turning input on creates the capture for the current input.
+        /// </summary>
+        private void MainModel_EnableInputRTAChanged(MainModel Owner, IBindableProperty Property, object Parameter, PropertyHandlerCallReason CallReason)
+        {
+            TabButtonInput_IsChecked = EnableInputRTA;
+        }
+
         private void MainModel_TabButtonInput_IsCheckedReset(IPropertyOwner Owner, IBindableProperty Property, object Parameter, PropertyHandlerCallReason CallReason)
         {
             InputMediaDeviceInfos.CurrentItemSet -= InputMediaDeviceInfos_CurrentItemSet;

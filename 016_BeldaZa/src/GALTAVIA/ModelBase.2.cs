@@ -96,16 +96,18 @@ namespace GALTAVIA
             DefaultAudioCaptureId = MediaDevice.GetDefaultAudioCaptureId(AudioDeviceRole.Default);
             DefaultAudioRenderId = MediaDevice.GetDefaultAudioRenderId(AudioDeviceRole.Default);
 
-            DefaultAudioCaptureIdChanged += ModelBase_DefaultAudioCaptureIdChanged;
-            DefaultAudioRenderIdChanged += ModelBase_DefaultAudioRenderIdChanged;
-            MediaDevice.DefaultAudioCaptureDeviceChanged += MediaDevice_DefaultAudioCaptureDeviceChanged;
-            MediaDevice.DefaultAudioRenderDeviceChanged += MediaDevice_DefaultAudioRenderDeviceChanged;
             // Each capture DeviceInformation gets one InputDeviceInfo; an existing entry is
-            // matched by reference to its DeviceInformation, and a null entry never matches.
+            // matched by reference to its DeviceInformation, and a null entry never matches. The
+            // lists are attached first: attaching the changed handlers below runs each of them
+            // once, which fills the device lists and selects their current devices.
             InputMediaDeviceInfos.Attach(CaptureDeviceInformations, (s, t) => { return s == t?.DeviceInformation; },
                                          s => { var i = CreateInputDeviceInfo(); i.Model = this; i.DeviceInformation = s; return i; });
             OutputMediaDeviceInfos.Attach(RenderDeviceInformations, (s, t) => { return s == t?.DeviceInformation; },
                                           s => { var i = CreateOutputDeviceInfo(); i.Model = this; i.DeviceInformation = s; return i; });
+            DefaultAudioCaptureIdChanged += ModelBase_DefaultAudioCaptureIdChanged;
+            DefaultAudioRenderIdChanged += ModelBase_DefaultAudioRenderIdChanged;
+            MediaDevice.DefaultAudioCaptureDeviceChanged += MediaDevice_DefaultAudioCaptureDeviceChanged;
+            MediaDevice.DefaultAudioRenderDeviceChanged += MediaDevice_DefaultAudioRenderDeviceChanged;
             // The watchers are created and started only once a UI dispatcher exists, because their
             // handlers depend on UIThreadDispatcher.
             AudioCaptureWatcher = DeviceInformation.CreateWatcher(DeviceClass.AudioCapture);
