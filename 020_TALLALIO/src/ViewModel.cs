@@ -183,12 +183,12 @@ namespace TALLALIO
 
         public event EventHandler<object> InputPeakSpectrumChanged;
 
-        /// <summary>Result of the last configuration API call, as UpdateStatus read it.</summary>
-        public SEAPOCOMAPI_ERROR LastError { get; private set; }
-
+        /// <summary>
+        /// Called after each configuration API call to refresh a status shown from its result; no
+        /// view shows one, so nothing is kept.
+        /// </summary>
         public void UpdateStatus()
         {
-            LastError = APOAPI != null ? APOAPI.GetLastError() : SEAPOCOMAPI_ERROR.NONE;
         }
 
         /// <summary>Resets the user parameters of the selected endpoint's current profile.</summary>
