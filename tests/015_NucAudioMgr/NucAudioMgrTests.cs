@@ -16,27 +16,23 @@ namespace Tests.NucAudioMgr
 {
     /// <summary>
     /// The audio module as the shell loads it, and the engine members its two views bind to and
-    /// call: with an endpoint in the in-memory configuration service, what the page does reaches
-    /// the endpoint.
+    /// call: with the stand-in audio device's outputs and input, what the page does reaches the
+    /// endpoint chosen.
     /// </summary>
     [Collection("ApoService")]
     public class NucAudioMgrTests : IDisposable
     {
-        private readonly string endpointA = AudioEndpoints.NewId();
-        private readonly string endpointB = AudioEndpoints.NewId();
+        private readonly string endpointA = ApoService.Current.GetEndpointIds()[0];
+        private readonly string endpointB = ApoService.Current.GetEndpointIds()[1];
         private readonly string home = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 
         public NucAudioMgrTests()
         {
-            AudioEndpoints.RemoveAll();
-            AudioEndpoints.Add(endpointA, "Speakers");
-            AudioEndpoints.Add(endpointB, "Headphones");
+            AudioEndpoints.Restore();
         }
 
         public void Dispose()
         {
-            ApoService.Current.RemoveEndpoint(endpointA);
-            ApoService.Current.RemoveEndpoint(endpointB);
             if (Directory.Exists(home))
                 Directory.Delete(home, true);
         }
@@ -70,21 +66,68 @@ namespace Tests.NucAudioMgr
             }
         }
 
+        /// <summary>The page's output and input lists hold the stand-in device's, each output joined to its driver endpoint.</summary>
         [Fact]
-        public void Profile_choice_of_the_page_reaches_the_selected_endpoint()
+        public void Output_and_input_lists_fill_from_the_audio_device()
         {
-            ApoService.Current.CopyUserProfile(endpointA, "Default", "Game");
+            var model = (MainModel)Engine().MainModel;
+
+            Assert.Equal(new[] { "Speakers (Stand-in Audio)", "Headphones (Stand-in Audio)" }, model.MainOutputMenu_ItemsSource.Select(d => d.Name));
+            Assert.Equal(new[] { endpointA, endpointB }, model.MainOutputMenu_ItemsSource.Select(d => d.EndpointInfo.epInfo.ID));
+            Assert.Equal(new[] { "Microphone (Stand-in Audio)" }, model.MainInputMenu_ItemsSource.Select(d => d.Name));
+        }
+
+        /// <summary>Choosing the other output, then deleting its current profile, leaves the sliders writing to that output.</summary>
+        [Fact]
+        public void Output_switch_and_current_profile_delete_keep_the_sliders_on_the_chosen_output()
+        {
+            ApoService.Current.CopyUserProfile(endpointB, "Default", "Game");
             ViewModel engine = Engine();
             engine.StringsDirectory = ShippedStrings;
             var model = (MainModel)engine.MainModel;
-            Assert.Equal("Bass", model.str_main_bass);
-            Assert.Equal(2, model.MainProfileMenu_ItemsSource.Count);
+
+            model.MainOutputMenu_SelectedIndex = 1;
+            model.MainProfileMenu_SelectedIndex = 1;
+            model.EditProfileName_ProfileName = "Game";
+            model.DeleteProfileYes_Click = true;
+            model.BASSSlider_Value = 80;
+
+            string profile;
+            ApoService.Current.GetUserProfile(endpointB, out profile);
+            Assert.Equal("Default", profile);
+            Assert.Equal(0.8f, AudioEndpoints.Stored(endpointB, USER_PARAM_ID.BASS), 3);
+            Assert.Equal(0.5f, AudioEndpoints.Stored(endpointA, USER_PARAM_ID.BASS), 3);
+        }
+
+        /// <summary>A profile chosen on the page becomes the endpoint's, and the sliders show its values.</summary>
+        [Fact]
+        public void Profile_choice_of_the_page_reaches_the_endpoint_and_the_sliders_show_its_values()
+        {
+            ApoService.Current.CopyUserProfile(endpointA, "Default", "Quiet");
+            ApoService.Current.SetUserParameter(endpointA, (int)USER_PARAM_ID.VOICE, 0.9f);
+            ViewModel engine = Engine();
+            engine.StringsDirectory = ShippedStrings;
+            var model = (MainModel)engine.MainModel;
+            Assert.Equal(90.0, model.VOICESlider_Value, 3);
 
             model.MainProfileMenu_SelectedIndex = 1;
 
             string profile;
             ApoService.Current.GetUserProfile(endpointA, out profile);
-            Assert.Equal("Game", profile);
+            Assert.Equal("Quiet", profile);
+            Assert.Equal(50.0, model.VOICESlider_Value, 3);
+        }
+
+        /// <summary>Turning the input switch on makes the capture for the current input, which opens it natively.</summary>
+        [Fact]
+        public void Input_switch_opens_the_capture_of_the_current_input()
+        {
+            var model = (MainModel)Engine().MainModel;
+
+            model.EnableInputRTA = true;
+
+            Assert.EndsWith(ApoService.Current.GetEndpointIds()[2], model.RTACapture.CaptureDeviceId);
+            Assert.Equal(NativeCapture.E_NOTFOUND, model.RTACapture.HResult);
         }
 
         /// <summary>
