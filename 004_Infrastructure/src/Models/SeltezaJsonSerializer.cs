@@ -19,15 +19,7 @@ namespace Infrastructure.Models
     {
         public static void Serialize<T>(T value, string path)
         {
-            CreateDirectory(path);
-            // Objects held under a base type (e.g. FeatureSettings subclasses) keep their short type
-            // name, so Deserialize can restore them from its known types.
-            File.WriteAllText(path, JsonConvert.SerializeObject(value,
-                                                                new JsonSerializerSettings
-                                                                {
-                                                                    TypeNameHandling = TypeNameHandling.Auto,
-                                                                    SerializationBinder = new KnownTypesBinder()
-                                                                }));
+            Write(value, path, Formatting.None);
         }
 
         public static T Deserialize<T>(string path, List<Type> knownTypes, EventHandler<ErrorEventArgs> errorHandler = null)
@@ -45,15 +37,12 @@ namespace Infrastructure.Models
             return Task.Run(() => Deserialize<T>(path, knownTypes, errorHandler));
         }
 
+        /// <summary>
+        /// Writes indented; the known types are needed only to read the names back.
+        /// </summary>
         public static void SerializeWithBinding(object value, string path, List<Type> knownTypes)
         {
-            CreateDirectory(path);
-            File.WriteAllText(path, JsonConvert.SerializeObject(value, Formatting.Indented,
-                                                                new JsonSerializerSettings
-                                                                {
-                                                                    TypeNameHandling = TypeNameHandling.Auto,
-                                                                    SerializationBinder = new KnownTypesBinder { KnownTypes = knownTypes }
-                                                                }));
+            Write(value, path, Formatting.Indented);
         }
 
         public static T DeserializeWithBinding<T>(string path, List<Type> knownTypes, EventHandler<ErrorEventArgs> errorHandler = null)
@@ -80,6 +69,19 @@ namespace Infrastructure.Models
             {
                 return default(T);
             }
+        }
+
+        private static void Write(object value, string path, Formatting formatting)
+        {
+            CreateDirectory(path);
+            // Objects held under a base type (e.g. FeatureSettings subclasses) keep their short type
+            // name, so the readers can restore them from their known types.
+            File.WriteAllText(path, JsonConvert.SerializeObject(value, formatting,
+                                                                new JsonSerializerSettings
+                                                                {
+                                                                    TypeNameHandling = TypeNameHandling.Auto,
+                                                                    SerializationBinder = new KnownTypesBinder()
+                                                                }));
         }
 
         private static void CreateDirectory(string path)
