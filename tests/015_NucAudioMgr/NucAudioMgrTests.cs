@@ -118,6 +118,26 @@ namespace Tests.NucAudioMgr
             Assert.Equal(50.0, model.VOICESlider_Value, 3);
         }
 
+        /// <summary>The summary card's input slider spans the input's scalar volume, shows its level and sets a new one on the device.</summary>
+        [Fact]
+        public void Input_level_slider_reads_and_sets_the_volume_of_the_input()
+        {
+            AudioEndpointVolume volume;
+            AudioEndpointVolume.Activate(ApoService.Current.GetEndpointIds()[2], out volume);
+            volume.SetMasterVolumeLevelScalar(0.7f, Guid.Empty);
+            var model = (MainModel)Engine().MainModel;
+            Assert.Equal(0.0, model.InputLevelSlider_Minimum);
+            Assert.Equal(1.0, model.InputLevelSlider_Maximum);
+            Assert.Equal(0.7, model.InputLevelSlider_Value, 3);
+
+            model.InputLevelSlider_Value = 0.4;
+
+            float level;
+            volume.GetMasterVolumeLevelScalar(out level);
+            Assert.Equal(0.4f, level, 3);
+            Assert.Equal(0.4, ((MainModel)Engine().MainModel).InputLevelSlider_Value, 3);
+        }
+
         /// <summary>Turning the input switch on makes the capture for the current input, which opens it natively.</summary>
         [Fact]
         public void Input_switch_opens_the_capture_of_the_current_input()

@@ -6,7 +6,8 @@ namespace GALTAVIA
 {
     /// <summary>
     /// An audio device as the device lists show it: the WinRT DeviceInformation it stands for, the
-    /// model that lists it, and its volume, volume range and meter peak. Base of InputDeviceInfo and OutputDeviceInfo.
+    /// model that lists it, and its volume, volume range and meter peak; the master level is read from and set on
+    /// the device. Base of InputDeviceInfo and OutputDeviceInfo.
     /// </summary>
     internal class MediaDeviceInfo : PropertyOwnerBase, IMediaDeviceInfo, IDisposable
     {
@@ -110,6 +111,33 @@ namespace GALTAVIA
         public event BindableHandler<MediaDeviceInfo, IBindableProperty, PropertyHandlerCallReason> PollMeterPeakValueReset { add => PollMeterPeakValuePropertyCore.AddReset<MediaDeviceInfo>(this, value, null, CallbackAddPosition.Last); remove => PollMeterPeakValuePropertyCore.RemoveReset<MediaDeviceInfo>(this, value, null); }
         public event BindableHandler<MediaDeviceInfo, IBindableProperty, PropertyHandlerCallReason> PollMeterPeakValueSet { add => PollMeterPeakValuePropertyCore.AddSet<MediaDeviceInfo>(this, value, null, CallbackAddPosition.Last); remove => PollMeterPeakValuePropertyCore.RemoveSet<MediaDeviceInfo>(this, value, null); }
         public ref BindablePropertyCore<bool> _PollMeterPeakValue => ref PollMeterPeakValuePropertyCore;
+
+        /// <summary>The device's Core Audio endpoint volume, activated when the device is set.</summary>
+        private AudioEndpointVolume EndpointVolume;
+
+        public MediaDeviceInfo()
+        {
+            DeviceInformationSet += MediaDeviceInfo_DeviceInformationSet;
+            MasterVolumeLevelChanged += MediaDeviceInfo_MasterVolumeLevelChanged;
+        }
+
+        /// <summary>Reads the device's volume: Core Audio's scalar range, 0.0 to 1.0, and its master level.</summary>
+        private void MediaDeviceInfo_DeviceInformationSet(IPropertyOwner Owner, IBindableProperty Property, object Parameter, PropertyHandlerCallReason CallReason)
+        {
+            float level;
+            if (AudioEndpointVolume.Activate(DeviceInformation.Id, out EndpointVolume) != Win32CoreAudio.AUDCLNT_E.SUCCESS
+                || EndpointVolume.GetMasterVolumeLevelScalar(out level) != Win32CoreAudio.AUDCLNT_E.SUCCESS)
+                return;
+            ScalarVolumeRangeMin = 0.0;
+            ScalarVolumeRangeMax = 1.0;
+            MasterVolumeLevel = level;
+        }
+
+        /// <summary>Sets a new master level on the device.</summary>
+        private void MediaDeviceInfo_MasterVolumeLevelChanged(IPropertyOwner Owner, IBindableProperty Property, object Parameter, PropertyHandlerCallReason CallReason)
+        {
+            EndpointVolume?.SetMasterVolumeLevelScalar((float)MasterVolumeLevel, Guid.Empty);
+        }
 
         public string Name => DeviceInformation?.Name;
 
