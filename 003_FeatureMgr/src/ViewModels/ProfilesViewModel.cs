@@ -219,6 +219,7 @@ namespace FeatureMgr.ViewModels
                 // this method returns.
                 var stream = new MemoryStream();
                 bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                stream.Position = 0;
                 SeltezaIcon = BitmapFrame.Create(stream);
             }
         }
