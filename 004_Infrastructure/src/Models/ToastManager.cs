@@ -5,16 +5,23 @@ namespace Infrastructure.Models
 {
     public static class ToastManager
     {
+        private static Action<ToastNotificationActivatedEventArgsCompat> activatedCallback;
+        private static bool activatedSubscribed;
+
         public static void ShowToastNotification(string title, string message, int id, Action<ToastNotificationActivatedEventArgsCompat> onActivated)
         {
             if (onActivated != null)
             {
-                // Every call adds another handler and none is removed, so earlier callbacks also
-                // fire on later activations.
-                ToastNotificationManagerCompat.OnActivated += (ToastNotificationActivatedEventArgsCompat a) =>
+                // A single handler is attached once and forwards to the most recent callback.
+                activatedCallback = onActivated;
+                if (!activatedSubscribed)
                 {
-                    onActivated(a);
-                };
+                    activatedSubscribed = true;
+                    ToastNotificationManagerCompat.OnActivated += (ToastNotificationActivatedEventArgsCompat a) =>
+                    {
+                        activatedCallback?.Invoke(a);
+                    };
+                }
             }
 
             // The id argument comes back in the activation arguments so a handler can tell which
