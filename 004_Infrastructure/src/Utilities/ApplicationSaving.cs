@@ -68,8 +68,8 @@ namespace Infrastructure.Utilities
         public static async Task<T> ReadAsync<T>(string key)
         {
             var path = BasePath + savePath;
-            // Monitor is thread-affine; the await inside the locked region can resume on another
-            // thread, so Exit there may throw.
+            // Monitor is thread-affine; nothing inside the locked region awaits, so Exit runs on
+            // the thread that entered.
             if (System.Threading.Monitor.TryEnter(_SettingLock, 1000))
             {
                 try
@@ -78,7 +78,7 @@ namespace Infrastructure.Utilities
                     // default(T).
                     var ret = File.ReadAllText(path + key + FileExtension);
                     if (ret != null)
-                        return await Json.ToObjectAsync<T>(ret);
+                        return Json.ToObject<T>(ret);
                 }
                 catch (System.Exception)
                 {
