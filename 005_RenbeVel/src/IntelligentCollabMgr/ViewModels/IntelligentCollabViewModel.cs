@@ -196,7 +196,7 @@ namespace IntelligentCollabMgr.ViewModels
                     _events.GetEvent<VideoOperationEvent>().Publish(null);
                     ReleasePlayer();
                 }
-                else if (Application.Current.MainWindow.WindowState == WindowState.Normal)
+                else if (Application.Current.MainWindow.WindowState == WindowState.Normal && Player == null)
                 {
                     InitPlayer();
                 }
@@ -596,10 +596,10 @@ namespace IntelligentCollabMgr.ViewModels
             {
                 // The argument order is the reverse of ChangeTempPreset. Here the edited Temp
                 // preset is written into the active named preset, and PresetSettings then points
-                // at the saved preset.
+                // back at the Temp preset.
                 PresetHelper.ReplaceItems(_icSettings.ActivePreset, "Temp", _icSettings);
                 LoadPresetItems();
-                PresetSettings = PresetHelper.GetActivePreset(_icSettings);
+                PresetSettings = PresetHelper.GetTempPreset(_icSettings);
             });
 
             ExpandVideoCommand = new DelegateCommand(() => {
