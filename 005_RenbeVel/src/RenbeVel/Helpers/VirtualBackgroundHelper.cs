@@ -130,6 +130,7 @@ namespace RenbeVel.Helpers
                     transform, ExifOrientationMode.IgnoreExifOrientation,
                     ColorManagementMode.ColorManageToSRgb);
                 pixels = pixelDataVB.DetachPixelData();
+                fileStream.Dispose();
 
                 if (VirtualBackgroundHelper.yuv == null)
                 {
