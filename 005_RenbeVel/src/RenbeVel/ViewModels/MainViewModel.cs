@@ -1090,7 +1090,7 @@ namespace RenbeVel.ViewModels
 
             if (sender is Image img)
             {
-                foreach (var item in VbgItemsList)
+                foreach (var item in VbgItemsList.ToList())
                 {
                     if (item.VirtualImagePath.Equals((string)img.Tag))
                     {
