@@ -48,12 +48,18 @@ namespace MelbeLio
         /// </summary>
         public void SetAlexaState(AlexaState newState)
         {
-            if (_client == null)
+            if (_client == null
+                || ((IClientChannel)_client).State == CommunicationState.Closed
+                || ((IClientChannel)_client).State == CommunicationState.Faulted)
             {
+                if (_channelFactory != null)
+                {
+                    _channelFactory.Abort();
+                }
                 CreateChannel();
             }
             // Service exceptions, such as CommunicationException when nothing listens on the port,
-            // reach the caller. Nothing here rebuilds the channel or retries.
+            // reach the caller. Nothing here retries; a closed or faulted channel is rebuilt on the next call.
             _client.SetAlexaState(newState);
         }
 
