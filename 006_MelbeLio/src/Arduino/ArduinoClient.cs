@@ -65,9 +65,10 @@ namespace MelbeLio.Arduino
             {
 
                 // Abort tears the factory down at once; a faulted WCF channel cannot be closed
-                // normally. The new channel is marked healthy again until the next check.
+                // normally. The new channel stays reported as unhealthy until the next check.
                 _channelFactory.Abort();
                 CreateChannel();
+                isConnectionHealthy = false;
             }
             catch (Exception)
             {
