@@ -34,7 +34,7 @@ namespace KeyboardLedProfileSingleColorMgr.Controls
 
         private bool _colorpickerenable;
 
-        public bool ColorPickerEnable { get => this._colorpickerenable; set { this._colorpickerenable = value; this.OnPropertyChanged("ColorPickerEnable"); } }
+        public bool ColorPickerEnable { get => (bool)this.GetValue(OnColorPickerEnableChangedProperty); set { this._colorpickerenable = value; this.SetValue(OnColorPickerEnableChangedProperty, value); this.OnPropertyChanged("ColorPickerEnable"); } }
         private static void OnColorPickerEnableChanged(DependencyObject o, DependencyPropertyChangedEventArgs e)
         {
             ColorGridPanel picker = o as ColorGridPanel;
@@ -74,13 +74,14 @@ namespace KeyboardLedProfileSingleColorMgr.Controls
                 ColorList.Add(((b as Border).Background as SolidColorBrush).Color);
                 (b as Border).MouseDown += this.MouseDown;
             }
-            // _colorpickerenable starts false, so swatches start grey until the picker is switched
+            // ColorPickerEnable starts false, so swatches start grey until the picker is switched
             // on.
             if (!this.ColorPickerEnable) ColorDisable();
         }
 
         private void MouseDown(object sender, MouseButtonEventArgs e)
         {
+            if (!this.ColorPickerEnable) return;
             SolidColorBrush b = ((sender as Border).Background as SolidColorBrush);
             SelectColor = b.Color;
             // Color.ToString gives the "#AARRGGBB" form, e.g. "#FFFF0000" for opaque red.
