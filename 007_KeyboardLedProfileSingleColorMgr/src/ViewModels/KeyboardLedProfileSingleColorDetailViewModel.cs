@@ -458,6 +458,9 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
             // 50% brightness, AC timer 0 and DC timer 30.
             if (this.proFile == null)
             {
+                this.proFile = new KeyboardLedProfileSingleColor();
+                this.proFile.AcColor = new LimitedRGB();
+                this.proFile.DcColor = new LimitedRGB();
                 this.IsRainbowEffect = false;
                 this.AcColorR = 0;
                 this.AcColorG = 0;
@@ -788,7 +791,8 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
                 this.DcBrightness = customSetting.KeyboardLedProfileSingleColor.Brightness_DC * BrightnessLevel;
 
                 // Assigning AcColor and DcColor directly does not refresh AcColorBrush or
-                // DcColorBrush, unlike the per-channel setters.
+                // DcColorBrush, unlike the per-channel setters, so they and the current colour are
+                // rebuilt below.
                 this.AcColor = Color.FromRgb(
                     this.ConvertLimitedRGBToColor(customSetting.KeyboardLedProfileSingleColor.AcColor.Red),
                     this.ConvertLimitedRGBToColor(customSetting.KeyboardLedProfileSingleColor.AcColor.Green),
@@ -798,6 +802,9 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
                     this.ConvertLimitedRGBToColor(customSetting.KeyboardLedProfileSingleColor.DcColor.Red),
                     this.ConvertLimitedRGBToColor(customSetting.KeyboardLedProfileSingleColor.DcColor.Green),
                     this.ConvertLimitedRGBToColor(customSetting.KeyboardLedProfileSingleColor.DcColor.Blue));
+                this.AcColorBrush = new SolidColorBrush(this.AcColor);
+                this.DcColorBrush = new SolidColorBrush(this.DcColor);
+                this.UpdateCurrentColor();
 
                 // The device calls run on a worker thread. The continuation raises property
                 // changes from that thread, not from the UI dispatcher.
