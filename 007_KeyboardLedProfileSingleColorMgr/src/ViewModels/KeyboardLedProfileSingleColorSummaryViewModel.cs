@@ -79,6 +79,9 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
             _events.GetEvent<NavigateToHomeEvent>().Subscribe(OnNavigateToHome);
             _events.GetEvent<NavigateToProfilesView>().Subscribe(OnNavigateToProfiles);
             _events.GetEvent<CurrentKeyboardLedProfileSingleColorNotificationEvent>().Subscribe(CurrentKeyboardLedProfileSingleColorNotification, true);
+
+            //讀取初始值
+            ReadInitValue();
   
         }
 
@@ -257,19 +260,18 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
                 client.EnableKeyboardLeds(Enable);
             });
            
-            // The brightness commands update proFile as well as the device, so proFile must be
-            // non-null by the time they run.
+            // The brightness commands update proFile, when one is held, as well as the device.
             SetAcKeyboardBrightnessCommand = new DelegateCommand(() =>
             {
                 var client = _client.Client;
-                proFile.Brightness_AC = AcBrightness;
+                if (proFile != null) proFile.Brightness_AC = AcBrightness;
                 client.SetKeyboardBrightness(AcBrightness, true);
             });
 
             SetDcKeyboardBrightnessCommand = new DelegateCommand(() =>
             {
                 var client = _client.Client;
-                proFile.Brightness_DC = DcBrightness;
+                if (proFile != null) proFile.Brightness_DC = DcBrightness;
                 client.SetKeyboardBrightness(DcBrightness, false);
             });
             
