@@ -699,12 +699,14 @@ namespace LightBarIndicatorMgr.ViewModels
 		//Get IndicatorSetting
 		private LightbarIndicatorSetting GetIndicatorSetting(Indicator type)
 		{
-			// First throws if no cached setting has the requested type. A null list yields a blank
-			// setting instead.
+			// A missing cached setting for the requested type keeps the current values under that
+			// type. A null list yields a blank setting instead.
 			if (indicatorSettingList == null)
 				return new LightbarIndicatorSetting();
 
-			return indicatorSettingList.Where(x => x.Type == type).First();
+			return indicatorSettingList.Where(x => x.Type == type).FirstOrDefault()
+				?? new LightbarIndicatorSetting { Type = type, ACBrightness = currentSetting.ACBrightness, DCBrightness = currentSetting.DCBrightness,
+					AcEnable = currentSetting.AcEnable, DcEnable = currentSetting.DcEnable, FirstColor = currentSetting.FirstColor, SecondColor = currentSetting.SecondColor };
 		}
 
 		// Set IndicatorSetting
