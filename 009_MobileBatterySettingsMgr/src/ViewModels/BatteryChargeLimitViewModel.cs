@@ -285,12 +285,12 @@ namespace MobileBatterySettingsMgr.ViewModels
         }
 
         /// <summary>
-        /// Persists the mode to the index file only after the service call succeeds; SetBatteryMode
-        /// throws without a client.
+        /// Persists the mode to the index file only after the service call succeeds; nothing is
+        /// sent or saved without a client.
         /// </summary>
         private void SetBatteryHealthModeToSdk()
         {
-            if (SelecBatteyModeItemIndex != null)
+            if (SelecBatteyModeItemIndex != null && _client != null)
             {
                 SetBatteryMode(SelecBatteyModeItemIndex.Type);
                 SaveCurrentIndex(SelecBatteyModeItemIndex.Type);
@@ -301,7 +301,7 @@ namespace MobileBatterySettingsMgr.ViewModels
         {
             if (_client == null)
             {
-                throw new ArgumentNullException("Unable to connect to SDK");
+                return;
             }
 
             BatteryModeCustomActive = (mode == BatteryMode.Custom);
@@ -411,6 +411,11 @@ namespace MobileBatterySettingsMgr.ViewModels
         /// </summary>
         private void SendToSdk()
         {
+            if (_client == null)
+            {
+                return;
+            }
+
             //Send To Sdk with User Customized value
             _client.SetBatteryChargingLevelAsync(_batteryChargeLimit);
 
