@@ -12,7 +12,7 @@ namespace MobileKeyboardLedMgr.Converters
             if(value is double)
             {
                 //String only numerical values
-                return new string(((double)value).ToString().Where(c => Char.IsDigit(c)).ToArray());
+                return new string(((double)value).ToString().Where(c => Char.IsDigit(c) || NumberFormatInfo.CurrentInfo.NegativeSign.Contains(c) || NumberFormatInfo.CurrentInfo.NumberDecimalSeparator.Contains(c)).ToArray());
             }
             return string.Empty;
         }
