@@ -75,9 +75,9 @@ namespace MobileKeyboardLedMgr.Storage.Managers
 
         public void SaveKeyGroups(List<KeyGroup> keyGroups)
         {
-            // An empty or null list returns early and leaves any existing file untouched, so
-            // removing the last group is not written to disk.
-            if (keyGroups == null || keyGroups.Count == 0)
+            // A null list returns early and leaves any existing file untouched; an empty list is
+            // written so that removing the last group reaches the disk.
+            if (keyGroups == null)
                 return;
 
             List<KeyGroupStorageData> dataToWrite = new List<KeyGroupStorageData>();
@@ -91,15 +91,20 @@ namespace MobileKeyboardLedMgr.Storage.Managers
                 dataToWrite.Add(storageData);
             }
 
-            // The old file is deleted before writing; if serialising then fails, no file is left
-            // at all.
+            // The data is written to a temporary file first; the old file is replaced only after
+            // serialising succeeds.
             CreateStorageDirectoryIfNeeded();
-            if (File.Exists(KEYGROUPS_FILE_PATH))
-                File.Delete(KEYGROUPS_FILE_PATH);
+            string tempPath = KEYGROUPS_FILE_PATH + ".tmp";
 
             try
             {
-                SeltezaJsonSerializer.SerializeWithBinding(dataToWrite, KEYGROUPS_FILE_PATH, ACCEPTED_JSON_TYPES);
+                if (File.Exists(tempPath))
+                    File.Delete(tempPath);
+                SeltezaJsonSerializer.SerializeWithBinding(dataToWrite, tempPath, ACCEPTED_JSON_TYPES);
+                if (File.Exists(KEYGROUPS_FILE_PATH))
+                    File.Replace(tempPath, KEYGROUPS_FILE_PATH, null);
+                else
+                    File.Move(tempPath, KEYGROUPS_FILE_PATH);
             }
             catch (Exception e)
             {
