@@ -295,9 +295,12 @@ namespace MobileKeyboardSettingsMgr.ViewModels
 
             // Values are read from the client after the lists above exist, because RefreshUI
             // indexes daysLang and fills DaysSelectedItems.
-            DefaultChargeRate = _client.GetDefaultChargeRate();
-            currentChargeSetting = _client.GetSecondaryChargeRate();
-            RefreshUI(currentChargeSetting);
+            if (_client != null)
+            {
+                DefaultChargeRate = _client.GetDefaultChargeRate();
+                currentChargeSetting = _client.GetSecondaryChargeRate();
+                RefreshUI(currentChargeSetting);
+            }
 
             InitCommand();
         }
@@ -309,7 +312,7 @@ namespace MobileKeyboardSettingsMgr.ViewModels
                 {
                     // The rate sent is whatever DefaultChargeRate holds; the choices offered come
                     // from ChargeRateList.
-                    _client.SetDefaultChargeRate(DefaultChargeRate);
+                    _client?.SetDefaultChargeRate(DefaultChargeRate);
                 });
             SetSecChargeRateCommand = new DelegateCommand(
                 () =>
@@ -317,7 +320,7 @@ namespace MobileKeyboardSettingsMgr.ViewModels
                     // The cached setting must be rebuilt from the bound properties before it is
                     // sent, or the client would receive the previously loaded values.
                     RefreshChargeSetting();
-                    _client.SetSecondaryChargeRate(currentChargeSetting);
+                    _client?.SetSecondaryChargeRate(currentChargeSetting);
                 });
         }
 
@@ -610,9 +613,12 @@ namespace MobileKeyboardSettingsMgr.ViewModels
         /// </summary>
         public void OnNavigatedFrom(NavigationContext navigationContext)
         {
-            DefaultChargeRate = _client.GetDefaultChargeRate();
-            currentChargeSetting = _client.GetSecondaryChargeRate();
-            RefreshUI(currentChargeSetting);
+            if (_client != null)
+            {
+                DefaultChargeRate = _client.GetDefaultChargeRate();
+                currentChargeSetting = _client.GetSecondaryChargeRate();
+                RefreshUI(currentChargeSetting);
+            }
         }
         #endregion
 
