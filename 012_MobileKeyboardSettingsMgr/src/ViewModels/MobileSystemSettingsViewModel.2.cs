@@ -315,8 +315,8 @@ namespace MobileKeyboardSettingsMgr.ViewModels
 
             IsUseSecdChargeRate = currentChargeSetting.Enable;
             SecdChargeRate = currentChargeSetting.Rate;
-            StartTime = currentChargeSetting.Interval.StartTime.ToString(TimeFormat);
-            EndTime = currentChargeSetting.Interval.EndTime.ToString(TimeFormat);
+            StartTime = currentChargeSetting.Interval.StartTime.ToString(TimeFormat, CultureInfo.InvariantCulture);
+            EndTime = currentChargeSetting.Interval.EndTime.ToString(TimeFormat, CultureInfo.InvariantCulture);
 
             return true;
         }
@@ -425,11 +425,10 @@ namespace MobileKeyboardSettingsMgr.ViewModels
 
             currentChargeSetting.Enable = IsUseSecdChargeRate;
             currentChargeSetting.Rate = SecdChargeRate;
-            // Convert.ToDateTime uses the current culture, unlike the exact invariant parse used
-            // when loading, so an AM/PM string may not parse under other cultures. The Days flags
-            // are kept as they were.
-            currentChargeSetting.Interval.StartTime = Convert.ToDateTime(StartTime);
-            currentChargeSetting.Interval.EndTime = Convert.ToDateTime(EndTime);
+            // The invariant culture is used, as when loading, so the AM/PM strings parse under any
+            // culture. The Days flags are kept as they were.
+            currentChargeSetting.Interval.StartTime = Convert.ToDateTime(StartTime, CultureInfo.InvariantCulture);
+            currentChargeSetting.Interval.EndTime = Convert.ToDateTime(EndTime, CultureInfo.InvariantCulture);
         }
 
         private void RefreshUI(ChargeSetting setting)
