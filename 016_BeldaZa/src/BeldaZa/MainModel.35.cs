@@ -170,9 +170,9 @@ namespace BeldaZa
         }
         private void MainModel_Binding26_Calculate() {
             var Parameter1 = this;
-            // Visible only while capturing with an input device present: true && false gives
-            // false, and both true gives true.
-            Parameter1._SpectralIndicator_IsVisible.SetNewValue(Parameter1, _IsCapturingRTA.NewValue && _HasInputDeviceInfo.NewValue);
+            // Visible only while powered on and capturing with an input device present: any false
+            // gives false, and all true gives true.
+            Parameter1._SpectralIndicator_IsVisible.SetNewValue(Parameter1, _PowerButton1_IsChecked.NewValue && _IsCapturingRTA.NewValue && _HasInputDeviceInfo.NewValue);
         }
         private static void MainModel_Binding26_Parameter1_Coercing(IPropertyOwner Owner, IBindableProperty Property, object Parameter, PropertyHandlerCallReason CallReason) {
             ((@MainModel)Parameter).MainModel_Binding26_Calculate();
