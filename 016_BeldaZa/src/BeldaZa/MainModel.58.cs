@@ -330,10 +330,9 @@ namespace BeldaZa
         {
             if (CallReason == PropertyHandlerCallReason.ValueChange)
             {
-                // Profile is treated as flags: any value containing the ConferenceCall bit counts
-                // as conference. UpdateIntelApoCurrentProfile instead requires an exact match, so
-                // a combined value reads differently in the two places.
-                IntelApoConferenceCallProfile = ((IntelApoCurrentProfile & ProfileEnum.ConferenceCall) != 0);
+                // Profile is a plain value, not flags: only ConferenceCall counts as conference,
+                // the same test as in UpdateIntelApoCurrentProfile.
+                IntelApoConferenceCallProfile = (IntelApoCurrentProfile == ProfileEnum.ConferenceCall);
             }
         }
 
@@ -390,9 +389,8 @@ namespace BeldaZa
         {
             if (CallReason == PropertyHandlerCallReason.ValueChange)
             {
-                // As with the profile, the On bit is tested as a flag here, while
-                // UpdateApoIntelDnsState compares for equality.
-                IntelApoDnsOn = ((IntelApoDnsState & DnsEnum.On) != 0);
+                // As with the profile, only On counts as on, as in UpdateApoIntelDnsState.
+                IntelApoDnsOn = (IntelApoDnsState == DnsEnum.On);
             }
         }
 
