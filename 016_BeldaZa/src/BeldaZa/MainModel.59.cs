@@ -548,7 +548,7 @@ namespace BeldaZa
                 //
 
                 APOEndpoint.SetUserParameterEx(
-                    5,
+                    compId,
                     paramId,
                     -1,
                     data,
