@@ -639,6 +639,7 @@ namespace BeldaZa
         /// </summary>
         private void RTACapture_CaptureDeviceIdSet(IPropertyOwner Owner, IBindableProperty Property, object Parameter, PropertyHandlerCallReason CallReason)
         {
+            ReleaseSession();
             try
             {
                 rtaCapture = new TALLALIO.RTACapture();
@@ -737,12 +738,16 @@ namespace BeldaZa
         /// Handles state reports from the capture session. The work is sent to the UI thread
         /// through Model's dispatcher, because every property set here starts further stages of the
         /// handler chain. The method is async void, so any exception inside it cannot reach a
-        /// caller. It also reads Model, so a state report that arrives after Model is cleared
-        /// depends on Model still being set.
+        /// caller. A state report that arrives after Model is cleared is ignored.
         /// </summary>
         private async void rtaCapture_DeviceStateChanged(DeviceState State)
         {
-            await Model.UIThreadDispatcher.RunAsync(UIThreadDispatcherPriority.Normal, () =>
+            MainModel model = Model;
+            if (model == null)
+            {
+                return;
+            }
+            await model.UIThreadDispatcher.RunAsync(UIThreadDispatcherPriority.Normal, () =>
             {
                 switch (State.id)
                 {
@@ -758,10 +763,27 @@ namespace BeldaZa
                         // Clearing the session here runs the rtaCapture reset stage, which
                         // detaches the HResult handlers. Later stages are torn down only through
                         // their own reset events.
+                        ReleaseSession();
                         rtaCapture = null;
                         break;
                 }
             });
+        }
+
+        /// <summary>
+        /// Stops the current session, if any, and detaches its state reports.
+        /// </summary>
+        private void ReleaseSession()
+        {
+            TALLALIO.RTACapture session = rtaCapture;
+            if (session == null)
+            {
+                return;
+            }
+            session.DeviceStateChanged -= rtaCapture_DeviceStateChanged;
+            session.StopCapture();
+            IsCapturing = false;
+            IsInitialized = false;
         }
 
         /// <summary>
