@@ -68,7 +68,7 @@ namespace BeldaZa
             public System.TimeSpan Interval { get => DispatcherTimer.Interval; set => DispatcherTimer.Interval = value; }
 
             event System.EventHandler<object> _Tick;
-            public event System.EventHandler<object> Tick { add { DispatcherTimer.Tick += EventHandlerProxy; _Tick += value; } remove { DispatcherTimer.Tick -= EventHandlerProxy; _Tick -= value; } }
+            public event System.EventHandler<object> Tick { add { DispatcherTimer.Tick -= EventHandlerProxy; DispatcherTimer.Tick += EventHandlerProxy; _Tick += value; } remove { _Tick -= value; if (_Tick == null) DispatcherTimer.Tick -= EventHandlerProxy; } }
 
             /// <summary>
             /// Handlers receive the DispatcherTimer as sender, not this proxy.
