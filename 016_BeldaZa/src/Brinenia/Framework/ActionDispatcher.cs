@@ -90,20 +90,23 @@ namespace Brinenia.Framework
 		}
 
 		/// <summary>
-		/// Dequeued items never get Exited set; TimeSpan.MaxValue means wait with no timeout.
+		/// Dequeued items are marked canceled and get Exited set without running; TimeSpan.MaxValue
+		/// means wait with no timeout.
 		/// </summary>
 		public bool CancelPendingActions(bool WaitForActionExit, TimeSpan WaitForActionExitTimeout)
 		{
 			bool Result = true;
 			PendingAsyncAction ActionItem;
-			do
+			while (PendingActions.TryDequeue(out ActionItem))
 			{
+				ActionItem.Cancel();
+				ActionItem._Exited.Set();
 			}
-			while (PendingActions.TryDequeue(out ActionItem));
-			do
+			while (HighPriorityPendingActions.TryDequeue(out ActionItem))
 			{
+				ActionItem.Cancel();
+				ActionItem._Exited.Set();
 			}
-			while (HighPriorityPendingActions.TryDequeue(out ActionItem));
 			if (WaitForActionExit)
 			{
 				Result = ((!(WaitForActionExitTimeout != TimeSpan.MaxValue)) ? InvokePendingActionsExited.WaitOne() : InvokePendingActionsExited.WaitOne(WaitForActionExitTimeout));
@@ -199,7 +202,9 @@ namespace Brinenia.Framework
 						catch (Exception Exception)
 						{
 							// The wrapped exception names where the action was queued; Executing
-							// stays true and Exited is not set for that item.
+							// is cleared and Exited is set for that item before it is thrown.
+							ActionItem.Executing = false;
+							ActionItem._Exited.Set();
 							throw new Exception("Async action queued at '" + ActionItem.Origin + "' failed with exception '" + Exception.ToString() + "'", Exception);
 						}
 						ActionItem.Executing = false;
@@ -209,9 +214,12 @@ namespace Brinenia.Framework
 			}
 			finally
 			{
-				// Reset after the drain, so an item enqueued at the very end can leave the event
-				// clear while still queued.
+				// Reset after the drain, then set again if any item is still queued.
 				PendingActionsEvent.Reset();
+				if (PendingActions.Any() || HighPriorityPendingActions.Any())
+				{
+					PendingActionsEvent.Set();
+				}
 				InvokePendingActionsExited.Set();
 			}
 		}
@@ -225,7 +233,16 @@ namespace Brinenia.Framework
 				{
 					ActionItem.Executing = true;
 					// Exceptions here are not wrapped, unlike normal-priority actions.
-					ActionItem.Action(ActionItem.Parameter);
+					try
+					{
+						ActionItem.Action(ActionItem.Parameter);
+					}
+					catch
+					{
+						ActionItem.Executing = false;
+						ActionItem._Exited.Set();
+						throw;
+					}
 					ActionItem.Executing = false;
 				}
 				ActionItem._Exited.Set();
