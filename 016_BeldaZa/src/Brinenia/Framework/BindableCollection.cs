@@ -203,8 +203,11 @@ namespace Brinenia.Framework
         private static void ObjectItem_IsModifiedChanged(IPropertyOwner Owner, IBindableProperty Property, object _This, PropertyHandlerCallReason CallReason)
         {
             var This = (BindableCollection<TCollectionOwner, TItem>)_This;
-            // Goes through SetValue so the collection's own IsModified listeners run.
-            This._IsModified.SetValue(This, true);
+            // Only a true value travels upward, so clearing the items does not mark the
+            // collection again. Goes through SetValue so the collection's own IsModified
+            // listeners run.
+            if(Owner._IsModified.Value)
+                This._IsModified.SetValue(This, true);
         }
         #endregion
 
