@@ -354,8 +354,8 @@ namespace Brinenia.Framework
 		}
 
 		/// <summary>
-		/// Commits NewValue only after BeforeApplyNewValue left NotifyChanged; in every case it
-		/// ends in Coerce so the next SetValue starts a fresh cycle.
+		/// Commits NewValue only after BeforeApplyNewValue left NotifyChanged; unless a running
+		/// notification holds LockValue, it ends in Coerce so the next SetValue starts a fresh cycle.
 		/// </summary>
 		public void ApplyNewValue<TOwner>(TOwner Owner) where TOwner : class, IPropertyOwner {
 			if (Inner.ValueStatus == ValueStatus.NotifyChanged) {
@@ -379,8 +379,9 @@ namespace Brinenia.Framework
 				if ((Inner.Flags & BindablePropertyFlags.Dispose) == BindablePropertyFlags.Dispose
 					&& (object)OldValue is IDisposable)
 					((IDisposable)(object)OldValue).Dispose();
-			}
-			Inner.ValueStatus = ValueStatus.Coerce;
+				Inner.ValueStatus = ValueStatus.Coerce;
+			} else if (Inner.ValueStatus != ValueStatus.LockValue)
+				Inner.ValueStatus = ValueStatus.Coerce;
 		}
 	}
 
