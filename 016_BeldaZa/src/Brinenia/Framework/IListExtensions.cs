@@ -50,10 +50,10 @@ namespace Brinenia.Framework
                 }
             }
 
-            // SetAtGrow overwrites the slot after the last match rather than inserting, so an
-            // existing element there is replaced.
+            // Inserts into the slot after the last match, so an existing element there is
+            // shifted.
             if (LastIndex != -1)
-                List.SetAtGrow(Item, LastIndex + 1);
+                List.Insert(LastIndex + 1, Item);
             else
                 List.Add(Item);
         }
