@@ -219,7 +219,7 @@ namespace GALTAVIA
         /// seen. If that item is not in the list, the result is whatever IndexOf returns for a
         /// missing item.
         /// </summary>
-        private void ModelBase_Binding80_Calculate() => this.UserProfiles._CurrentItemIndex.SetNewValue(this.UserProfiles, _UserProfiles.NewValue != null ?UserProfiles.IndexOf(UserProfiles._CurrentItem.NewValue) : -1);
+        private void ModelBase_Binding80_Calculate() => this.UserProfiles._CurrentItemIndex.SetNewValue(this.UserProfiles, _UserProfiles.NewValue != null ?_UserProfiles.NewValue.IndexOf(UserProfiles._CurrentItem.NewValue) : -1);
         private static void ModelBase_Binding80_Parameter1_Coercing(IPropertyOwner Owner, IBindableProperty Property, object Parameter, PropertyHandlerCallReason CallReason) => ((ModelBase)Parameter).ModelBase_Binding80_Calculate();
         private static void ModelBase_Binding80_Parameter1_Changing(IPropertyOwner Owner, IBindableProperty Property, object Parameter, PropertyHandlerCallReason CallReason) => ((ModelBase)Parameter).UserProfiles._CurrentItemIndex.BeforeApplyNewValue(((ModelBase)Parameter).UserProfiles);
         private static void ModelBase_Binding80_Parameter1_Changed(IPropertyOwner Owner, IBindableProperty Property, object Parameter, PropertyHandlerCallReason CallReason) => ((ModelBase)Parameter).UserProfiles._CurrentItemIndex.ApplyNewValue(((ModelBase)Parameter).UserProfiles);
