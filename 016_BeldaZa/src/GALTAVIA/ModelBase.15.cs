@@ -505,9 +505,9 @@ namespace GALTAVIA
                         var Value = Property.GetValue(this);
                         if (Value != null)
                         {
-                            // Scalars are written with ToString, which depends on the current
-                            // culture. Reading back uses ConvertFromInvariantString.
-                            Attribute = new XAttribute(Property.Name, Value.ToString());
+                            // Scalars are written with the invariant culture, matching the
+                            // ConvertFromInvariantString used when reading back.
+                            Attribute = new XAttribute(Property.Name, Convert.ToString(Value, System.Globalization.CultureInfo.InvariantCulture));
                             XmlRoot.Add(Attribute);
                         }
                     }
@@ -715,15 +715,17 @@ namespace GALTAVIA
         private static void PropertyOwnerProperty_Reset(IPropertyOwner This, IBindableProperty ObjectProperty, object Parameter, PropertyHandlerCallReason CallReason)
         {
             // Reset runs before the value is replaced, so this unsubscribes the old child. A null
-            // child here would throw.
+            // child has nothing to unsubscribe.
             var Inner = (IPropertyOwner)ObjectProperty.GetValue(This);
-            Inner._IsModified.RemoveChanged<IPropertyOwner>(Inner, _InnerIPropertyOwner_IsModifiedChanged, This, false);
+            if (Inner != null)
+                Inner._IsModified.RemoveChanged<IPropertyOwner>(Inner, _InnerIPropertyOwner_IsModifiedChanged, This, false);
         }
 
         private static void PropertyOwnerProperty_Set(IPropertyOwner This, IBindableProperty ObjectProperty, object Parameter, PropertyHandlerCallReason CallReason)
         {
             var Inner = (IPropertyOwner)ObjectProperty.GetValue(This);
-            Inner._IsModified.AddChanged<IPropertyOwner>(Inner, _InnerIPropertyOwner_IsModifiedChanged, This, false, CallbackAddPosition.Last);
+            if (Inner != null)
+                Inner._IsModified.AddChanged<IPropertyOwner>(Inner, _InnerIPropertyOwner_IsModifiedChanged, This, false, CallbackAddPosition.Last);
             This.IsModified = true;
         }
 
