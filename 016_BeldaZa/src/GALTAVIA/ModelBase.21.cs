@@ -174,18 +174,22 @@ namespace GALTAVIA
             _UserProfiles._CurrentItem.ApplyNewValue(_UserProfiles);
         }
         
+        // The profile whose _Name received the callbacks at attach time.
+        private UserProfile ModelBase_Binding33_AttachedItem;
+        
         /// <summary>
         /// Detaches the link that copies the current profile's _Name into _UserProfileName.
-        /// CurrentItem is read again here, not stored from the attach, so the callbacks are removed
-        /// from whatever item is current at this moment.
+        /// The callbacks are removed from the profile stored at attach time, even if another item
+        /// has become current since.
         /// </summary>
         private void ModelBase_Binding33_DecrementDependencyCounter()
         {
             if ((this.ModelBase_Binding33_DependencyCounter-- == 2))
             {
-                // Dereferences CurrentItem directly, so a null current item would throw here and
-                // in the attach below.
-                UserProfile _UserProfiles_CurrentItem = this.UserProfiles.CurrentItem;
+                // The attach below dereferences CurrentItem directly, so a null current item would
+                // throw there.
+                UserProfile _UserProfiles_CurrentItem = this.ModelBase_Binding33_AttachedItem;
+                this.ModelBase_Binding33_AttachedItem = null;
                 _UserProfiles_CurrentItem._Name.RemoveCoercing(_UserProfiles_CurrentItem, _ModelBase_Binding33_Parameter0_Coercing, this.ModelBase_Binding33_Parameter0_Coercing_CallbackHandle, this);
                 this.ModelBase_Binding33_Parameter0_Coercing_CallbackHandle = 0;
                 _UserProfiles_CurrentItem._Name.RemoveChanging(_UserProfiles_CurrentItem, _ModelBase_Binding33_Parameter0_Changing, this.ModelBase_Binding33_Parameter0_Changing_CallbackHandle, this);
@@ -210,6 +214,7 @@ namespace GALTAVIA
             if ((++this.ModelBase_Binding33_DependencyCounter == 2))
             {
                 UserProfile _UserProfiles_CurrentItem = this.UserProfiles.CurrentItem;
+                this.ModelBase_Binding33_AttachedItem = _UserProfiles_CurrentItem;
                 ModelBase_Binding33_Parameter0_Coercing_CallbackHandle = _UserProfiles_CurrentItem._Name.AddCoercing(_UserProfiles_CurrentItem, _ModelBase_Binding33_Parameter0_Coercing, this, false, CallbackAddPosition.Last);
                 ModelBase_Binding33_Parameter0_Changing_CallbackHandle = _UserProfiles_CurrentItem._Name.AddChanging(_UserProfiles_CurrentItem, _ModelBase_Binding33_Parameter0_Changing, this, false, CallbackAddPosition.Last);
                 ModelBase_Binding33_Parameter0_Changed_CallbackHandle = _UserProfiles_CurrentItem._Name.AddChanged(_UserProfiles_CurrentItem, _ModelBase_Binding33_Parameter0_Changed, this, false, CallbackAddPosition.Last);
