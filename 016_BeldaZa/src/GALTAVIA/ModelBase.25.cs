@@ -371,11 +371,10 @@ namespace GALTAVIA
 
 		private void ModelBase_Binding60_Calculate()
 		{
-			// Same rule as Binding57 for the edit dialog, with one difference. The emptiness test
-			// reads the EditProfileName_Text property, while the duplicate test reads
-			// _EditProfileName_Text.NewValue. While a change is pending, the two halves can
-			// therefore see different texts.
-			_EditProfileOk_IsEnabled.SetNewValue(this, EditProfileName_Text != "" && !_MainProfileMenu_ItemsSource.NewValue.Any(a => a.Alias.ToLower() == _EditProfileName_Text.NewValue.ToLower()));
+			// Same rule as Binding57 for the edit dialog. The emptiness test and the duplicate
+			// test both read _EditProfileName_Text.NewValue, so while a change is pending both
+			// halves see the same text.
+			_EditProfileOk_IsEnabled.SetNewValue(this, _EditProfileName_Text.NewValue != "" && !_MainProfileMenu_ItemsSource.NewValue.Any(a => a.Alias.ToLower() == _EditProfileName_Text.NewValue.ToLower()));
 		}
 
 		/// <summary>
