@@ -224,7 +224,7 @@ namespace GALTAVIA
       // selected index. When the index is -1 or otherwise out of range, or the list is null, the
       // engine keeps its own pending value instead of being cleared. Example: index -1 leaves the
       // engine's content type as it was, and index 2 sets it to the Name of the third item.
-      LocalVariable1._ContentType.SetNewValue(LocalVariable1, ContentTypes._CurrentItemIndex.NewValue >= 0 && ContentTypes._CurrentItemIndex.NewValue < EFX.ContentTypes.Count && ContentTypes._Items.NewValue != null ? ContentTypes._Items.NewValue[ContentTypes._CurrentItemIndex.NewValue]?.Name : (object)EFX._ContentType.NewValue);
+      LocalVariable1._ContentType.SetNewValue(LocalVariable1, ContentTypes._Items.NewValue != null && ContentTypes._CurrentItemIndex.NewValue >= 0 && ContentTypes._CurrentItemIndex.NewValue < ContentTypes._Items.NewValue.Count ? ContentTypes._Items.NewValue[ContentTypes._CurrentItemIndex.NewValue]?.Name : (object)EFX._ContentType.NewValue);
     }
     /// <summary>
     /// A change to the list, the index or the engine value all lead to the same recalculation. This
