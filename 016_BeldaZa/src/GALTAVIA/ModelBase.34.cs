@@ -14,16 +14,18 @@ namespace GALTAVIA
         {
             var dis = await DeviceInformation.FindAllAsync(AudioSelector);
 
-            // First throws if no device from the selector has the default id.
-            var mic = dis.First(di =>
+            // FirstOrDefault yields null if no device from the selector has the default id.
+            var mic = dis.FirstOrDefault(di =>
                 di.Id == DefaultDeviceId);
+            if (mic == null)
+                return;
 
             // EnclosureLocation can be null for devices without physical placement data, in which
-            // case reading Panel throws; the result string is built but not stored or returned
+            // case Panel and Ordinal are left empty; the result string is built but not stored or returned
             // here.
             string MicName = $"{mic.Name} : " +
-                $"{mic.EnclosureLocation.Panel} " +
-                $"{mic.EnclosureLocation.Ordinal}";
+                $"{mic.EnclosureLocation?.Panel} " +
+                $"{mic.EnclosureLocation?.Ordinal}";
         }
     }
 }
