@@ -391,10 +391,10 @@ namespace GALTAVIA
             var VM = this;
             this.EnumerateVolumes();
             
-            // The watcher is created once, from the default communications render id read at this
-            // moment. The handlers below re-read the default id on every Added, Updated or Removed
-            // event and enumerate again, but the watcher itself keeps the id it was created with.
-            VM.AudioRenderWatcher = Windows.Devices.Enumeration.DeviceInformation.CreateWatcher(Windows.Media.Devices.MediaDevice.GetDefaultAudioRenderId(Windows.Media.Devices.AudioDeviceRole.Communications), null, Windows.Devices.Enumeration.DeviceInformationKind.Device);
+            // The watcher is created once and watches every audio render device interface. The
+            // handlers below re-read the default id on every Added, Updated or Removed event and
+            // enumerate again.
+            VM.AudioRenderWatcher = Windows.Devices.Enumeration.DeviceInformation.CreateWatcher(Windows.Media.Devices.MediaDevice.GetAudioRenderSelector(), null, Windows.Devices.Enumeration.DeviceInformationKind.DeviceInterface);
             VM.AudioRenderWatcher.Removed += (W, I) => { VM.DefaultAudioRenderId = Windows.Media.Devices.MediaDevice.GetDefaultAudioRenderId(Windows.Media.Devices.AudioDeviceRole.Communications); VM.EnumerateVolumes(); };
             VM.AudioRenderWatcher.Updated += (W, I) => { VM.DefaultAudioRenderId = Windows.Media.Devices.MediaDevice.GetDefaultAudioRenderId(Windows.Media.Devices.AudioDeviceRole.Communications); VM.EnumerateVolumes(); };
             VM.AudioRenderWatcher.Added += (W, I) => { VM.DefaultAudioRenderId = Windows.Media.Devices.MediaDevice.GetDefaultAudioRenderId(Windows.Media.Devices.AudioDeviceRole.Communications); VM.EnumerateVolumes(); };
@@ -405,7 +405,7 @@ namespace GALTAVIA
 
             // The capture watcher follows the same rules as the render watcher, keyed on the
             // default communications capture id.
-            VM.AudioCaptureWatcher = Windows.Devices.Enumeration.DeviceInformation.CreateWatcher(Windows.Media.Devices.MediaDevice.GetDefaultAudioCaptureId(Windows.Media.Devices.AudioDeviceRole.Communications), null, Windows.Devices.Enumeration.DeviceInformationKind.Device);
+            VM.AudioCaptureWatcher = Windows.Devices.Enumeration.DeviceInformation.CreateWatcher(Windows.Media.Devices.MediaDevice.GetAudioCaptureSelector(), null, Windows.Devices.Enumeration.DeviceInformationKind.DeviceInterface);
             VM.AudioCaptureWatcher.Removed += (W, I) => { VM.DefaultAudioCaptureId = Windows.Media.Devices.MediaDevice.GetDefaultAudioCaptureId(Windows.Media.Devices.AudioDeviceRole.Communications); VM.EnumerateVolumes(); };
             VM.AudioCaptureWatcher.Updated += (W, I) => { VM.DefaultAudioCaptureId = Windows.Media.Devices.MediaDevice.GetDefaultAudioCaptureId(Windows.Media.Devices.AudioDeviceRole.Communications); VM.EnumerateVolumes(); };
             VM.AudioCaptureWatcher.Added += (W, I) => { VM.DefaultAudioCaptureId = Windows.Media.Devices.MediaDevice.GetDefaultAudioCaptureId(Windows.Media.Devices.AudioDeviceRole.Communications); VM.EnumerateVolumes(); };
