@@ -81,9 +81,9 @@ namespace GALTAVIA
 		{
 			string value;
 
-			// Reads the table from EndpointInfo directly. If EndpointInfo or its table is null
-			// here, the call fails.
-			if (!EndpointInfo.UserProfileAliases.TryGetValue(Name, out value))
+			// Reads the table from EndpointInfo directly. A null table falls back to Name;
+			// EndpointInfo itself must be set here.
+			if (EndpointInfo.UserProfileAliases == null || !EndpointInfo.UserProfileAliases.TryGetValue(Name, out value))
 			{
 				value = Name;
 			}
