@@ -53,7 +53,7 @@ namespace NucLedMgr.WMI.Models.ColorTypes
         public void SetColor(List<ControlItem> controlItems)
         {
             //Find the control item representing the color for this color type (Dual or RGB)
-            ControlItem tmp = controlItems.FirstOrDefault(i => i.Index == ColorControlItem.Index);
+            ControlItem tmp = ColorControlItem == null ? null : controlItems.FirstOrDefault(i => i.Index == ColorControlItem.Index);
             //If the item we pulled is valid, get its color and set into the color string
             if(tmp != null)
             {
@@ -64,14 +64,17 @@ namespace NucLedMgr.WMI.Models.ColorTypes
 
         protected void UpdateControlItem(System.Windows.Media.Color color)
         {
-            ColorControlItem.Value = ControlItemFromColor(color);
+            if(ColorControlItem != null)
+            {
+                ColorControlItem.Value = ControlItemFromColor(color);
+            }
         }
         
         public List<ControlItem> GetControlItems()
         {
             List<ControlItem> controlItems = new List<ControlItem>();
 
-            if(ColorControlItem.Supported)
+            if(ColorControlItem != null && ColorControlItem.Supported)
             {
                 controlItems.Add(new ControlItem(ColorControlItem.Index, ColorControlItem.Value, ColorControlItem.Supported));
             }
@@ -107,8 +110,8 @@ namespace NucLedMgr.WMI.Models.ColorTypes
          * */
         protected byte ControlItemFromColor(System.Windows.Media.Color color)
         {
-            // Matching is exact on ARGB. A color that is not exactly one of the two shared colors
-            // maps to 255, for example a slightly different amber.
+            // Matching is exact on ARGB. A color that is not exactly one of the two colors of this
+            // instance maps to 255, for example a slightly different amber.
             if(color == ColorBlue)
             {
                 return 0;
