@@ -98,15 +98,15 @@ namespace NucLedMgr.WMI.Models.ColorTypes
         {
             // A channel is written only when it differs, so handlers receive PropertyChanged only
             // for channels that actually change.
-            if(newColor.R != Red.Value)
+            if(Red != null && newColor.R != Red.Value)
             {
                 Red.Value = newColor.R;
             }
-            if(newColor.G != Green.Value)
+            if(Green != null && newColor.G != Green.Value)
             {
                 Green.Value = newColor.G;
             }
-            if(newColor.B != Blue.Value)
+            if(Blue != null && newColor.B != Blue.Value)
             {
                 Blue.Value = newColor.B;
             }
@@ -146,16 +146,16 @@ namespace NucLedMgr.WMI.Models.ColorTypes
         {
             List<ControlItem> controlItems = new List<ControlItem>();
 
-            if (Red.Supported)
+            if (Red != null && Red.Supported)
             {
                 controlItems.Add(new ControlItem(Red.Index, Red.Value, Red.Supported));
             }
 
-            if (Green.Supported)
+            if (Green != null && Green.Supported)
             {
                 controlItems.Add(new ControlItem(Green.Index, Green.Value, Green.Supported));
             }
-            if (Blue.Supported)
+            if (Blue != null && Blue.Supported)
             {
                 controlItems.Add(new ControlItem(Blue.Index, Blue.Value, Blue.Supported));
             }
