@@ -78,11 +78,13 @@ namespace NucLedMgr.WMI.Models.Indicators
                 {
                     case 0:
                         Type = new ControlItem(item.Index, item.Value, true);
+                        Type.PropertyChanged += UpdateControlItem;
                         typeSupported = true;
                         break;
                     case 1:
                         // The saved brightness value is not reused; it is reset to 50.
                         Brightness = new ControlItem(item.Index, 50, true);
+                        Brightness.PropertyChanged += UpdateControlItem;
                         brightnessSupported = true;
                         break;
                     case 2:
@@ -131,8 +133,8 @@ namespace NucLedMgr.WMI.Models.Indicators
         }
 
         /// <summary>
-        /// Items replace the fields directly, so the new ones carry no change handler; missing
-        /// colour indexes are passed on as null.
+        /// Port type and brightness are written into the existing items, so their change handlers
+        /// fire; missing colour indexes are passed on as null.
         /// </summary>
         public void SetControlItems(List<ControlItem> controlItems)
         {
@@ -144,10 +146,12 @@ namespace NucLedMgr.WMI.Models.Indicators
                 switch (item.Index)
                 {
                     case 1:
-                        Brightness = item;
+                        if (Brightness != null)
+                            Brightness.Value = item.Value;
                         break;
                     case 0:
-                        Type = item;
+                        if (Type != null)
+                            Type.Value = item.Value;
                         break;
                     case 2:
                         r = item;
