@@ -77,11 +77,13 @@ namespace NucLedMgr.WMI.Models.Indicators
                 {
                     case 4:
                         Behavior = new ControlItem((byte)item.Index, item.Value, true);
+                        Behavior.PropertyChanged += UpdateControlItem;
                         behaviorSupported = true;
                         break;
                     case 0:
                         // The saved brightness value is reset to 50.
                         Brightness = new ControlItem(item.Index, 50, true);
+                        Brightness.PropertyChanged += UpdateControlItem;
                         brightnessSupported = true;
                         break;
                     case 1:
