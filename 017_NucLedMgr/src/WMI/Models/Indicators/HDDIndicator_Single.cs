@@ -91,6 +91,10 @@ namespace NucLedMgr.WMI.Models.Indicators
                         break;
                 }
             }
+            if (Brightness == null) Brightness = new ControlItem(0, false);
+            if (Behavior == null) Behavior = new ControlItem(4, false);
+            Brightness.PropertyChanged += UpdateControlItem;
+            Behavior.PropertyChanged += UpdateControlItem;
             // The saved colour is not read back; the colour is always reset to blue.
             InitializeColor(Colors.Blue);
         }
