@@ -75,12 +75,14 @@ namespace NucLedMgr.WMI.Models.Indicators
                         // Only entries present in the saved list become supported; a missing index
                         // leaves that control null.
                         Indication = new ControlItem(item.Index, item.Value, true);
+                        Indication.PropertyChanged += UpdateControlItem;
                         indicationSupported = true;
                         break;
                     case 1:
                         // Brightness starts at 50 here, but the ControlItems assignment below then
                         // applies the saved value.
                         Brightness = new ControlItem(item.Index, 50, true);
+                        Brightness.PropertyChanged += UpdateControlItem;
                         brightnessSupported = true;
                         break;
                 }
@@ -106,10 +108,12 @@ namespace NucLedMgr.WMI.Models.Indicators
                 {
                     case 0:
                         Indication = new ControlItem(item.Index, item.Value, true);
+                        Indication.PropertyChanged += UpdateControlItem;
                         indicationSupported = true;
                         break;
                     case 1:
                         Brightness = new ControlItem(item.Index, 100, true);
+                        Brightness.PropertyChanged += UpdateControlItem;
                         brightnessSupported = true;
                         break;
                     case 2:
@@ -148,7 +152,7 @@ namespace NucLedMgr.WMI.Models.Indicators
                 }
             }
             // Always handed the whole list; ColorSetting picks out its own indices.
-            ColorSetting.SetColor(controlItems);
+            ColorSetting?.SetColor(controlItems);
         }
 
         public List<ControlItem> GetControlItems()
