@@ -92,18 +92,21 @@ namespace NucLedMgr.WMI.Models.Indicators
         public PowerStateIndicator_Single(ColorType colorType, List<ControlItem> controlItems)
         {
             var s0Color = Colors.Blue;
-            // S3 below reads the same indices 0 and 1 as S0 here, so both states start from the
-            // same saved values. The colour is always reset to blue.
+            // S0 reads indices 0 and 1 here and S3 below reads indices 6 and 7, each from its own
+            // saved values. The colour is always reset to blue.
             var s0Behavior = controlItems.FirstOrDefault((s) => s.Index == 0);
             var s0Brightness = controlItems.FirstOrDefault((s) => s.Index == 1);
 
             S0 = new PowerState_Single(s0Brightness, s0Behavior, s0Color);
 
             var s3Color = Colors.Blue;
-            var s3Behavior = controlItems.FirstOrDefault((s) => s.Index == 0);
-            var s3Brightness = controlItems.FirstOrDefault((s) => s.Index == 1);
+            var s3Behavior = controlItems.FirstOrDefault((s) => s.Index == 6);
+            var s3Brightness = controlItems.FirstOrDefault((s) => s.Index == 7);
 
-            S3 = new PowerState_Single(s3Brightness, s3Behavior, s3Color);
+            // A light without S3 saves no items 6 and 7; S3 is then built unsupported.
+            S3 = s3Brightness != null && s3Behavior != null
+                ? new PowerState_Single(s3Brightness, s3Behavior, s3Color)
+                : new PowerState_Single(6, 7, new BitArray(0), s3Color);
         }
 
         public void SetControlItems(List<ControlItem> controlItems)
