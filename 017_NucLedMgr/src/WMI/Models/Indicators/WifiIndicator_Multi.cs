@@ -60,8 +60,8 @@ namespace NucLedMgr.WMI.Models.Indicators
         {
             ColorType = colorType;
 
-            // Brightness has not been assigned at this point in this constructor, so the
-            // subscription runs on a null field.
+            // Create the brightness item before subscribing to its changes.
+            Brightness = new ControlItem((byte)0, brightnessSupported);
             Brightness.PropertyChanged += UpdateControlItem;
         }
 
@@ -94,6 +94,7 @@ namespace NucLedMgr.WMI.Models.Indicators
                     case 0:
                         //Refresh the unimportant values in the deserialized control item
                         Brightness = new ControlItem(controlItem.Index, (Byte)50, true);
+                        Brightness.PropertyChanged += UpdateControlItem;
                         controlItem.Value = 50;
                     break;
 
@@ -201,6 +202,7 @@ namespace NucLedMgr.WMI.Models.Indicators
             }
 
             Brightness = new ControlItem((byte)0, brightnessSupported);
+            Brightness.PropertyChanged += UpdateControlItem;
         }
 
         /// <summary>
