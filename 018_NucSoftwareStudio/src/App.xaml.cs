@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows;
 using CustomizationMgr.Interfaces;
 using CustomizationMgr.Models;
@@ -118,16 +119,16 @@ namespace NucSoftwareStudio
         }
 
         /// <summary>
-        /// async void: the await returns control to WPF, so the base OnExit call and the save can
-        /// run after shutdown has carried on.
+        /// The save is waited on before the base OnExit call, so shutdown does not carry on
+        /// until it finishes.
         /// </summary>
-        protected override async void OnExit(ExitEventArgs e)
+        protected override void OnExit(ExitEventArgs e)
         {
             try
             {
                 _events.GetEvent<VelnoNo.Events.SubscribeEvent>().Publish(false);
-                await ApplicationSaving.SaveAsync(nameof(Infrastructure.Properties.Settings.Default.FirstLaunch),
-                    false);
+                Task.Run(() => ApplicationSaving.SaveAsync(nameof(Infrastructure.Properties.Settings.Default.FirstLaunch),
+                    false)).GetAwaiter().GetResult();
             }
             catch (Exception)
             {
