@@ -85,6 +85,8 @@ namespace NucSoftwareStudio.Models
 
         private void StartCloseTimer()
         {
+            _timer.Stop();
+            _timer.Tick -= TimerTick;
             _timer.Tick += TimerTick;
             _timer.Start();
         }
