@@ -198,8 +198,9 @@ namespace NucSoftwareStudio
 
             private void Open_Click(object sender, EventArgs e)
             {
-                // Unlike a left click, this only shows the window, without restoring it from
+                // Unlike a left click, this shows the window without restoring it from
                 // minimized or activating it.
+                _events.GetEvent<VelnoNo.Events.SubscribeEvent>().Publish(true);
                 _mainWindow.Show();
             }
 
