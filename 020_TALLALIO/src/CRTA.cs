@@ -956,13 +956,13 @@ namespace TALLALIO
                     {
                         {
                             {
-                                OctaveResolution = 24;
+                                OctaveResolution = 48;
                             }
                             {
-                                Bands = IsoBands.OctaveBands;
+                                Bands = __OctaveBands_1_48;
                             }
                             {
-                                SpectrumSize = IsoBands.OctaveBands.Length - 1;
+                                SpectrumSize = __OctaveBands_1_48.Length - 1;
                             }
                             {
                                 IsOctaveScale = true;
@@ -1071,7 +1071,6 @@ namespace TALLALIO
                         {
                             __PeakSpectrum.Value[i] = -120.0;
                         }
-                        PeakSpectrum = null;
                         SpectrumMax = -120.0;
                         // Flatness is recomputed after the peaks are cleared, so it reflects the
                         // reset state.
@@ -1101,11 +1100,10 @@ namespace TALLALIO
         /// </summary>
         void RTA_IsPowerSpectrumChanged(Object Target, CallReason callReason)
         {
+            // The volatile copy is updated whether or not a peak array exists.
+            AsyncIsPowerSpectrum = __IsPowerSpectrum.Value;
             if (__PeakSpectrum.Value != null)
             {
-                // The volatile copy is updated only when a peak array exists. With a null
-                // PeakSpectrum, AsyncIsPowerSpectrum keeps its previous value.
-                AsyncIsPowerSpectrum = __IsPowerSpectrum.Value;
                 for (int i = 0; i < __PeakSpectrum.Value.Length; i++)
                 {
                     __PeakSpectrum.Value[i] = -120.0;
