@@ -207,9 +207,8 @@ namespace SystemMonitorMgr.Models
 
             if (_processor.Data.Count > 0)
             {
-                // Read with the indexer, so the dictionary must hold both keys whenever any detail
-                // row was added, or this throws.
-                UsageData data = GenerateUsageData(_processor.Type, processorInformation["CurrentTemperature"], processorInformation["CurrentUsage"]);
+                // A missing key is read as null, which GenerateUsageData accepts.
+                UsageData data = GenerateUsageData(_processor.Type, GetValueOrNull(processorInformation, "CurrentTemperature"), GetValueOrNull(processorInformation, "CurrentUsage"));
                 if(data != null)
                     _events.GetEvent<UsageDataEvent>().Publish(data);
             }
@@ -249,7 +248,7 @@ namespace SystemMonitorMgr.Models
 
             if (_integratedGpu.Data.Count > 0)
             {
-                UsageData data = GenerateUsageData(_integratedGpu.Type, integratedGpuInformation["Temperature"], integratedGpuInformation["Usage"]);
+                UsageData data = GenerateUsageData(_integratedGpu.Type, GetValueOrNull(integratedGpuInformation, "Temperature"), GetValueOrNull(integratedGpuInformation, "Usage"));
                 if (data != null)
                     _events.GetEvent<UsageDataEvent>().Publish(data);
             }
@@ -290,7 +289,7 @@ namespace SystemMonitorMgr.Models
 
             if (_discreteGpu.Data.Count > 0)
             {
-                UsageData data = GenerateUsageData(_discreteGpu.Type, discreteGpuInformation["Temperature"], discreteGpuInformation["Usage"]);
+                UsageData data = GenerateUsageData(_discreteGpu.Type, GetValueOrNull(discreteGpuInformation, "Temperature"), GetValueOrNull(discreteGpuInformation, "Usage"));
                 if(data != null)
                     _events.GetEvent<UsageDataEvent>().Publish(data);
             }
@@ -319,7 +318,7 @@ namespace SystemMonitorMgr.Models
             {
                 // Memory has no temperature, so null is passed and the usage event carries no
                 // temperature value.
-                UsageData data = GenerateUsageData(_memory.Type, null, memoryInformation["Usage"]);
+                UsageData data = GenerateUsageData(_memory.Type, null, GetValueOrNull(memoryInformation, "Usage"));
                 if (data != null)
                     _events.GetEvent<UsageDataEvent>().Publish(data);
             }
@@ -370,14 +369,14 @@ namespace SystemMonitorMgr.Models
 
             if (storageData.Data.Count > 0)
             {
-                UsageData data = GenerateUsageData(storageData.Type, null, storageInformation["Usage"]);
+                UsageData data = GenerateUsageData(storageData.Type, null, GetValueOrNull(storageInformation, "Usage"));
                 if (data != null)
                 {
                     _events.GetEvent<UsageDataEvent>().Publish(data);
                     // The label is set only when it does not already contain the disk name, which
-                    // avoids appending it again on every update; this needs the LogicalDiskName
-                    // key whenever Name is present.
-                    if (IsKeyWithData(storageInformation, "Name") && !storageData.Gauge.Label.Contains(storageInformation["LogicalDiskName"]))
+                    // avoids appending it again on every update; it is skipped when the
+                    // LogicalDiskName key is absent.
+                    if (IsKeyWithData(storageInformation, "Name") && IsKeyWithData(storageInformation, "LogicalDiskName") && !storageData.Gauge.Label.Contains(storageInformation["LogicalDiskName"]))
                         storageData.Gauge.Label = ResourceDictionaryConverter.GetString("Storage") + "\n" + storageInformation["LogicalDiskName"];
                 }
             }
@@ -432,6 +431,12 @@ namespace SystemMonitorMgr.Models
         {
             // A key with an empty value counts as missing, so no row is shown for it.
             return dict.ContainsKey(key) && !string.IsNullOrEmpty(dict[key]);
+        }
+
+        private string GetValueOrNull(Dictionary<string, string> dict, string key)
+        {
+            string value;
+            return dict.TryGetValue(key, out value) ? value : null;
         }
 
         private OrderedKeyValuePair GenerateLocalizedKeyValuePair(int Index, string Label, string Key)
