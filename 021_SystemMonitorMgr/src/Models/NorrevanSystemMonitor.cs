@@ -277,14 +277,14 @@ namespace SystemMonitorMgr.Models
                         _events.GetEvent<BatterySupportedEvent>().Publish(true);
                     }
                 }
-                // Relies on a TimeRemaining row being present in every Battery message. Text with
+                // Sent only when a TimeRemaining row is present. Text with
                 // a digit is a time span and gets the label appended; text without one (charging
                 // or empty) is sent as it is.
-                if (DetectingDigital(remain.Value))
+                if (remain != null && DetectingDigital(remain.Value))
                 {
                     _events.GetEvent<BatteryRemainEvent>().Publish(remain.Value + " " + remainkey);
                 }
-                else
+                else if (remain != null)
                 {
                     _events.GetEvent<BatteryRemainEvent>().Publish(remain.Value);
                 }
@@ -416,7 +416,7 @@ namespace SystemMonitorMgr.Models
 
             // Drops the storage count row, which is used only to clear unused storage slots. The
             // comparison is against the label built at 352.
-            var storageKey = "StorageCountKey";
+            var storageKey = ResourceDictionaryConverter.GetString(STORAGE_COUNT_KEY + "Key");
             if (parsedData.SingleOrDefault(n => n.Key == storageKey) != null)
             {
                 parsedData.Remove(parsedData.SingleOrDefault(n => n.Key == storageKey));
