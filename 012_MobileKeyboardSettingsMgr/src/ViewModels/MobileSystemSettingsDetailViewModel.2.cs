@@ -11,6 +11,7 @@ using SystemMonitorMgr.Interfaces;
 using SystemMonitorMgr.Models;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using VelnoNo.Events;
 using VelnoNo.Interfaces;
 using VelnoNo.NorrevanService;
@@ -286,10 +287,10 @@ namespace MobileKeyboardSettingsMgr.ViewModels
             // This gives 24 * 4 = 96 entries, 15 minutes apart, from 12:00 AM to 11:45 PM. They
             // are formatted with TimeFormat, so they are the same strings RefreshUI writes into
             // StartTime and EndTime. A stored time only matches an entry when its minutes are a
-            // multiple of 15. The AM/PM designator follows the current culture.
+            // multiple of 15. The invariant AM/PM designators are used under any culture.
             for (int i = 0; i < 24 * 4; i++)
             {
-                DateTimeList.Add(date.ToString(TimeFormat));
+                DateTimeList.Add(date.ToString(TimeFormat, CultureInfo.InvariantCulture));
                 date = date.AddMinutes(15);
             }
 
@@ -516,8 +517,8 @@ namespace MobileKeyboardSettingsMgr.ViewModels
                 }
             }
             //更新充电时间段
-            currentChargeSetting.Interval.StartTime = Convert.ToDateTime(StartTime);
-            currentChargeSetting.Interval.EndTime = Convert.ToDateTime(EndTime);
+            currentChargeSetting.Interval.StartTime = Convert.ToDateTime(StartTime, CultureInfo.InvariantCulture);
+            currentChargeSetting.Interval.EndTime = Convert.ToDateTime(EndTime, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -555,8 +556,8 @@ namespace MobileKeyboardSettingsMgr.ViewModels
 
             // Writing with TimeFormat makes these strings equal to entries in DateTimeList, so the
             // lists can show them as selected.
-            StartTime = currentChargeSetting.Interval.StartTime.ToString(TimeFormat);
-            EndTime = currentChargeSetting.Interval.EndTime.ToString(TimeFormat);
+            StartTime = currentChargeSetting.Interval.StartTime.ToString(TimeFormat, CultureInfo.InvariantCulture);
+            EndTime = currentChargeSetting.Interval.EndTime.ToString(TimeFormat, CultureInfo.InvariantCulture);
         }
 
 
