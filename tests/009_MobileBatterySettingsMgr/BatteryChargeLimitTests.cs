@@ -82,5 +82,22 @@ namespace Tests.Mobile
             Assert.Equal(new object[] { 100 }, sent[sent.Length - 1]);
             Assert.Equal("100", File.ReadAllText(SavedFile("value")));
         }
+
+        [Fact]
+        public void WithoutAServiceTheCommandsNeitherThrowNorSave()
+        {
+            var vm = new BatteryChargeLimitViewModel(null, new ContractFake<ILoggerFacade>().Object,
+                new ContractFake<INorrevanClient>().Object, new EventAggregator());
+            vm.Modes = _vm.Modes;
+            vm.SelecBatteyModeItemIndex = vm.Modes.Find(m => m.Type == BatteryMode.Custom);
+
+            vm.SetBatteryHealthMode.Execute();
+            vm.IncreaseLimit.Execute();
+            vm.DecreaseLimit.Execute();
+            vm.SetBatteryChargingLevel.Execute();
+
+            Assert.False(File.Exists(SavedFile("index")));
+            Assert.False(File.Exists(SavedFile("value")));
+        }
     }
 }
