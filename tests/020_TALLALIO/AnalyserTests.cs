@@ -56,5 +56,14 @@ namespace Tests.Engine
             Assert.Equal(1000.0, rta.BandIndexToFreq(5), 6);
             Assert.Equal(5.0, rta.FreqToBandIndex(1000.0), 6);
         }
+
+        [Fact]
+        public void OneFortyEighthScaleUsesTheOneFortyEighthBands()
+        {
+            var rta = new CRTA(new ManualTimer()) { hzScale = HzScale._1_48 };
+
+            Assert.Equal(48, rta.OctaveResolution);
+            Assert.Equal(CRTA.OctaveBands_1_48.Length - 1, rta.SpectrumSize);
+        }
     }
 }
