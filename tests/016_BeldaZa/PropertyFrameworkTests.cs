@@ -66,6 +66,19 @@ namespace Tests.BrineniaFramework
         }
 
         [Fact]
+        public void SetsFromChangingHandlersLeaveThePendingValue()
+        {
+            var owner = new LevelOwner();
+            // While the changing list runs the value is locked: neither set may replace the 50.
+            owner._Level.AddChanging<IPropertyOwner>(owner, (o, p, par, r) => ((LevelOwner)o).Level = 5, null, false);
+            owner._Level.AddChanging<IPropertyOwner>(owner, (o, p, par, r) => ((LevelOwner)o).Level = 7, null, false);
+
+            owner.Level = 50;
+
+            Assert.Equal(50, owner.Level);
+        }
+
+        [Fact]
         public void RemovedHandlersAreNoLongerCalled()
         {
             var owner = new LevelOwner();
