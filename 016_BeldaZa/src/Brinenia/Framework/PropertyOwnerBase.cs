@@ -659,7 +659,7 @@ namespace Brinenia.Framework
                         object _Value = _Property.GetValue(this);
                         if (_Value != null)
                         {
-                            _Attribute = new XAttribute(_Property.Name, _Value.ToString());
+                            _Attribute = new XAttribute(_Property.Name, Convert.ToString(_Value, System.Globalization.CultureInfo.InvariantCulture));
                             XmlRoot.Add(_Attribute);
                         }
                     }
@@ -880,12 +880,18 @@ namespace Brinenia.Framework
         private static void PropertyOwnerProperty_Reset(IPropertyOwner This, IBindableProperty ObjectProperty, object Parameter, PropertyHandlerCallReason CallReason)
         {
             IPropertyOwner _Inner = (IPropertyOwner)ObjectProperty.GetValue(This);
-            _Inner._IsModified.RemoveChanged<IPropertyOwner>(_Inner, _InnerIPropertyOwner_IsModifiedChanged, (object)This, false);
+            if (_Inner != null)
+            {
+                _Inner._IsModified.RemoveChanged<IPropertyOwner>(_Inner, _InnerIPropertyOwner_IsModifiedChanged, (object)This, false);
+            }
         }
         private static void PropertyOwnerProperty_Set(IPropertyOwner This, IBindableProperty ObjectProperty, object Parameter, PropertyHandlerCallReason CallReason)
         {
             IPropertyOwner _Inner = (IPropertyOwner)ObjectProperty.GetValue(This);
-            _Inner._IsModified.AddChanged<IPropertyOwner>(_Inner, _InnerIPropertyOwner_IsModifiedChanged, This, false, CallbackAddPosition.Last);
+            if (_Inner != null)
+            {
+                _Inner._IsModified.AddChanged<IPropertyOwner>(_Inner, _InnerIPropertyOwner_IsModifiedChanged, This, false, CallbackAddPosition.Last);
+            }
             This.IsModified = true;
         }
         private static void ValueProperty_Changed(IPropertyOwner This, IBindableProperty ValueProperty, object _This, PropertyHandlerCallReason CallReason)
