@@ -105,5 +105,19 @@ namespace Tests.AudioModel
 
             Assert.Equal(0, calls);
         }
+
+        [Fact]
+        public void EditDialogOkFollowsTheNameJustTyped()
+        {
+            ViewModel engine;
+            MainModel model = Load(out engine);
+
+            model.EditProfileName_Text = "Rock";
+            model.EditProfileName_Text = "";
+            Assert.False(model.EditProfileOk_IsEnabled);
+
+            model.EditProfileName_Text = "Jazz";
+            Assert.True(model.EditProfileOk_IsEnabled);
+        }
     }
 }
