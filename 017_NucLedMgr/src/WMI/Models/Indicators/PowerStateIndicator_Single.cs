@@ -97,16 +97,23 @@ namespace NucLedMgr.WMI.Models.Indicators
             var s0Behavior = controlItems.FirstOrDefault((s) => s.Index == 0);
             var s0Brightness = controlItems.FirstOrDefault((s) => s.Index == 1);
 
-            S0 = new PowerState_Single(s0Brightness, s0Behavior, s0Color);
+            S0 = s0Brightness != null && s0Behavior != null
+                ? new PowerState_Single(s0Brightness, s0Behavior, s0Color)
+                : new PowerState_Single(0, 1, new BitArray(0), s0Color);
 
             var s3Color = Colors.Blue;
             var s3Behavior = controlItems.FirstOrDefault((s) => s.Index == 6);
             var s3Brightness = controlItems.FirstOrDefault((s) => s.Index == 7);
 
-            // A light without S3 saves no items 6 and 7; S3 is then built unsupported.
+            // A state whose items were not saved (unsupported on this light) is built unsupported.
             S3 = s3Brightness != null && s3Behavior != null
                 ? new PowerState_Single(s3Brightness, s3Behavior, s3Color)
                 : new PowerState_Single(6, 7, new BitArray(0), s3Color);
+
+            S0.Brightness.PropertyChanged += UpdateControlItem;
+            S0.Behavior.PropertyChanged += UpdateControlItem;
+            S3.Brightness.PropertyChanged += UpdateControlItem;
+            S3.Behavior.PropertyChanged += UpdateControlItem;
         }
 
         public void SetControlItems(List<ControlItem> controlItems)
