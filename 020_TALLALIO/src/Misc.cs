@@ -1,7 +1,7 @@
 namespace TALLALIO
 {
 	/// <summary>
-	/// Sealed helper class; its drawing helpers are in Misc.2.cs.
+	/// Sealed helper class; its drawing helpers are in Misc.PeakSpectrumClipPath.cs.
 	/// </summary>
 	public sealed partial class Misc
 	{

@@ -7,8 +7,8 @@ namespace BeldaZa
 {
     /// <summary>
     /// Members of MainModel that the shipped pieces use and no piece declares: the factory the engine
-    /// calls, the values of the descriptors MainModel.24 declares, the ref accessors of the cores
-    /// MainModel.62 declares, the shared EQ slider range and the About support link handler.
+    /// calls, the values of the descriptors MainModel.ModeStrings declares, the ref accessors of the cores
+    /// MainModel.EffectModelsAndCores declares, the shared EQ slider range and the About support link handler.
     /// </summary>
     internal sealed partial class MainModel
     {
@@ -16,7 +16,7 @@ namespace BeldaZa
         private const double EQSliderMin = -12.0;
         private const double EQSliderMax = 12.0;
 
-        /// <summary>The EQ preset table and the descriptors MainModel.24 declares without a value.</summary>
+        /// <summary>The EQ preset table and the descriptors MainModel.ModeStrings declares without a value.</summary>
         static MainModel()
         {
             // The EQ preset table: string name of the preset and its band values in dB. Only the

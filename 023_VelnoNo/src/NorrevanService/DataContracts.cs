@@ -2,7 +2,7 @@ namespace VelnoNo.NorrevanService {
     using System.Collections.Generic;
     using System.Runtime.Serialization;
 
-    // The data contracts of the service that Service.cs and Service.2.cs do not hold. Members are
+    // The data contracts of the service that Service.cs and Service.CallbackAndEnums.cs do not hold. Members are
     // the ones the callers use, under the service's namespace, so DataContractSerializer maps them
     // by name; elements this side does not declare round-trip through ExtensionData.
 
