@@ -34,7 +34,7 @@ namespace FeatureMgr.ViewModels
         }
         private readonly IEventAggregator _events;
         private int _selectedProfile = -1;
-        private bool _serviceInstalled;
+        private bool _noServiceInstalled;
         private bool _knownSystemRc;
         private bool _knownSystemNuc;
         private bool _supported;
@@ -49,8 +49,8 @@ namespace FeatureMgr.ViewModels
         private readonly ISdkManager _sdkManager;
         public bool NoServiceInstalled
         {
-            get { return _serviceInstalled; }
-            set { SetProperty(ref _serviceInstalled, value); }
+            get { return _noServiceInstalled; }
+            set { SetProperty(ref _noServiceInstalled, value); }
         }
         public bool KnownSystemRc
         {
