@@ -186,8 +186,7 @@ namespace FeatureMgr.Models
                 {
                     types.Add((Infrastructure.Models.FeatureMgr.FeatureInterfaceType)type);
                 }
-                Infrastructure.Models.FeatureMgr.Feature temp = new Infrastructure.Models.FeatureMgr.Feature((Infrastructure.Models.FeatureMgr.FeatureType)feature.Type, types, feature.PriorityLevel, feature.Index);
-                intelFeatures.Add(temp);
+                intelFeatures.Add(new Infrastructure.Models.FeatureMgr.Feature((Infrastructure.Models.FeatureMgr.FeatureType)feature.Type, types, feature.PriorityLevel, feature.Index));
             }
             return intelFeatures;
         }
@@ -203,8 +202,7 @@ namespace FeatureMgr.Models
                 {
                     types.Add((Infrastructure.Models.FeatureMgr.FeatureInterfaceType)type);
                 }
-                Infrastructure.Models.FeatureMgr.Feature temp = new Infrastructure.Models.FeatureMgr.Feature((Infrastructure.Models.FeatureMgr.FeatureType)feature.Type, types, feature.PriorityLevel, feature.Index);
-                norrevanFeatures.Add(temp);
+                norrevanFeatures.Add(new Infrastructure.Models.FeatureMgr.Feature((Infrastructure.Models.FeatureMgr.FeatureType)feature.Type, types, feature.PriorityLevel, feature.Index));
             }
             return norrevanFeatures;
         }
