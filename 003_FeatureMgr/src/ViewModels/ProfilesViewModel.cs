@@ -155,8 +155,7 @@ namespace FeatureMgr.ViewModels
                 System.Reflection.Assembly exeAssem = System.Reflection.Assembly.GetEntryAssembly();
                 System.Version nowVersion = exeAssem.GetName().Version;
                 string versioninfo = await GetAsync(versionurl);
-                VersionCheck temp = JsonConvert.DeserializeObject<VersionCheck>(versioninfo);
-                string[] versionstr = temp.Version.Split('.');
+                string[] versionstr = JsonConvert.DeserializeObject<VersionCheck>(versioninfo).Version.Split('.');
                 System.Version webVersion = new System.Version(Convert.ToInt32(versionstr[0]), Convert.ToInt32(versionstr[1]), Convert.ToInt32(versionstr[2]), Convert.ToInt32(versionstr[3]));
 
                 // The banner shows only when the running version is strictly lower than the server
@@ -176,8 +175,7 @@ namespace FeatureMgr.ViewModels
             var Request = (HttpWebRequest)System.Net.WebRequest.Create(uri);
             Request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
 
-            var getResponse = await Request.GetResponseAsync();
-            using (var response = (HttpWebResponse)getResponse)
+            using (var response = (HttpWebResponse)await Request.GetResponseAsync())
             {
                 using (var stream = response.GetResponseStream())
                 {
