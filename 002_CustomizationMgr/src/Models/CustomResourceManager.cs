@@ -550,7 +550,7 @@ namespace CustomizationMgr.Models
 
                 // Icons render at 60 pixels high for SVG sources; raster images keep their own
                 // size.
-                BitmapSource bitmap = LoadBitmap(file, 60);
+                BitmapSource bitmap = LoadBitmap(file, StyleLogoConstants.CUSTOM_SVG_ICON_HEIGHT);
                 if(bitmap is null)
                     continue;
 
@@ -569,7 +569,7 @@ namespace CustomizationMgr.Models
                 // The first file named AppLogo, any extension and case, is used at 36 pixels high
                 // for SVG.
                 if (Path.GetFileNameWithoutExtension(file).Equals("AppLogo", StringComparison.OrdinalIgnoreCase))
-                    return LoadBitmap(file, 36);
+                    return LoadBitmap(file, StyleLogoConstants.CUSTOM_SVG_LOGO_HEIGHT);
             }
 
             return null;
