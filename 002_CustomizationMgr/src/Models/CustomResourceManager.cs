@@ -375,7 +375,7 @@ namespace CustomizationMgr.Models
                     if (entryPieces[0].Equals("i18N", StringComparison.OrdinalIgnoreCase) &&
                         new FileInfo(entry.Key.ToString()).Extension.Equals(".baml"))
                     {
-                        string cultureId = entryPieces[entryPieces.Length - 2].ToLower();
+                        string cultureId = entryPieces[entryPieces.Length - LocalizationConstants.LANGUAGE_ID_POSITION].ToLower();
                         // Compiled BAML is addressed through its source .xaml pack URI so WPF can
                         // load it as a dictionary.
                         string baseAssemblyString = "pack://application:,,,/" + AssemblyName + ";component/";
