@@ -956,8 +956,8 @@ namespace IntelligentCollabMgr.ViewModels
         {
             // The returned path is stored on both the active preset and PresetSettings. It is null
             // if the folder cannot be created.
-            var presetName = await SnapPhotograph(activePreset.PresetName);
-            activePreset.PresetImagePath = presetName;
+            var imagePath = await SnapPhotograph(activePreset.PresetName);
+            activePreset.PresetImagePath = imagePath;
             PresetSettings.PresetImagePath = activePreset.PresetImagePath;
         }
 
