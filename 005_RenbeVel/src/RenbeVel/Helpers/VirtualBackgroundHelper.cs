@@ -100,8 +100,8 @@ namespace RenbeVel.Helpers
                         .CreateAsync(BitmapEncoder.BmpEncoderId, resizedImageStream);
                     resizedImageEncoder.SetPixelData(BitmapPixelFormat.Bgra8,
                         BitmapAlphaMode.Ignore,
-                        (uint)cropwidth,
-                        (uint)cropheight,
+                        cropwidth,
+                        cropheight,
                         96.0,
                         96.0,
                         pixels);
@@ -166,8 +166,8 @@ namespace RenbeVel.Helpers
                     encoderId = new Guid();
                     encoder.SetPixelData(BitmapPixelFormat.Bgra8,
                         BitmapAlphaMode.Ignore,
-                        (uint)width_1080p,
-                        (uint)height_1080p,
+                        width_1080p,
+                        height_1080p,
                         96.0,
                         96.0,
                         pixels);
