@@ -32,8 +32,7 @@ namespace KeyboardLedProfileSingleColorMgr.Models
             // backslash.
             string path = SETTINGS_DIRECTORY + name + SETTINGS_FILE;
             var type = new List<System.Type>() { typeof(int) };
-            int test = await SeltezaJsonSerializer.DeserializeAsync<int>(path, type);
-            return test;
+            return await SeltezaJsonSerializer.DeserializeAsync<int>(path, type);
         }
         /// <summary>
         /// 讀取Json集存值
@@ -60,8 +59,7 @@ namespace KeyboardLedProfileSingleColorMgr.Models
             }
             else
             {
-                int PreviousIndex = await IdleTimerPreSettings.GetPreviousIndex(name);
-                return PreviousIndex;
+                return await IdleTimerPreSettings.GetPreviousIndex(name);
             }
         }
     }

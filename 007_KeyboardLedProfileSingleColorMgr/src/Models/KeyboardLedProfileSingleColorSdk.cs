@@ -128,8 +128,7 @@ namespace KeyboardLedProfileSingleColorMgr.Models
         /// </summary>
         public static byte ConvertLimitedRGBToColor(int value)
         {
-            byte result = Convert.ToByte(value * 0.01 * 255);
-            return result;
+            return Convert.ToByte(value * 0.01 * 255);
         }
     }
 }

@@ -439,8 +439,7 @@ namespace KeyboardLedProfileSingleColorMgr.ViewModels
         /// </summary>
         private byte ConvertLimitedRGBToColor(int value)
         {
-            byte dimmerValue = Convert.ToByte((value * 0.01) * 255);
-            return dimmerValue;
+            return Convert.ToByte((value * 0.01) * 255);
         }
         private void CurrentKeyboardLedProfileSingleColorNotification(KeyboardLedProfileSingleColor CurrentProfile)
         {
