@@ -98,7 +98,7 @@ namespace KeyboardLedProfileSingleColorMgr.Controls
             PropertyChangedEventHandler handler = this.PropertyChanged;
             if (handler != null)
             {
-                handler(this, new PropertyChangedEventArgs((string)info));
+                handler(this, new PropertyChangedEventArgs(info));
             }
         }
         public void ColorDisable()
