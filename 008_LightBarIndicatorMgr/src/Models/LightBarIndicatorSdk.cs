@@ -102,8 +102,7 @@ namespace LightBarIndicatorMgr.Models
         {
             foreach (var s in settings.LightbarIndicatorSetting)
             {
-                var dt = ConvertSetting(s);
-                client.SetLightbarSetting(dt);
+                client.SetLightbarSetting(ConvertSetting(s));
             }
 
             client.EnableLightbarIndicators(settings.Enable);

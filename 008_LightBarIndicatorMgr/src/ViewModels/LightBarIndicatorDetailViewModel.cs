@@ -393,8 +393,7 @@ namespace LightBarIndicatorMgr.ViewModels
 		//----------------------------------------
 		private void Init()
 		{
-            bool value = LightBarIndicatorSdk.Load(_client.Client, out currentSetting, out indicatorSettingList);
-            Enable = value;
+            Enable = LightBarIndicatorSdk.Load(_client.Client, out currentSetting, out indicatorSettingList);
 
             // This gives the same mapping as IndicatorType, with Indicator value 1 at index 0, set
             // directly before the layout is refreshed.
