@@ -49,7 +49,7 @@ namespace Tests.Mobile
 
         private void ChooseMode(BatteryMode mode)
         {
-            _vm.SelecBatteyModeItemIndex = _vm.Modes.Find(m => m.Type == mode);
+            _vm.SelectedBatteryModeItem = _vm.Modes.Find(m => m.Type == mode);
             _vm.SetBatteryHealthMode.Execute();
         }
 
@@ -89,7 +89,7 @@ namespace Tests.Mobile
             var vm = new BatteryChargeLimitViewModel(null, new ContractFake<ILoggerFacade>().Object,
                 new ContractFake<INorrevanClient>().Object, new EventAggregator());
             vm.Modes = _vm.Modes;
-            vm.SelecBatteyModeItemIndex = vm.Modes.Find(m => m.Type == BatteryMode.Custom);
+            vm.SelectedBatteryModeItem = vm.Modes.Find(m => m.Type == BatteryMode.Custom);
 
             vm.SetBatteryHealthMode.Execute();
             vm.IncreaseLimit.Execute();

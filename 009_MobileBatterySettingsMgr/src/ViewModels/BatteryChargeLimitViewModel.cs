@@ -23,7 +23,7 @@ namespace MobileBatterySettingsMgr.ViewModels
     {
         private INorrevanService _client;
         private ICustomResourceManager resourceManager;
-        private BatteryHealthMode _SelecBatteyModeItemIndex;
+        private BatteryHealthMode _selectedBatteryModeItem;
         private List<BatteryHealthMode> _modes;
         private bool _batteryModeCustomActive = true;
         private const int BATTERY_CHARGE_LIMIT_MIN = 50;
@@ -54,17 +54,17 @@ namespace MobileBatterySettingsMgr.ViewModels
         private Dispatcher UiDispatcher;
 
         /// <summary>
-        /// Holds the selected mode object, not an index; InitBatterySettings and
+        /// Holds the selected mode object; InitBatterySettings and
         /// OnNotifyBatteryState replace it directly.
         /// </summary>
-        public BatteryHealthMode SelecBatteyModeItemIndex
+        public BatteryHealthMode SelectedBatteryModeItem
 
         {
-            get { return _SelecBatteyModeItemIndex; }
+            get { return _selectedBatteryModeItem; }
             set
             {
-                SetProperty(ref _SelecBatteyModeItemIndex, value);
-                RaisePropertyChanged(nameof(SelecBatteyModeItemIndex));
+                SetProperty(ref _selectedBatteryModeItem, value);
+                RaisePropertyChanged(nameof(SelectedBatteryModeItem));
             }
         }
 
@@ -263,13 +263,13 @@ namespace MobileBatterySettingsMgr.ViewModels
                         {
                             if (sdkServiceBatteryMode == mode.Type)
                             {
-                                SelecBatteyModeItemIndex = mode;
+                                SelectedBatteryModeItem = mode;
                             }
                         }
 
-                        // If no mode matched, SelecBatteyModeItemIndex is still null and this
+                        // If no mode matched, SelectedBatteryModeItem is still null and this
                         // throws into the catch, leaving the limit as set earlier.
-                        SetBatteryChargeLimit(SelecBatteyModeItemIndex.Type);
+                        SetBatteryChargeLimit(SelectedBatteryModeItem.Type);
 
                         _localizedSettingString = ResourceDictionaryConverter.GetString(SET_SYMBOL_KEY);
                         _localizedPercentString = ResourceDictionaryConverter.GetString(PERCENT_SYMBOL_KEY);
@@ -290,10 +290,10 @@ namespace MobileBatterySettingsMgr.ViewModels
         /// </summary>
         private void SetBatteryHealthModeToSdk()
         {
-            if (SelecBatteyModeItemIndex != null && _client != null)
+            if (SelectedBatteryModeItem != null && _client != null)
             {
-                SetBatteryMode(SelecBatteyModeItemIndex.Type);
-                SaveCurrentIndex(SelecBatteyModeItemIndex.Type);
+                SetBatteryMode(SelectedBatteryModeItem.Type);
+                SaveCurrentIndex(SelectedBatteryModeItem.Type);
             }
         }
 
@@ -357,16 +357,16 @@ namespace MobileBatterySettingsMgr.ViewModels
                         if (state == BatteryState.Charging)
                         {
                             // Throws into the catch if no mode has been selected yet.
-                            switch (SelecBatteyModeItemIndex.Type)
+                            switch (SelectedBatteryModeItem.Type)
                             {
                                 case BatteryMode.AcMode:
 
                                     // switch to Custom charging mode.
-                                    SelecBatteyModeItemIndex = Modes.Find(x => x.Type == BatteryMode.Custom);
+                                    SelectedBatteryModeItem = Modes.Find(x => x.Type == BatteryMode.Custom);
 
                                     // Set custom charging level to 90%
                                     _lastCustomValue = 90;
-                                    SetBatteryChargeLimit(SelecBatteyModeItemIndex.Type);
+                                    SetBatteryChargeLimit(SelectedBatteryModeItem.Type);
 
                                     // Enable adjustment triangle
                                     BatteryModeCustomActive = true;
@@ -376,7 +376,7 @@ namespace MobileBatterySettingsMgr.ViewModels
                                     if (BatteryChargeLimit > 90)
                                     {
                                         _lastCustomValue = 90;
-                                        SetBatteryChargeLimit(SelecBatteyModeItemIndex.Type);
+                                        SetBatteryChargeLimit(SelectedBatteryModeItem.Type);
                                     }
 
                                     break;
