@@ -105,11 +105,11 @@ namespace MobileDisplayModeMgr.ViewModels
 
         public int BrightnessContrastMin
         {
-            get { return 0; }
+            get { return DisplayModeConstants.BRIGHTNESS_CONTRAST_MIN; }
         }
         public int BrightnessContrastMax
         {
-            get { return 100; }
+            get { return DisplayModeConstants.BRIGHTNESS_CONTRAST_MAX; }
         }
 
         public bool RedSupported
@@ -132,11 +132,11 @@ namespace MobileDisplayModeMgr.ViewModels
 
         public int ColorMin
         {
-            get { return 0; }
+            get { return DisplayModeConstants.COLOR_MIN; }
         }
         public int ColorMax
         {
-            get { return 255; }
+            get { return DisplayModeConstants.COLOR_MAX; }
         }
         public bool ColorTemperatureSupported
         {
@@ -146,16 +146,16 @@ namespace MobileDisplayModeMgr.ViewModels
 
         public int ColorTempMin
         {
-            get { return 2400; }
+            get { return DisplayModeConstants.COLOR_TEMP_MIN; }
         }
         public int ColorTempMax
         {
-            get { return 9500; }
+            get { return DisplayModeConstants.COLOR_TEMP_MAX; }
         }
 
         public int ColorTempInterval
         {
-            get { return 100; }
+            get { return DisplayModeConstants.COLOR_TEMP_INTERVAL; }
         }
 
         public ObservableCollection<DisplayMode> Modes
