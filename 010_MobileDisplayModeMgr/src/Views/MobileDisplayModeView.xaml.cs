@@ -9,6 +9,7 @@ namespace MobileDisplayModeMgr.Views
     using System.Windows.Input;
 
     using MobileDisplayModeMgr.Interfaces;
+    using MobileDisplayModeMgr.Models;
 
     /// <summary>
     /// Interaction logic for MobileDisplayModeView.xaml
@@ -35,7 +36,7 @@ namespace MobileDisplayModeMgr.Views
             this.SliderGrid.LostFocus += settingsMgr.UpdateSdk;
 
             // Add the color temperrature genearted with a gap of 100
-            for (uint i = 2400; i <= 9500; i = i + 100)
+            for (uint i = DisplayModeConstants.COLOR_TEMP_MIN; i <= DisplayModeConstants.COLOR_TEMP_MAX; i = i + DisplayModeConstants.COLOR_TEMP_INTERVAL)
                 {
                     // Presets run from 2400 to 9500 in steps of 100, 72 values in all, and are the
                     // only values the temperature box snaps to.
@@ -86,7 +87,7 @@ namespace MobileDisplayModeMgr.Views
                 uint minDifference = uint.MaxValue;
                 // Only values inside the preset range are snapped; text outside it is written back
                 // unchanged.
-                if (Convert.ToUInt32(currentTempatureTextBox.Text) <= 9500 && Convert.ToUInt32(currentTempatureTextBox.Text) >= 2400)
+                if (Convert.ToUInt32(currentTempatureTextBox.Text) <= DisplayModeConstants.COLOR_TEMP_MAX && Convert.ToUInt32(currentTempatureTextBox.Text) >= DisplayModeConstants.COLOR_TEMP_MIN)
                 {
                     foreach (uint curentCoTempatureVaule in this.ColoTempatureList)
                     {
@@ -106,7 +107,7 @@ namespace MobileDisplayModeMgr.Views
                 // Pulls the bound value back into the box after the snapped text is written.
                 BindingOperations.GetBindingExpression(currentTempatureTextBox, TextBox.TextProperty).UpdateTarget();
                 // The slider is moved only when the text is still inside the preset range.
-                if (Convert.ToInt32(currentTempature) >= 2400 && Convert.ToInt32(currentTempature) <= 9500)
+                if (Convert.ToInt32(currentTempature) >= DisplayModeConstants.COLOR_TEMP_MIN && Convert.ToInt32(currentTempature) <= DisplayModeConstants.COLOR_TEMP_MAX)
                 {
                     ColorTempSlider.Value = Convert.ToInt32(currentTempatureTextBox.Text);
                 }
