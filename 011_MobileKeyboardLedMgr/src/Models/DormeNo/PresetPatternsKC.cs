@@ -132,7 +132,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             if (pattern?.Colors != null) colors = new SortedList<int, Color>() { { 0, pattern.Colors[0] } };
             else colors = new SortedList<int, Color>() { { 0, DefaultColors.MONOCOLOR } };
 
-            var defaultPattern = new KeyboardPattern(_events, this, "Monocolor",
+            return new KeyboardPattern(_events, this, "Monocolor",
                 ResourceDictionaryConverter.GetString("MonocolorString"), KeyboardType,
                 MonocolorPattern.Generate(KeyboardType, colors[0], true),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None },
@@ -141,7 +141,6 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 pattern != null ? pattern.Speed : 0, true, false, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, false, false);
-            return defaultPattern;
         }
 
         /// <summary>
@@ -163,7 +162,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             }
             else colors = GenerateSortedColorList7();
 
-            var defaultPattern = new KeyboardPattern(_events, this, "Rainbow",
+            return new KeyboardPattern(_events, this, "Rainbow",
                 ResourceDictionaryConverter.GetString("RainbowString"), KeyboardType,
                 RainbowPattern.Generate(KeyboardType, colors.Values.ToList()),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None },
@@ -172,7 +171,6 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 pattern != null ? pattern.Speed : 0, true, false, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 false, colors.Count, false, false);
-            return defaultPattern;
         }
 
         private KeyboardPattern Gaming()
@@ -184,7 +182,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             if (pattern?.Colors != null) colors = new SortedList<int, Color>() { { 0, pattern.Colors[0] } };
             else colors = new SortedList<int, Color>() { { 0, DefaultColors.GAMING } };
 
-            var defaultPattern = new KeyboardPattern(_events, this, "GamingMode",
+            return new KeyboardPattern(_events, this, "GamingMode",
                 ResourceDictionaryConverter.GetString("GamingModeString"), KeyboardType,
                 GamingPattern.Generate(KeyboardType, colors),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None },
@@ -193,7 +191,6 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 pattern != null ? pattern.Speed : 0, true, false, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, false, false);
-            return defaultPattern;
         }
 
         private KeyboardPattern Breathing()
@@ -211,7 +208,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
 
             // Breathing and the other animated effects default to speed 5, and they pass the extra
             // speed-related flags as true.
-            var defaultPattern = new KeyboardPattern(_events, this, "Breathing",
+            return new KeyboardPattern(_events, this, "Breathing",
                 ResourceDictionaryConverter.GetString("BreathingString"), KeyboardType,
                 BreathingPattern.Generate(KeyboardType, colors),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None },
@@ -220,7 +217,6 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 pattern != null ? pattern.Speed : 5, true, true, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, true, false);
-            return defaultPattern;
         }
 
         private KeyboardPattern Raindrop()
@@ -236,7 +232,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             }
             else colors = GenerateSortedColorList7();
 
-            var defaultPattern = new KeyboardPattern(_events, this, "Raindrop",
+            return new KeyboardPattern(_events, this, "Raindrop",
                 ResourceDictionaryConverter.GetString("RaindropString"), KeyboardType,
                 RaindropsPattern.Generate(KeyboardType, colors),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None },
@@ -245,7 +241,6 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 pattern != null ? pattern.Speed : 5, true, true, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, true, false);
-            return defaultPattern;
         }
 
         private KeyboardPattern Marquee()
@@ -261,7 +256,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             }
             else colors = GenerateSortedColorList7();
 
-            var defaultPattern = new KeyboardPattern(_events, this, "Marquee",
+            return new KeyboardPattern(_events, this, "Marquee",
                 ResourceDictionaryConverter.GetString("MarqueeString"), KeyboardType,
                 MarqueePattern.Generate(KeyboardType, colors),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None },
@@ -270,7 +265,6 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 pattern != null ? pattern.Speed : 5, true, true, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, true, false);
-            return defaultPattern;
         }
 
         private KeyboardPattern Music()
@@ -288,7 +282,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
 
             // Music is generated with no direction, but it offers None, Right, Left and Up as
             // choices. No stored Behavior is read, so it always starts at None.
-            var defaultPattern = new KeyboardPattern(_events, this, "Music",
+            return new KeyboardPattern(_events, this, "Music",
                 ResourceDictionaryConverter.GetString("MusicString"), KeyboardType,
                 MusicPattern.Generate(KeyboardType, colors, RGBKeyboardDirection.None),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None, RGBKeyboardDirection.Right, RGBKeyboardDirection.Left, RGBKeyboardDirection.Up },
@@ -297,7 +291,6 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 pattern != null ? pattern.Speed : 0, true, false, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, false, false);
-            return defaultPattern;
         }
 
         private KeyboardPattern Wave()
@@ -328,7 +321,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             }
             else behavior = RGBKeyboardDirection.Right;
 
-            var defaultPattern = new KeyboardPattern(_events, this, "Wave",
+            return new KeyboardPattern(_events, this, "Wave",
                 ResourceDictionaryConverter.GetString("WaveString"), KeyboardType,
                 WavePattern.Generate(KeyboardType, colors, behavior),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.Right, RGBKeyboardDirection.Left, RGBKeyboardDirection.Up, RGBKeyboardDirection.Down },
@@ -337,7 +330,6 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 pattern != null ? pattern.Speed : 5, true, true, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, true, false);
-            return defaultPattern;
         }
 
         private KeyboardPattern Reactive()
@@ -366,7 +358,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             }
             else behavior = RGBKeyboardDirection.Auto;
 
-            var defaultPattern = new KeyboardPattern(_events, this, "Reactive",
+            return new KeyboardPattern(_events, this, "Reactive",
                 ResourceDictionaryConverter.GetString("ReactiveString"), KeyboardType,
                 ReactivePattern.Generate(KeyboardType, colors),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.Auto, RGBKeyboardDirection.PressAnyKey },
@@ -375,7 +367,6 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 pattern != null ? pattern.Speed : 5, true, true, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, true, false);
-            return defaultPattern;
         }
 
         private KeyboardPattern Ripple()
@@ -404,7 +395,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             }
             else behavior = RGBKeyboardDirection.Auto;
 
-            var defaultPattern = new KeyboardPattern(_events, this, "Ripple",
+            return new KeyboardPattern(_events, this, "Ripple",
                 ResourceDictionaryConverter.GetString("RippleString"), KeyboardType,
                 RipplePattern.Generate(KeyboardType, colors),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.Auto, RGBKeyboardDirection.PressAnyKey },
@@ -413,7 +404,6 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 pattern != null ? pattern.Speed : 5, true, true, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, true, false);
-            return defaultPattern;
         }
 
         private KeyboardPattern Spark()
@@ -441,7 +431,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             }
             else behavior = RGBKeyboardDirection.Auto;
 
-            var defaultPattern = new KeyboardPattern(_events, this, "Spark",
+            return new KeyboardPattern(_events, this, "Spark",
                 ResourceDictionaryConverter.GetString("SparkString"), KeyboardType,
                 SparkPattern.Generate(KeyboardType, colors),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.Auto, RGBKeyboardDirection.PressAnyKey },
@@ -450,7 +440,6 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 pattern != null ? pattern.Speed : 5, true, true, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, true, false);
-            return defaultPattern;
         }
 
         private KeyboardPattern Aurora()
@@ -478,7 +467,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             }
             else behavior = RGBKeyboardDirection.Auto;
 
-            var defaultPattern = new KeyboardPattern(_events, this, "Aurora",
+            return new KeyboardPattern(_events, this, "Aurora",
                 ResourceDictionaryConverter.GetString("AuroraString"), KeyboardType,
                 AuroraPattern.Generate(KeyboardType, colors),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.Auto, RGBKeyboardDirection.PressAnyKey },
@@ -487,7 +476,6 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 pattern != null ? pattern.Speed : 5, true, true, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, true, false);
-            return defaultPattern;
         }
 
         private KeyboardPattern Custom()
@@ -522,7 +510,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             // The custom layout colours keys one by one, so the picker holds a single placeholder
             // slot. The colour count passed below is fixed at 1 to match.
             var colors = new SortedList<int, Color>(){ { 0, DefaultColors.OFF_COLOR_UI } };
-            var defaultPattern = new KeyboardPattern(_events, this, "UserMode",
+            return new KeyboardPattern(_events, this, "UserMode",
                 DefaultKeyboardPatterns.PATTERN_CUSTOM,
                 KeyboardType, keys,
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None }, RGBKeyboardDirection.None,
@@ -531,7 +519,6 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 pattern != null ? pattern.Speed : 0, true, false, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, 1, false, true);
-            return defaultPattern;
         }
 
         /// <summary>

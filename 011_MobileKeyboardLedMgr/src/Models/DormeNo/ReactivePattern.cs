@@ -17,9 +17,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
         /// </summary>
         internal static ObservableCollection<KeyColorData> Generate(RGBKeyboardCapabilities keyboardType, SortedList<int, Color> colorsList)
         {
-            ObservableCollection<KeyColorData> keyColorsData = PresetPatternsKC.GenerateRandomKeysFromColors(keyboardType, colorsList.Values.ToList(), 1);
-
-            return keyColorsData;
+            return PresetPatternsKC.GenerateRandomKeysFromColors(keyboardType, colorsList.Values.ToList(), 1);
         }
     }
 }
