@@ -137,8 +137,8 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 MonocolorPattern.Generate(KeyboardType, colors[0], true),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None },
                 RGBKeyboardDirection.None, RGBKeyboardEffect.Monocolor,
-                pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
-                pattern != null ? pattern.Speed : 0, true, false, colors,
+                pattern != null ? pattern.BrightnessAc : DefaultSettings.BRIGHTNESS_AC, pattern != null ? pattern.BrightnessDc : DefaultSettings.BRIGHTNESS_DC,
+                pattern != null ? pattern.Speed : DefaultSettings.SPEED_UNSUPPORTED, true, false, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, false, false);
         }
@@ -167,8 +167,8 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 RainbowPattern.Generate(KeyboardType, colors.Values.ToList()),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None },
                 RGBKeyboardDirection.None, RGBKeyboardEffect.Rainbow,
-                pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
-                pattern != null ? pattern.Speed : 0, true, false, colors,
+                pattern != null ? pattern.BrightnessAc : DefaultSettings.BRIGHTNESS_AC, pattern != null ? pattern.BrightnessDc : DefaultSettings.BRIGHTNESS_DC,
+                pattern != null ? pattern.Speed : DefaultSettings.SPEED_UNSUPPORTED, true, false, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 false, colors.Count, false, false);
         }
@@ -187,8 +187,8 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 GamingPattern.Generate(KeyboardType, colors),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None },
                 RGBKeyboardDirection.None, RGBKeyboardEffect.GamingMode,
-                pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
-                pattern != null ? pattern.Speed : 0, true, false, colors,
+                pattern != null ? pattern.BrightnessAc : DefaultSettings.BRIGHTNESS_AC, pattern != null ? pattern.BrightnessDc : DefaultSettings.BRIGHTNESS_DC,
+                pattern != null ? pattern.Speed : DefaultSettings.SPEED_UNSUPPORTED, true, false, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, false, false);
         }
@@ -213,8 +213,8 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 BreathingPattern.Generate(KeyboardType, colors),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None },
                 RGBKeyboardDirection.None, RGBKeyboardEffect.Breathing,
-                pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
-                pattern != null ? pattern.Speed : 5, true, true, colors,
+                pattern != null ? pattern.BrightnessAc : DefaultSettings.BRIGHTNESS_AC, pattern != null ? pattern.BrightnessDc : DefaultSettings.BRIGHTNESS_DC,
+                pattern != null ? pattern.Speed : DefaultSettings.SPEED, true, true, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, true, false);
         }
@@ -237,8 +237,8 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 RaindropsPattern.Generate(KeyboardType, colors),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None },
                 RGBKeyboardDirection.None, RGBKeyboardEffect.Raindrop,
-                pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
-                pattern != null ? pattern.Speed : 5, true, true, colors,
+                pattern != null ? pattern.BrightnessAc : DefaultSettings.BRIGHTNESS_AC, pattern != null ? pattern.BrightnessDc : DefaultSettings.BRIGHTNESS_DC,
+                pattern != null ? pattern.Speed : DefaultSettings.SPEED, true, true, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, true, false);
         }
@@ -261,8 +261,8 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 MarqueePattern.Generate(KeyboardType, colors),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None },
                 RGBKeyboardDirection.None, RGBKeyboardEffect.Marquee,
-                pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
-                pattern != null ? pattern.Speed : 5, true, true, colors,
+                pattern != null ? pattern.BrightnessAc : DefaultSettings.BRIGHTNESS_AC, pattern != null ? pattern.BrightnessDc : DefaultSettings.BRIGHTNESS_DC,
+                pattern != null ? pattern.Speed : DefaultSettings.SPEED, true, true, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, true, false);
         }
@@ -287,8 +287,8 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 MusicPattern.Generate(KeyboardType, colors, RGBKeyboardDirection.None),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None, RGBKeyboardDirection.Right, RGBKeyboardDirection.Left, RGBKeyboardDirection.Up },
                 RGBKeyboardDirection.None, RGBKeyboardEffect.Music,
-                pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
-                pattern != null ? pattern.Speed : 0, true, false, colors,
+                pattern != null ? pattern.BrightnessAc : DefaultSettings.BRIGHTNESS_AC, pattern != null ? pattern.BrightnessDc : DefaultSettings.BRIGHTNESS_DC,
+                pattern != null ? pattern.Speed : DefaultSettings.SPEED_UNSUPPORTED, true, false, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, false, false);
         }
@@ -326,8 +326,8 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 WavePattern.Generate(KeyboardType, colors, behavior),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.Right, RGBKeyboardDirection.Left, RGBKeyboardDirection.Up, RGBKeyboardDirection.Down },
                 behavior, RGBKeyboardEffect.Wave,
-                pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
-                pattern != null ? pattern.Speed : 5, true, true, colors,
+                pattern != null ? pattern.BrightnessAc : DefaultSettings.BRIGHTNESS_AC, pattern != null ? pattern.BrightnessDc : DefaultSettings.BRIGHTNESS_DC,
+                pattern != null ? pattern.Speed : DefaultSettings.SPEED, true, true, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, true, false);
         }
@@ -363,8 +363,8 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 ReactivePattern.Generate(KeyboardType, colors),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.Auto, RGBKeyboardDirection.PressAnyKey },
                 behavior, RGBKeyboardEffect.Reactive,
-                pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
-                pattern != null ? pattern.Speed : 5, true, true, colors,
+                pattern != null ? pattern.BrightnessAc : DefaultSettings.BRIGHTNESS_AC, pattern != null ? pattern.BrightnessDc : DefaultSettings.BRIGHTNESS_DC,
+                pattern != null ? pattern.Speed : DefaultSettings.SPEED, true, true, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, true, false);
         }
@@ -400,8 +400,8 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 RipplePattern.Generate(KeyboardType, colors),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.Auto, RGBKeyboardDirection.PressAnyKey },
                 behavior, RGBKeyboardEffect.Ripple,
-                pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
-                pattern != null ? pattern.Speed : 5, true, true, colors,
+                pattern != null ? pattern.BrightnessAc : DefaultSettings.BRIGHTNESS_AC, pattern != null ? pattern.BrightnessDc : DefaultSettings.BRIGHTNESS_DC,
+                pattern != null ? pattern.Speed : DefaultSettings.SPEED, true, true, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, true, false);
         }
@@ -436,8 +436,8 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 SparkPattern.Generate(KeyboardType, colors),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.Auto, RGBKeyboardDirection.PressAnyKey },
                 behavior, RGBKeyboardEffect.Spark,
-                pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
-                pattern != null ? pattern.Speed : 5, true, true, colors,
+                pattern != null ? pattern.BrightnessAc : DefaultSettings.BRIGHTNESS_AC, pattern != null ? pattern.BrightnessDc : DefaultSettings.BRIGHTNESS_DC,
+                pattern != null ? pattern.Speed : DefaultSettings.SPEED, true, true, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, true, false);
         }
@@ -472,8 +472,8 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 AuroraPattern.Generate(KeyboardType, colors),
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.Auto, RGBKeyboardDirection.PressAnyKey },
                 behavior, RGBKeyboardEffect.Aurora,
-                pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
-                pattern != null ? pattern.Speed : 5, true, true, colors,
+                pattern != null ? pattern.BrightnessAc : DefaultSettings.BRIGHTNESS_AC, pattern != null ? pattern.BrightnessDc : DefaultSettings.BRIGHTNESS_DC,
+                pattern != null ? pattern.Speed : DefaultSettings.SPEED, true, true, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, colors.Count, true, false);
         }
@@ -515,8 +515,8 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
                 KeyboardType, keys,
                 new List<RGBKeyboardDirection>() { RGBKeyboardDirection.None }, RGBKeyboardDirection.None,
                 RGBKeyboardEffect.UserMode,
-                pattern != null ? pattern.BrightnessAc : 100, pattern != null ? pattern.BrightnessDc : 50,
-                pattern != null ? pattern.Speed : 0, true, false, colors,
+                pattern != null ? pattern.BrightnessAc : DefaultSettings.BRIGHTNESS_AC, pattern != null ? pattern.BrightnessDc : DefaultSettings.BRIGHTNESS_DC,
+                pattern != null ? pattern.Speed : DefaultSettings.SPEED_UNSUPPORTED, true, false, colors,
                 BuildColorPickerColors(colors), StandardColors, RecentColors,
                 true, 1, false, true);
         }
