@@ -15,7 +15,7 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
     {
       ObservableCollection<KeyColorData> PresetPattern = new();
       // Rows 0 to 5 are always generated; a keyboard with more rows gets no entries for them.
-      for (int i = 0; i < 6; i++)
+      for (int i = 0; i < KeyboardCapabilities.ROW_COUNT; i++)
         PresetPattern.AddRange(GenerateRow(color, KeyboardCapabilities.GetFirstKeyInRow(keyboardType, i), KeyboardCapabilities.GetLastKeyInRow(keyboardType, i), enabled));
 
       return PresetPattern;

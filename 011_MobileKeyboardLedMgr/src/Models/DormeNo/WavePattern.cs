@@ -179,12 +179,12 @@ namespace MobileKeyboardLedMgr.Models.DormeNo
             var keyfills = new ObservableCollection<KeyColorData>();
 
             // There are only six rows, so any colors beyond the first six are ignored.
-            var maxWaveColors = colors.Take(6).ToList();
+            var maxWaveColors = colors.Take(KeyboardCapabilities.ROW_COUNT).ToList();
             // Worked example: 4 colors give result 1 and remainder 6 % 4 = 2. Color 1 covers rows
             // 0 and 1, color 2 covers rows 2 and 3, and colors 3 and 4 cover rows 4 and 5. With 5
             // colors, the remainder is 1 and only color 1 covers two rows.
-            var result = (int)Math.Floor((double)6 / maxWaveColors.Count);
-            var remainder = 6 % (result * maxWaveColors.Count);
+            var result = (int)Math.Floor((double)KeyboardCapabilities.ROW_COUNT / maxWaveColors.Count);
+            var remainder = KeyboardCapabilities.ROW_COUNT % (result * maxWaveColors.Count);
             // nextKeyPos tracks the first key of the next row to fill. Starting at 0 assumes row 0
             // begins at key 0; otherwise the first branch never matches.
             var nextKeyPos = 0;
