@@ -43,7 +43,7 @@ namespace MobileKeyboardLedMgr.Views
         {
             // Only the main keyboard's buttons are cached here, once on load; the key group
             // editor's buttons are looked up again on each selection.
-            mainKeyToggleButtons = FindKeyboardToggleButtonsAndRectsOnUi(KeyboardControlUi.KeyboardItemControl);
+            mainKeyToggleButtons = FindKeyboardToggleButtonsOnUi(KeyboardControlUi.KeyboardItemControl);
         }
 
         private void KeyboardViewGrid_MouseDown(object sender, MouseButtonEventArgs e)
@@ -197,7 +197,7 @@ namespace MobileKeyboardLedMgr.Views
             else if (IsKeyGroupKeyboardEditable())
             {
                 keyboardRect = CalculateRectRelativeToParent(KeyGroupEditor.KeyGroupKeyboardControlViewBox, KeyboardViewGrid);
-                keyboardToggleButtons = FindKeyboardToggleButtonsAndRectsOnUi(KeyGroupEditor.KeyGroupKeyboardControlUi.KeyboardItemControl);
+                keyboardToggleButtons = FindKeyboardToggleButtonsOnUi(KeyGroupEditor.KeyGroupKeyboardControlUi.KeyboardItemControl);
             }
             else
             {
@@ -228,7 +228,7 @@ namespace MobileKeyboardLedMgr.Views
             }
         }
 
-        private List<System.Windows.Controls.Primitives.ToggleButton> FindKeyboardToggleButtonsAndRectsOnUi(ItemsControl targetKeyboardItemControl)
+        private List<System.Windows.Controls.Primitives.ToggleButton> FindKeyboardToggleButtonsOnUi(ItemsControl targetKeyboardItemControl)
         {
             List<System.Windows.Controls.Primitives.ToggleButton> keyboardToggleButtons = new List<System.Windows.Controls.Primitives.ToggleButton>();
 
