@@ -249,7 +249,7 @@ namespace MobileKeyboardSettingsMgr.ViewModels
             Models.BatteryChargeRateCustomSettings chargeRateSettings = customResourceManager.CustomAppSettings?.Settings?.Find(x => x.GetType().Equals(typeof(Models.BatteryChargeRateCustomSettings))) as Models.BatteryChargeRateCustomSettings;
             if (chargeRateSettings != null)
             {
-                settings = chargeRateSettings as Models.BatteryChargeRateCustomSettings;
+                settings = chargeRateSettings;
             }
             else
             {

@@ -64,7 +64,7 @@ namespace MobileKeyboardSettingsMgr.ViewModels
                 {
                     // The region name must match the one the module built: priority as an int then
                     // index, e.g. "ContentRegion25".
-                    _regionMgr.RequestNavigate("ContentRegion" + ((int)Feature.PriorityLevel) + Feature.Index, "MobileSystemSettingsDetailView", new NavigationParameters()
+                    _regionMgr.RequestNavigate("ContentRegion" + Feature.PriorityLevel + Feature.Index, "MobileSystemSettingsDetailView", new NavigationParameters()
                     {
                         {"FeatureIndex", Feature.Index }
                     });
