@@ -253,8 +253,7 @@ namespace MobileKeyboardSettingsMgr.ViewModels
             }
             else
             {
-                var chargeRate = Models.BatteryChargeRateCustomSettings.GetDefaultSettings();
-                settings = chargeRate;
+                settings = Models.BatteryChargeRateCustomSettings.GetDefaultSettings();
             }
 
             _client.SetDefaultChargeRate(settings.NormalRate);
