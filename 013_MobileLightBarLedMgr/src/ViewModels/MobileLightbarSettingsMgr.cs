@@ -494,7 +494,7 @@ namespace MobileLightBarLedMgr.ViewModels
                 // The handlers are subscribed last, so events only arrive after Profile and the
                 // timer list exist. If anything above throws, no subscription happens and the card
                 // shows its error state.
-                _events.GetEvent<LightbarProfileNotificationEvent>().Subscribe(EnsureProfileObjecstMatch);
+                _events.GetEvent<LightbarProfileNotificationEvent>().Subscribe(EnsureProfileObjectsMatch);
                 _events.GetEvent<LightbarIdleTimerEvent>().Subscribe(UpdateIdleTimer);
             }
             catch (Exception e)
@@ -592,7 +592,7 @@ namespace MobileLightBarLedMgr.ViewModels
             });
         }
 
-        private void EnsureProfileObjecstMatch(LightbarProfile sdkProfile)
+        private void EnsureProfileObjectsMatch(LightbarProfile sdkProfile)
         {
             // Repopulating only on a real change prevents the notification from looping back into
             // another send.
