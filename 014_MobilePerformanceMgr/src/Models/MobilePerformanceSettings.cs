@@ -367,10 +367,10 @@ namespace MobilePerformanceMgr.Models
             profile.Dc.DGpuMode = profile.Dc.CpuMode;
             // CPU mode 1 does not allow fan mode 3, so the fan drops to mode 1; the same rule is
             // applied to the battery settings below.
-            if (profile.Ac.CpuMode == 1 && profile.Ac.FanMode == 3)
-                    profile.Ac.FanMode = 1;
-            if (profile.Dc.CpuMode == 1 && profile.Dc.FanMode == 3)
-                    profile.Dc.FanMode = 1;
+            if (profile.Ac.CpuMode == MobilePerformanceTuningConstants.PERFORMANCE_MODE && profile.Ac.FanMode == MobilePerformanceTuningConstants.BATTERY_SAVER_QUIET_MODE)
+                    profile.Ac.FanMode = MobilePerformanceTuningConstants.PERFORMANCE_MODE;
+            if (profile.Dc.CpuMode == MobilePerformanceTuningConstants.PERFORMANCE_MODE && profile.Dc.FanMode == MobilePerformanceTuningConstants.BATTERY_SAVER_QUIET_MODE)
+                    profile.Dc.FanMode = MobilePerformanceTuningConstants.PERFORMANCE_MODE;
             // The copies are rebuilt before the client call, so the profile passed in is no longer
             // the instance held in CurrentProfiles.
             RefreshCurrentProfiles();
