@@ -40,7 +40,7 @@ namespace SystemMonitorMgr.ViewModels
 
         private ObservableCollection<SystemMonitorData> _data;
         private ObservableCollection<SystemMonitorData> _batteryData;
-        private ObservableCollection<SystemMonitorData> _netwrokData;
+        private ObservableCollection<SystemMonitorData> _networkData;
 
         private List<FanData> _fans;
         private SystemMonitorData _dataHw;
@@ -64,7 +64,7 @@ namespace SystemMonitorMgr.ViewModels
             _returnToMainView = new DelegateCommand(NavBack);
 
             _data = new ObservableCollection<SystemMonitorData>();
-            _netwrokData = new ObservableCollection<SystemMonitorData>();
+            _networkData = new ObservableCollection<SystemMonitorData>();
             _batteryData = new ObservableCollection<SystemMonitorData>();
             _dataHw = null;
 
@@ -110,11 +110,11 @@ namespace SystemMonitorMgr.ViewModels
             set { SetProperty(ref _batteryData, value); }
         }
 
-        public ObservableCollection<SystemMonitorData> NetwrokData
+        public ObservableCollection<SystemMonitorData> NetworkData
         {
-            get { return _netwrokData; }
+            get { return _networkData; }
 
-            set { SetProperty(ref _netwrokData, value); }
+            set { SetProperty(ref _networkData, value); }
         }
 
         public List<FanData> Fans
@@ -204,7 +204,7 @@ namespace SystemMonitorMgr.ViewModels
             // in one step instead of seeing each Add.
             Data = new ObservableCollection<SystemMonitorData>();
             BatteryData = new ObservableCollection<SystemMonitorData>();
-            NetwrokData = new ObservableCollection<SystemMonitorData>();
+            NetworkData = new ObservableCollection<SystemMonitorData>();
 
             foreach (var data in _monitor.Data)
             {
@@ -215,7 +215,7 @@ namespace SystemMonitorMgr.ViewModels
                         {
                             if (data.Data.Count > 0)
                             {
-                                NetwrokData.Add(data);
+                                NetworkData.Add(data);
                             }
                         }
                         catch (Exception e)
@@ -283,7 +283,7 @@ namespace SystemMonitorMgr.ViewModels
             // Raised explicitly because items were added after the setters ran, and setters skip
             // notification when the reference is unchanged.
             RaisePropertyChanged("BatteryData");
-            RaisePropertyChanged("NetwrokData");
+            RaisePropertyChanged("NetworkData");
             RaisePropertyChanged("Data");
             RaisePropertyChanged("DataHw");
             RaisePropertyChanged("Fans");
