@@ -439,11 +439,11 @@ namespace SystemMonitorMgr.Models
             return dict.TryGetValue(key, out value) ? value : null;
         }
 
-        private OrderedKeyValuePair GenerateLocalizedKeyValuePair(int Index, string Label, string Key)
+        private OrderedKeyValuePair GenerateLocalizedKeyValuePair(int Index, string Label, string Value)
         {
             // Label is a resource key turned into display text; the third argument becomes the
             // pair's shown value.
-            return new OrderedKeyValuePair(Index, ResourceDictionaryConverter.GetString(Label), Key);
+            return new OrderedKeyValuePair(Index, ResourceDictionaryConverter.GetString(Label), Value);
         }
     }
 }
