@@ -438,8 +438,7 @@ namespace SystemMonitorMgr.Models
             if (data.Data == null || data.Data.Count == 0)
                 return;
 
-            var dataType = data.DataType;
-            switch (dataType)
+            switch (data.DataType)
             {
                 case SysMonType.HwFuelGauge:
                     _hardwareFuelGauge.Data = UpdateBatteryData(data);
