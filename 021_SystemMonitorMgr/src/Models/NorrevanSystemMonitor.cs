@@ -724,9 +724,8 @@ namespace SystemMonitorMgr.Models
             FanData = new List<FanData>();
             foreach (var pair in fanData.Reverse())
             {
-                // 0 is the FanType value compared against FanType.None below, so unparsed or
-                // unknown entries are skipped.
-                FanType type = 0;
+                // Unparsed or unknown entries keep FanType.None and are skipped below.
+                FanType type = FanType.None;
                 if (Int32.TryParse(pair.Value, NumberStyles.Integer, CultureInfo.InvariantCulture, out var rpm))
                 {
                     switch (pair.Key)
