@@ -336,13 +336,13 @@ namespace SystemPerformanceMgr.ViewModels
         /// Earlier custom fan values that are restored when Custom is selected again. They are used
         /// only while PrimaryMinimumTemperature is above 0.
         /// </summary>
-        private FanSetting _lastLastSetting;
+        private FanSetting _lastFanSetting;
         public FanSetting LastFanSetting
         {
-            get { return _lastLastSetting; }
+            get { return _lastFanSetting; }
             set
             {
-                SetProperty(ref _lastLastSetting, value);
+                SetProperty(ref _lastFanSetting, value);
             }
         }
 
@@ -607,13 +607,13 @@ namespace SystemPerformanceMgr.ViewModels
                 _isFansliderEnable = true;
                 _saveButtonEnabled = false;
                 _showSaveButton = true;
-                if(_lastLastSetting.PrimaryMinimumTemperature > 0)
+                if(_lastFanSetting.PrimaryMinimumTemperature > 0)
                 {
-                    _temperatureMin = _lastLastSetting.PrimaryMinimumTemperature;
-                    _temperatureMax = _lastLastSetting.PrimaryMaximumTemperature;
-                    _minDuty = _lastLastSetting.PrimaryMinimumDuty;
-                    _dutyIncrement = _lastLastSetting.PrimaryDutyIncrement;
-                    _offTemperature = _lastLastSetting.PrimaryFanOffTemperature;
+                    _temperatureMin = _lastFanSetting.PrimaryMinimumTemperature;
+                    _temperatureMax = _lastFanSetting.PrimaryMaximumTemperature;
+                    _minDuty = _lastFanSetting.PrimaryMinimumDuty;
+                    _dutyIncrement = _lastFanSetting.PrimaryDutyIncrement;
+                    _offTemperature = _lastFanSetting.PrimaryFanOffTemperature;
                 }
             }
             RefreshUI();
