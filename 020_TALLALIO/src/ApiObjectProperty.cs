@@ -153,8 +153,7 @@ namespace TALLALIO
 
         public virtual void SetValue(object Value)
 		{
-			SEAPOCOMAPI value = (SEAPOCOMAPI)(Value);
-			this._SetNewValue(value);
+			this._SetNewValue((SEAPOCOMAPI)(Value));
 			this._BeforeApplyNewValue();
 			this._ApplyNewValue();
 		}

@@ -212,8 +212,7 @@ namespace TALLALIO
 
 		public virtual void SetValue(object Value)
 		{
-			RTAAverage rTAAverage = (RTAAverage)Value;
-			this._SetNewValue(rTAAverage);
+			this._SetNewValue((RTAAverage)Value);
 			this._BeforeApplyNewValue();
 			this._ApplyNewValue();
 		}

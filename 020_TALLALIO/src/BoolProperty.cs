@@ -221,8 +221,7 @@ namespace TALLALIO
 
 		public virtual void SetValue(object Value)
 		{
-			bool flag = (bool)Value;
-			this._SetNewValue(flag);
+			this._SetNewValue((bool)Value);
 			this._BeforeApplyNewValue();
 			this._ApplyNewValue();
 		}

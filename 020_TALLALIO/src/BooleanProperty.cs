@@ -162,8 +162,7 @@ namespace TALLALIO
 		{
 			// A null argument throws NullReferenceException on unboxing before any step runs, so
 			// the pending value stays unchanged.
-			bool value = (bool)(Value);
-			this._SetNewValue(value);
+			this._SetNewValue((bool)(Value));
 			this._BeforeApplyNewValue();
 			this._ApplyNewValue();
 		}

@@ -202,8 +202,7 @@ namespace TALLALIO
 
 		public virtual void SetValue(object Value)
 		{
-			RTAChannelConfig rTAChannelConfig = (RTAChannelConfig)Value;
-			this._SetNewValue(rTAChannelConfig);
+			this._SetNewValue((RTAChannelConfig)Value);
 			this._BeforeApplyNewValue();
 			this._ApplyNewValue();
 		}

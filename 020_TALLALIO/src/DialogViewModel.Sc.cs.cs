@@ -98,8 +98,7 @@ namespace TALLALIO
         /// </summary>
         public virtual void SetValue(object Value)
         {
-            IIdleProvider newValue = (IIdleProvider)Value;
-            _SetNewValue(newValue);
+            _SetNewValue((IIdleProvider)Value);
             _BeforeApplyNewValue();
             _ApplyNewValue();
         }

@@ -125,8 +125,7 @@ namespace TALLALIO
 		{
 			// Any implementation of IDictionary<string, string> passes the cast; other types throw
 			// before any step runs.
-			IDictionary<string, string> value = (IDictionary<string, string>)(Value);
-			this._SetNewValue(value);
+			this._SetNewValue((IDictionary<string, string>)(Value));
 			this._BeforeApplyNewValue();
 			this._ApplyNewValue();
 		}

@@ -221,8 +221,7 @@ namespace TALLALIO
 
 		public virtual void SetValue(object Value)
 		{
-			double[] numArray = (double[])Value;
-			this._SetNewValue(numArray);
+			this._SetNewValue((double[])Value);
 			this._BeforeApplyNewValue();
 			this._ApplyNewValue();
 		}

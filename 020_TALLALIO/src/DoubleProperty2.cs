@@ -212,8 +212,7 @@ namespace TALLALIO
 
 		public virtual void SetValue(object Value)
 		{
-			double num = (double)Value;
-			this._SetNewValue(num);
+			this._SetNewValue((double)Value);
 			this._BeforeApplyNewValue();
 			this._ApplyNewValue();
 		}

@@ -142,8 +142,7 @@ namespace TALLALIO
         public virtual void SetValue(object Value)
 		{
 			// A wrong argument type throws here, before the pending value is touched.
-			SEAPOENDPOINT value = (SEAPOENDPOINT)(Value);
-			this._SetNewValue(value);
+			this._SetNewValue((SEAPOENDPOINT)(Value));
 			this._BeforeApplyNewValue();
 			this._ApplyNewValue();
 		}

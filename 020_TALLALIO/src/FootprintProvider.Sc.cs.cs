@@ -110,8 +110,7 @@ namespace TALLALIO
         /// </summary>
         public virtual void SetValue(object Value)
         {
-            int newValue = (int)Value;
-            _SetNewValue(newValue);
+            _SetNewValue((int)Value);
             _BeforeApplyNewValue();
             _ApplyNewValue();
         }

@@ -223,8 +223,7 @@ namespace TALLALIO
 
 		public virtual void SetValue(object Value)
 		{
-			HzScale hzScale = (HzScale)Value;
-			this._SetNewValue(hzScale);
+			this._SetNewValue((HzScale)Value);
 			this._BeforeApplyNewValue();
 			this._ApplyNewValue();
 		}

@@ -222,8 +222,7 @@ namespace TALLALIO
 
 		public virtual void SetValue(object Value)
 		{
-			int num = (int)Value;
-			this._SetNewValue(num);
+			this._SetNewValue((int)Value);
 			this._BeforeApplyNewValue();
 			this._ApplyNewValue();
 		}

@@ -154,8 +154,7 @@ namespace TALLALIO
 		{
 			// A boxed short or long fails here with InvalidCastException. Only an exact boxed int
 			// is accepted.
-			int value = (int)(Value);
-			this._SetNewValue(value);
+			this._SetNewValue((int)(Value));
 			this._BeforeApplyNewValue();
 			this._ApplyNewValue();
 		}

@@ -103,8 +103,7 @@ namespace TALLALIO
         /// </summary>
         public virtual void SetValue(object Value)
         {
-            IKeyInputProvider newValue = (IKeyInputProvider)Value;
-            _SetNewValue(newValue);
+            _SetNewValue((IKeyInputProvider)Value);
             _BeforeApplyNewValue();
             _ApplyNewValue();
         }

@@ -123,8 +123,7 @@ namespace TALLALIO
         /// </summary>
         public virtual void SetValue(object Value)
         {
-            bool newValue = (bool)Value;
-            _SetNewValue(newValue);
+            _SetNewValue((bool)Value);
             _BeforeApplyNewValue();
             _ApplyNewValue();
         }

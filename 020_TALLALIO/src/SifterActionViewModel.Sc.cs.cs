@@ -101,8 +101,7 @@ namespace TALLALIO
         /// </summary>
         public virtual void SetValue(object Value)
         {
-            SEAPOENDPOINT newValue = (SEAPOENDPOINT)Value;
-            _SetNewValue(newValue);
+            _SetNewValue((SEAPOENDPOINT)Value);
             _BeforeApplyNewValue();
             _ApplyNewValue();
         }

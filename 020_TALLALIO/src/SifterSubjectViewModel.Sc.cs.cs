@@ -102,8 +102,7 @@ namespace TALLALIO
         /// </summary>
         public virtual void SetValue(object Value)
         {
-            EndpointInfo newValue = (EndpointInfo)Value;
-            _SetNewValue(newValue);
+            _SetNewValue((EndpointInfo)Value);
             _BeforeApplyNewValue();
             _ApplyNewValue();
         }

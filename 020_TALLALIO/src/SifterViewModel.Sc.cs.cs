@@ -122,8 +122,7 @@ namespace TALLALIO
         /// </summary>
         public virtual void SetValue(object Value)
         {
-            string newValue = (string)Value;
-            _SetNewValue(newValue);
+            _SetNewValue((string)Value);
             _BeforeApplyNewValue();
             _ApplyNewValue();
         }

@@ -208,8 +208,7 @@ namespace TALLALIO
 
 		public virtual void SetValue(object Value)
 		{
-			RTASourceCategory rTASourceCategory = (RTASourceCategory)Value;
-			this._SetNewValue(rTASourceCategory);
+			this._SetNewValue((RTASourceCategory)Value);
 			this._BeforeApplyNewValue();
 			this._ApplyNewValue();
 		}

@@ -153,8 +153,7 @@ namespace TALLALIO
 		{
 			// Null is a valid argument here, since the cast succeeds. A non-string throws before
 			// any step runs.
-			string value = (string)(Value);
-			this._SetNewValue(value);
+			this._SetNewValue((string)(Value));
 			this._BeforeApplyNewValue();
 			this._ApplyNewValue();
 		}

@@ -121,8 +121,7 @@ namespace TALLALIO
         /// </summary>
         public virtual void SetValue(object Value)
         {
-            SEAPOCOMAPI newValue = (SEAPOCOMAPI)Value;
-            _SetNewValue(newValue);
+            _SetNewValue((SEAPOCOMAPI)Value);
             _BeforeApplyNewValue();
             _ApplyNewValue();
         }

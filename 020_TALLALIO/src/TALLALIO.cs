@@ -300,8 +300,7 @@ internal partial class DateTimeProperty : INotifyingProperty, IDisposable
 
 	public virtual void SetValue(object Value)
 	{
-		DateTime dateTime = (DateTime)Value;
-		this._SetNewValue(dateTime);
+		this._SetNewValue((DateTime)Value);
 		this._BeforeApplyNewValue();
 		this._ApplyNewValue();
 	}
@@ -508,8 +507,7 @@ internal partial class BrowserInfoProperty : INotifyingProperty, IDisposable
 
 	public virtual void SetValue(object Value)
 	{
-		BROWSER_INFO browserInfo = (BROWSER_INFO)Value;
-		this._SetNewValue(browserInfo);
+		this._SetNewValue((BROWSER_INFO)Value);
 		this._BeforeApplyNewValue();
 		this._ApplyNewValue();
 	}

@@ -140,8 +140,7 @@ namespace TALLALIO
         {
             // The cast throws before any stage runs, so a value of the wrong type leaves both
             // NewValue and Value untouched.
-            SEAPOENDPOINT seapoendpoint = (SEAPOENDPOINT)Value;
-            this._SetNewValue(seapoendpoint);
+            this._SetNewValue((SEAPOENDPOINT)Value);
             this._BeforeApplyNewValue();
             this._ApplyNewValue();
         }

@@ -883,8 +883,7 @@ namespace TALLALIO
         }
         public virtual void SetValue(object Value)
         {
-            int local = (int)Value;
-            this._SetNewValue(local);
+            this._SetNewValue((int)Value);
             this._BeforeApplyNewValue();
             this._ApplyNewValue();
         }
@@ -1081,8 +1080,7 @@ namespace TALLALIO
         }
         public virtual void SetValue(object Value)
         {
-            double local = (double)Value;
-            this._SetNewValue(local);
+            this._SetNewValue((double)Value);
             this._BeforeApplyNewValue();
             this._ApplyNewValue();
         }
@@ -1270,8 +1268,7 @@ namespace TALLALIO
         }
         public virtual void SetValue(object Value)
         {
-            ViewModel local = (ViewModel)Value;
-            this._SetNewValue(local);
+            this._SetNewValue((ViewModel)Value);
             this._BeforeApplyNewValue();
             this._ApplyNewValue();
         }
@@ -1467,8 +1464,7 @@ namespace TALLALIO
         }
         public virtual void SetValue(object Value)
         {
-            EndpointInfo local = (EndpointInfo)Value;
-            this._SetNewValue(local);
+            this._SetNewValue((EndpointInfo)Value);
             this._BeforeApplyNewValue();
             this._ApplyNewValue();
         }

@@ -137,8 +137,7 @@ namespace TALLALIO
 
         public virtual void SetValue(object Value)
 		{
-			ViewModel value = (ViewModel)(Value);
-			this._SetNewValue(value);
+			this._SetNewValue((ViewModel)(Value));
 			this._BeforeApplyNewValue();
 			this._ApplyNewValue();
 		}
