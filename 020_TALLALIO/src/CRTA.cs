@@ -1074,8 +1074,7 @@ namespace TALLALIO
                         SpectrumMax = -120.0;
                         // Flatness is recomputed after the peaks are cleared, so it reflects the
                         // reset state.
-                        double tmp_SpectrumFlatness = CalcSpectrumFlatness();
-                        SpectrumFlatness = tmp_SpectrumFlatness;
+                        SpectrumFlatness = CalcSpectrumFlatness();
                     }
                 }
             }

@@ -197,8 +197,7 @@ namespace TALLALIO
         /// </summary>
         private void bindable_property_connector_ToSource_APOAPI_Coercing(object Target, CallReason callReason)
         {
-            ComApiProperty target = __ViewModel.Value.__APOAPI;
-            target._SetNewValue(__APOAPI.NewValue);
+            __ViewModel.Value.__APOAPI._SetNewValue(__APOAPI.NewValue);
         }
 
         private void bindable_property_connector_ToSource_APOAPI_Changing(object Target, CallReason callReason)
@@ -242,8 +241,7 @@ namespace TALLALIO
 
         private void bindable_property_connector_ToSource_IsDspOnly_Coercing(object Target, CallReason callReason)
         {
-            BoolProperty2 target = __ViewModel.Value.__IsDspOnly;
-            target._SetNewValue(__IsDspOnly.NewValue);
+            __ViewModel.Value.__IsDspOnly._SetNewValue(__IsDspOnly.NewValue);
         }
 
         private void bindable_property_connector_ToSource_IsDspOnly_Changing(object Target, CallReason callReason)
@@ -287,8 +285,7 @@ namespace TALLALIO
 
         private void bindable_property_connector_ToSource_IsAPIInitialized_Coercing(object Target, CallReason callReason)
         {
-            BoolProperty2 target = __ViewModel.Value.__IsAPIInitialized;
-            target._SetNewValue(__IsAPIInitialized.NewValue);
+            __ViewModel.Value.__IsAPIInitialized._SetNewValue(__IsAPIInitialized.NewValue);
         }
 
         private void bindable_property_connector_ToSource_IsAPIInitialized_Changing(object Target, CallReason callReason)
@@ -332,8 +329,7 @@ namespace TALLALIO
 
         private void bindable_property_connector_ToSource_AutoUpdateControls_Coercing(object Target, CallReason callReason)
         {
-            BoolProperty2 target = __ViewModel.Value.__AutoUpdateControls;
-            target._SetNewValue(__AutoUpdateControls.NewValue);
+            __ViewModel.Value.__AutoUpdateControls._SetNewValue(__AutoUpdateControls.NewValue);
         }
 
         private void bindable_property_connector_ToSource_AutoUpdateControls_Changing(object Target, CallReason callReason)
@@ -545,8 +541,7 @@ namespace TALLALIO
 
         private void bindable_property_connector_ToSource_APOType_Coercing(object Target, CallReason callReason)
         {
-            StringProperty2 target = __ViewModel.Value.__APOType;
-            target._SetNewValue(__APOType.NewValue);
+            __ViewModel.Value.__APOType._SetNewValue(__APOType.NewValue);
         }
 
         private void bindable_property_connector_ToSource_APOType_Changing(object Target, CallReason callReason)
@@ -1388,8 +1383,7 @@ namespace TALLALIO
             this.HasEndpointHasAutoPreset = this.ValidateUserParamID(USER_PARAM_ID.ENDPOINT_HAS_AUTO_PRESET);
             this.HasSystemHasEarCal = this.ValidateUserParamID(USER_PARAM_ID.HAS_EARCAL);
             this.HasEndpointHasEarCal = this.ValidateUserParamID(USER_PARAM_ID.ENDPOINT_HAS_EARCAL);
-            bool hasEQ = this.ValidateUserParamID(USER_PARAM_ID.ENABLE_EQ);
-            this.HasEQ = hasEQ;
+            this.HasEQ = this.ValidateUserParamID(USER_PARAM_ID.ENABLE_EQ);
         }
 
         /// <summary>

@@ -65,9 +65,8 @@ namespace TALLALIO
 				// Reads the count before incrementing: only the first listener, when the count
 				// goes from 0 to 1, attaches OnTick.
 				int num = this.listenerCount;
-				int num2 = num;
 				this.listenerCount = num + 1;
-				if (num2 == 0)
+				if (num == 0)
 				{
 					this.dispatcherTimer.Tick += this.OnTick;
 				}
@@ -157,9 +156,7 @@ namespace TALLALIO
 			IRPCHandleChangedHandler irpcHandleChangedHandler = null;
 			if (this.handler.TryGetTarget(out irpcHandleChangedHandler))
 			{
-				CRPCHandleWrapper rpcHandleWrapper = new CRPCHandleWrapper(RPCHandle);
-				IRPCHandleChangedHandler irpcHandleChangedHandler2 = irpcHandleChangedHandler;
-				irpcHandleChangedHandler2.RaseRPCHandleChanged(irpcHandleChangedHandler2, rpcHandleWrapper);
+				irpcHandleChangedHandler.RaseRPCHandleChanged(irpcHandleChangedHandler, new CRPCHandleWrapper(RPCHandle));
 			}
 		}
 

@@ -87,9 +87,8 @@ public sealed class IdleProvider : IIdleProvider
 			// only on the transition from zero to one listener.
 			this._Idle += value;
 			int num = this.listenerCount;
-			int num2 = num;
 			this.listenerCount = num + 1;
-			if (num2 == 0)
+			if (num == 0)
 			{
 				this.timerProxy.Start();
 			}
@@ -229,8 +228,7 @@ internal partial class DateTimeProperty : INotifyingProperty, IDisposable
 		}
 		set
 		{
-			DateTime dateTime = value;
-			this._NewValue = dateTime;
+			this._NewValue = value;
 		}
 	}
 
@@ -603,10 +601,8 @@ internal sealed class UIThreadDispatcherProxy : IUIThreadDispatcher
 	{
 		// The handler is wrapped in an object so its instance method can serve as the Action
 		// delegate the dispatcher expects.
-		_UIThreadDispatcherHandler _UIThreadDispatcherHandler = new _UIThreadDispatcherHandler(handler);
-		Action action = new Action(_UIThreadDispatcherHandler.Handler);
 		// The requested priority is ignored; every call is queued at Normal priority.
-		return this.dispatcher.InvokeAsync(action, System.Windows.Threading.DispatcherPriority.Normal).Task;
+		return this.dispatcher.InvokeAsync(new Action(new _UIThreadDispatcherHandler(handler).Handler), System.Windows.Threading.DispatcherPriority.Normal).Task;
 	}
 }
 }

@@ -413,9 +413,7 @@ namespace TALLALIO
         /// </summary>
         private void bindable_property_connector_ToTarget_EndpointInfo_Coercing(global::System.Object Target, CallReason callReason)
         {
-            var theMAN_PROPERTY = this.__EndpointInfo;
-            var theMAN_NEW_VALUE = this.__ViewModel.Value.__EndpointInfo.NewValue;
-            theMAN_PROPERTY._SetNewValue(theMAN_NEW_VALUE);
+            this.__EndpointInfo._SetNewValue(this.__ViewModel.Value.__EndpointInfo.NewValue);
         }
 
         /// <summary>
@@ -440,9 +438,7 @@ namespace TALLALIO
         /// </summary>
         private void bindable_property_connector_ToSource_EndpointInfo_Coercing(global::System.Object Target, CallReason callReason)
         {
-            var theMAN_PROPERTY = this.__ViewModel.Value.__EndpointInfo;
-            var theMAN_NEW_VALUE = this.__EndpointInfo.NewValue;
-            theMAN_PROPERTY._SetNewValue(theMAN_NEW_VALUE);
+            this.__ViewModel.Value.__EndpointInfo._SetNewValue(this.__EndpointInfo.NewValue);
         }
 
         private void bindable_property_connector_ToSource_EndpointInfo_Changing(global::System.Object Target, CallReason callReason)
@@ -483,9 +479,7 @@ namespace TALLALIO
         /// </summary>
         private void bindable_property_connector_ToTarget_APOEndpoint_Coercing(global::System.Object Target, CallReason callReason)
         {
-            var theMAN_PROPERTY = this.__APOEndpoint;
-            var theMAN_NEW_VALUE = this.__ViewModel.Value.__APOEndpoint.NewValue;
-            theMAN_PROPERTY._SetNewValue(theMAN_NEW_VALUE);
+            this.__APOEndpoint._SetNewValue(this.__ViewModel.Value.__APOEndpoint.NewValue);
         }
 
         private void bindable_property_connector_ToTarget_APOEndpoint_Changing(global::System.Object Target, CallReason callReason)
@@ -503,9 +497,7 @@ namespace TALLALIO
         /// </summary>
         private void bindable_property_connector_ToSource_APOEndpoint_Coercing(global::System.Object Target, CallReason callReason)
         {
-            var theMAN_PROPERTY = this.__ViewModel.Value.__APOEndpoint;
-            var theMAN_NEW_VALUE = this.__APOEndpoint.NewValue;
-            theMAN_PROPERTY._SetNewValue(theMAN_NEW_VALUE);
+            this.__ViewModel.Value.__APOEndpoint._SetNewValue(this.__APOEndpoint.NewValue);
         }
 
         private void bindable_property_connector_ToSource_APOEndpoint_Changing(global::System.Object Target, CallReason callReason)
@@ -658,9 +650,7 @@ namespace TALLALIO
         {
             if ((__ViewModel.Value != null) && (__APOEndpoint.Value != null))
             {
-                float Value;
-                Value = __APOEndpoint.Value.GetUserParameter(__UserParamID);
-                UpdateValue( Value);
+                UpdateValue(__APOEndpoint.Value.GetUserParameter(__UserParamID));
             }
         }
 
