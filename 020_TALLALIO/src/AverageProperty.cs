@@ -179,17 +179,17 @@ namespace TALLALIO
 			{
 				try
 				{
-					((IDisposable)this._ValueChanged).Dispose();
+					this._ValueChanged.Dispose();
 				}
 				finally
 				{
 					try
 					{
-						((IDisposable)this._ValueChanging).Dispose();
+						this._ValueChanging.Dispose();
 					}
 					finally
 					{
-						((IDisposable)this._ValueCoercing).Dispose();
+						this._ValueCoercing.Dispose();
 					}
 				}
 			}

@@ -14,8 +14,8 @@ namespace TALLALIO
         public unsafe RTACapture()
         {
             MFStarted = false;
-            UserParam = (object)null;
-            WasapiCapture* wasapiCapturePtr = (WasapiCapture*)(void*)Module1.@new(8uL);
+            UserParam = null;
+            WasapiCapture* wasapiCapturePtr = (WasapiCapture*)Module1.@new(8uL);
             WasapiCapture* wasapiCapturePtr2;
             if (wasapiCapturePtr != null)
             {

@@ -162,17 +162,17 @@ namespace TALLALIO
             {
                 try
                 {
-                    ((IDisposable)_ValueChanged).Dispose();
+                    _ValueChanged.Dispose();
                 }
                 finally
                 {
                     try
                     {
-                        ((IDisposable)_ValueChanging).Dispose();
+                        _ValueChanging.Dispose();
                     }
                     finally
                     {
-                        ((IDisposable)_ValueCoercing).Dispose();
+                        _ValueCoercing.Dispose();
                     }
                 }
             }

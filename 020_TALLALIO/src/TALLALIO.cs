@@ -334,17 +334,17 @@ internal partial class DateTimeProperty : INotifyingProperty, IDisposable
 		{
 			try
 			{
-				((IDisposable)this._ValueChanged).Dispose();
+				this._ValueChanged.Dispose();
 			}
 			finally
 			{
 				try
 				{
-					((IDisposable)this._ValueChanging).Dispose();
+					this._ValueChanging.Dispose();
 				}
 				finally
 				{
-					((IDisposable)this._ValueCoercing).Dispose();
+					this._ValueCoercing.Dispose();
 				}
 			}
 		}
@@ -537,17 +537,17 @@ internal partial class BrowserInfoProperty : INotifyingProperty, IDisposable
 		{
 			try
 			{
-				((IDisposable)this._ValueChanged).Dispose();
+				this._ValueChanged.Dispose();
 			}
 			finally
 			{
 				try
 				{
-					((IDisposable)this._ValueChanging).Dispose();
+					this._ValueChanging.Dispose();
 				}
 				finally
 				{
-					((IDisposable)this._ValueCoercing).Dispose();
+					this._ValueCoercing.Dispose();
 				}
 			}
 		}

@@ -907,17 +907,17 @@ namespace TALLALIO
             {
                 try
                 {
-                    ((IDisposable)(this._ValueChanged)).Dispose();
+                    this._ValueChanged.Dispose();
                 }
                 finally
                 {
                     try
                     {
-                        ((IDisposable)(this._ValueChanging)).Dispose();
+                        this._ValueChanging.Dispose();
                     }
                     finally
                     {
-                        ((IDisposable)(this._ValueCoercing)).Dispose();
+                        this._ValueCoercing.Dispose();
                     }
                 }
             }
@@ -1095,17 +1095,17 @@ namespace TALLALIO
             {
                 try
                 {
-                    ((IDisposable)(this._ValueChanged)).Dispose();
+                    this._ValueChanged.Dispose();
                 }
                 finally
                 {
                     try
                     {
-                        ((IDisposable)(this._ValueChanging)).Dispose();
+                        this._ValueChanging.Dispose();
                     }
                     finally
                     {
-                        ((IDisposable)(this._ValueCoercing)).Dispose();
+                        this._ValueCoercing.Dispose();
                     }
                 }
             }
@@ -1283,17 +1283,17 @@ namespace TALLALIO
             {
                 try
                 {
-                    ((IDisposable)(this._ValueChanged)).Dispose();
+                    this._ValueChanged.Dispose();
                 }
                 finally
                 {
                     try
                     {
-                        ((IDisposable)(this._ValueChanging)).Dispose();
+                        this._ValueChanging.Dispose();
                     }
                     finally
                     {
-                        ((IDisposable)(this._ValueCoercing)).Dispose();
+                        this._ValueCoercing.Dispose();
                     }
                 }
             }
@@ -1479,17 +1479,17 @@ namespace TALLALIO
             {
                 try
                 {
-                    ((IDisposable)(this._ValueChanged)).Dispose();
+                    this._ValueChanged.Dispose();
                 }
                 finally
                 {
                     try
                     {
-                        ((IDisposable)(this._ValueChanging)).Dispose();
+                        this._ValueChanging.Dispose();
                     }
                     finally
                     {
-                        ((IDisposable)(this._ValueCoercing)).Dispose();
+                        this._ValueCoercing.Dispose();
                     }
                 }
             }
