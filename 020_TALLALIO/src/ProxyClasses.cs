@@ -64,9 +64,9 @@ namespace TALLALIO
 				this._Tick += value;
 				// Reads the count before incrementing: only the first listener, when the count
 				// goes from 0 to 1, attaches OnTick.
-				int num = this.listenerCount;
-				this.listenerCount = num + 1;
-				if (num == 0)
+				int oldCount = this.listenerCount;
+				this.listenerCount = oldCount + 1;
+				if (oldCount == 0)
 				{
 					this.dispatcherTimer.Tick += this.OnTick;
 				}
@@ -76,9 +76,9 @@ namespace TALLALIO
 				this._Tick -= value;
 				// The last removal, when the count reaches 0, detaches OnTick. Removing a handler
 				// that was never added still decrements, so the count can go out of step.
-				int num = this.listenerCount - 1;
-				this.listenerCount = num;
-				if (num == 0)
+				int newCount = this.listenerCount - 1;
+				this.listenerCount = newCount;
+				if (newCount == 0)
 				{
 					this.dispatcherTimer.Tick -= this.OnTick;
 				}
@@ -100,12 +100,12 @@ namespace TALLALIO
 		}
 
 		[SpecialName]
-		private void raise__Tick(object value0, object value1)
+		private void raise__Tick(object sender, object args)
 		{
 			EventHandler<object> eventHandler = this.tickHandler;
 			if (eventHandler != null)
 			{
-				eventHandler(value0, value1);
+				eventHandler(sender, args);
 			}
 		}
 

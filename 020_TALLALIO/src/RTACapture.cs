@@ -27,35 +27,35 @@ namespace TALLALIO
             WASAPICapture = wasapiCapturePtr2;
             // A negative result makes the constructor throw with that code, leaving MFStarted
             // false.
-            int num1 = Module1.MFStartup(131184U, 1U);
-            if (num1 >= 0)
+            int hr = Module1.MFStartup(131184U, 1U);
+            if (hr >= 0)
             {
                 MFStarted = true;
                 GC.KeepAlive(this);
             }
             else
-                throw new Exception(string.Format("Error code {0}", num1));
+                throw new Exception(string.Format("Error code {0}", hr));
         }
 
         public unsafe int StartCapture()
         {
             // A zero handle means no engine exists; no native call is made and a negative code is
             // returned, so callers must test the result instead of expecting an exception.
-            ulong num1 = *(ulong*)WASAPICapture;
-            int num2;
-            if (num1 != 0UL)
-                num2 = Module1.fav(num1);
+            ulong engine = *(ulong*)WASAPICapture;
+            int hr;
+            if (engine != 0UL)
+                hr = Module1.fav(engine);
             else
-                num2 = unchecked((int)0x80004005);
+                hr = unchecked((int)0x80004005);
             GC.KeepAlive(this);
-            return num2;
+            return hr;
         }
 
         public unsafe void StopCapture()
         {
-            ulong num = *(ulong*)WASAPICapture;
-            if (num != 0UL)
-                Module1.faw(num);
+            ulong engine = *(ulong*)WASAPICapture;
+            if (engine != 0UL)
+                Module1.faw(engine);
             GC.KeepAlive(this);
         }
 
@@ -88,12 +88,12 @@ namespace TALLALIO
         }
 
         [SpecialName]
-        protected void raise_DeviceStateChanged(DeviceState value0)
+        protected void raise_DeviceStateChanged(DeviceState State)
         {
             DeviceStateChangedHandler stateChangedHandler = deviceStateChanged;
             if (stateChangedHandler == null)
                 return;
-            stateChangedHandler(value0);
+            stateChangedHandler(State);
         }
 
         /// <summary>

@@ -86,9 +86,9 @@ public sealed class IdleProvider : IIdleProvider
 			// The listener count goes up after the handler is attached, so the timer is started
 			// only on the transition from zero to one listener.
 			this._Idle += value;
-			int num = this.listenerCount;
-			this.listenerCount = num + 1;
-			if (num == 0)
+			int oldCount = this.listenerCount;
+			this.listenerCount = oldCount + 1;
+			if (oldCount == 0)
 			{
 				this.timerProxy.Start();
 			}
@@ -96,11 +96,11 @@ public sealed class IdleProvider : IIdleProvider
 		remove
 		{
 			this._Idle -= value;
-			int num = this.listenerCount - 1;
-			this.listenerCount = num;
+			int newCount = this.listenerCount - 1;
+			this.listenerCount = newCount;
 			// The timer stops only when the count falls to exactly zero; a remove without a
 			// matching add can drive the count negative, and then later adds never restart it.
-			if (num == 0)
+			if (newCount == 0)
 			{
 				this.timerProxy.Stop();
 			}
