@@ -666,10 +666,10 @@ namespace TALLALIO
                 // when the count and IsListenedTo notifications fire.
                 _PropertyChanged += value;
                 var oldListenerCount = __ListenerCount.Value;
-                var oldListenerCountProperty = this.__ListenerCount;
-                oldListenerCountProperty._SetNewValue(oldListenerCount + 1);
-                oldListenerCountProperty._BeforeApplyNewValue();
-                oldListenerCountProperty._ApplyNewValue();
+                var listenerCountProperty = this.__ListenerCount;
+                listenerCountProperty._SetNewValue(oldListenerCount + 1);
+                listenerCountProperty._BeforeApplyNewValue();
+                listenerCountProperty._ApplyNewValue();
                 // Compares the count from before the increment, so only the change from 0 to 1
                 // sets IsListenedTo.
                 if (oldListenerCount == 0)
@@ -683,16 +683,16 @@ namespace TALLALIO
             remove
             {
                 _PropertyChanged -= value;
-                // Here the name holds the count after the decrement. The count drops even when the
+                // This is the count after the decrement. The count drops even when the
                 // removed handler was never subscribed, so an unmatched remove can push it below
                 // zero.
-                var oldListenerCount = __ListenerCount.Value - 1;
-                var oldListenerCountProperty = this.__ListenerCount;
-                oldListenerCountProperty._SetNewValue(oldListenerCount);
-                oldListenerCountProperty._BeforeApplyNewValue();
-                oldListenerCountProperty._ApplyNewValue();
+                var newListenerCount = __ListenerCount.Value - 1;
+                var listenerCountProperty = this.__ListenerCount;
+                listenerCountProperty._SetNewValue(newListenerCount);
+                listenerCountProperty._BeforeApplyNewValue();
+                listenerCountProperty._ApplyNewValue();
                 // IsListenedTo drops to 0 only when the count lands exactly on zero.
-                if (oldListenerCount == 0)
+                if (newListenerCount == 0)
                 {
                     var property = this.__IsListenedTo;
                     property._SetNewValue(0);
