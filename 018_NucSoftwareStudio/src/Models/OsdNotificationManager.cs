@@ -61,7 +61,7 @@ namespace NucSoftwareStudio.Models
                 // Hide any previously displayed notification
                 ClearNotification();
                 // Only show OSD for power adapter OSD events that we understand
-                if (KeyState.Value == 0 || KeyState.Value == 1)
+                if (KeyState.Value == OsdConstants.POWER_ADAPTER_UNSUPPORTED || KeyState.Value == OsdConstants.POWER_ADAPTER_BELOWMIN)
                 {
                     OsdMessageData data = new OsdMessageData(OsdResourceConverter.OsdTypeToMessage(KeyState.Key, KeyState.Value), OsdResourceConverter.OsdTypeToIcon(KeyState.Key, KeyState.Value));
                     ShowNotification(data);
