@@ -118,7 +118,7 @@ namespace NucSoftwareStudio
             
                 var open = new ToolStripMenuItem(OPEN_STRING)
                 {
-                    Padding = new Padding(10)
+                    Padding = new Padding(TrayAppModels.TrayAppMenuRenderer.ItemPadding)
                 };
                 open.Click += Open_Click;
                 menu.Items.Add(open);
@@ -127,13 +127,13 @@ namespace NucSoftwareStudio
 
                     menu.Items.Add(new ToolStripSeparator()
                     {
-                        Padding = new Padding(10)
+                        Padding = new Padding(TrayAppModels.TrayAppMenuRenderer.ItemPadding)
                     });
                     foreach (var preset in _performancePresets)
                     {
                         var availablePreset = new ToolStripMenuItem(preset.Key)
                         {
-                            Padding = new Padding(10)
+                            Padding = new Padding(TrayAppModels.TrayAppMenuRenderer.ItemPadding)
                             
                         };
                         // Each lambda captures its own loop variable, so every item calls its own
@@ -145,24 +145,24 @@ namespace NucSoftwareStudio
 
                 menu.Items.Add(new ToolStripSeparator()
                 {
-                    Padding = new Padding(10)
+                    Padding = new Padding(TrayAppModels.TrayAppMenuRenderer.ItemPadding)
                 });
 
                 // This item has no click handler and only displays the version.
                 var version = new ToolStripMenuItem(VERSION_STRING)
                 {
-                    Padding = new Padding(10)
+                    Padding = new Padding(TrayAppModels.TrayAppMenuRenderer.ItemPadding)
                 };
                 menu.Items.Add(version);
 
                 menu.Items.Add(new ToolStripSeparator()
                 {
-                    Padding = new Padding(10)
+                    Padding = new Padding(TrayAppModels.TrayAppMenuRenderer.ItemPadding)
                 });
 
                 var exit = new ToolStripMenuItem(EXIT_STRING)
                 {
-                    Padding = new Padding(10)
+                    Padding = new Padding(TrayAppModels.TrayAppMenuRenderer.ItemPadding)
                 };
                 exit.Click += Exit_Click;
                 menu.Items.Add(exit);
