@@ -87,7 +87,7 @@ namespace NucSoftwareStudio
 
             // This static event holds a reference to this instance, so TrayApp stays alive as long
             // as the subscription does.
-            SystemEvents.DisplaySettingsChanged += OnDisplaySettingsChanging;
+            SystemEvents.DisplaySettingsChanged += OnDisplaySettingsChanged;
             ReformatMenu();
         }
 
@@ -213,7 +213,7 @@ namespace NucSoftwareStudio
                 _trayIcon.Dispose();
             }
             
-            private void OnDisplaySettingsChanging(object sender, EventArgs e)
+            private void OnDisplaySettingsChanged(object sender, EventArgs e)
             {
                 Stream iconStream = Application
                     .GetResourceStream(new Uri("pack://application:,,,/NUC_icon.ico"))
