@@ -57,8 +57,8 @@ namespace NucAudioMgr.Views
                 ContentRoot.DataContext = ViewModel.MainModel;
                 TitleRoot.DataContext = ViewModel.MainModel;
                 MessageRoot.DataContext = ViewModel.MainModel;
-                Loaded += MainWindow_Loaded;
-                Unloaded += MainWindow_Unloaded;
+                Loaded += NucAudioView_Loaded;
+                Unloaded += NucAudioView_Unloaded;
             }
             catch (Exception ex)
             {
@@ -66,7 +66,7 @@ namespace NucAudioMgr.Views
             }
         }
 
-        private void MainWindow_Unloaded(object sender, RoutedEventArgs e)
+        private void NucAudioView_Unloaded(object sender, RoutedEventArgs e)
         {
             // This viewmodel needs to be aware if the UI is being viewed.
             ViewModel.IsLoaded = false;
@@ -78,7 +78,7 @@ namespace NucAudioMgr.Views
         }
 
         // SELTEZA expects a view to indicate when it is loaded 
-        private void MainWindow_Loaded(object sender, RoutedEventArgs e)
+        private void NucAudioView_Loaded(object sender, RoutedEventArgs e)
         {
             ViewModel.IsLoaded = true;
             SpectralIndicator.SizeChanged += SpectralIndicator_SizeChanged;

@@ -71,8 +71,8 @@ namespace NucAudioMgr.Views
             {
                 ApplyCustomerStrings();
             }
-            Loaded += MainWindow_Loaded;
-            Unloaded += MainWindow_Unloaded;
+            Loaded += NucAudioSummaryView_Loaded;
+            Unloaded += NucAudioSummaryView_Unloaded;
             _event.GetEvent<VelnoNo.Events.SubscribeEvent>().Subscribe(OnClosing);
         }
 
@@ -81,7 +81,7 @@ namespace NucAudioMgr.Views
 
         }
 
-        private void MainWindow_Unloaded(object sender, RoutedEventArgs e)
+        private void NucAudioSummaryView_Unloaded(object sender, RoutedEventArgs e)
         {
             if (ViewModel != null)
             {
@@ -91,7 +91,7 @@ namespace NucAudioMgr.Views
         }
 
         // SELTEZA expects a view to indicate when it is loaded
-        private void MainWindow_Loaded(object sender, RoutedEventArgs e)
+        private void NucAudioSummaryView_Loaded(object sender, RoutedEventArgs e)
         {
             // Fetched on every load; null when the driver check failed, in which case the view
             // stays unbound.

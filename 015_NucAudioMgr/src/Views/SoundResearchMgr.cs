@@ -85,18 +85,18 @@ namespace NucAudioMgr.Views
 
         private class UIThreadDispatcher : IUIThreadDispatcher
         {
-            SoundResearchMgr MainWindow;
+            SoundResearchMgr Owner;
 
-            public UIThreadDispatcher(SoundResearchMgr MainWindow)
+            public UIThreadDispatcher(SoundResearchMgr Owner)
             {
-                this.MainWindow = MainWindow;
+                this.Owner = Owner;
             }
 
             System.Threading.Tasks.Task IUIThreadDispatcher.RunAsync(UIThreadDispatcherPriority priority, UIThreadDispatcherHandler handler)
             {
                 // The requested priority is ignored; all work runs at Normal priority on this
                 // control's dispatcher.
-                return MainWindow.Dispatcher.InvokeAsync(new Action(() => handler()), System.Windows.Threading.DispatcherPriority.Normal).Task;
+                return Owner.Dispatcher.InvokeAsync(new Action(() => handler()), System.Windows.Threading.DispatcherPriority.Normal).Task;
             }
         }
     }
