@@ -176,12 +176,12 @@ namespace Brinenia.Framework
         public TValue GetDefaultValue(IPropertyOwner Owner)
         {
             // Reads the default through the core's Property rather than this instance.
-            return (TValue)this.GetCore(Owner, this).Property.DefaultValue;
+            return this.GetCore(Owner, this).Property.DefaultValue;
         }
 
         object IBindableProperty.GetDefaultValue(IPropertyOwner Owner)
         {
-            return (TValue)this.GetCore(Owner, this).Property.DefaultValue;
+            return this.GetCore(Owner, this).Property.DefaultValue;
         }
 
         public ValueChangeResult SetNewValue(IPropertyOwner Owner, TValue NewValue)

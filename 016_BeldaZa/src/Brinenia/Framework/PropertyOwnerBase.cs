@@ -737,7 +737,7 @@ namespace Brinenia.Framework
                                 var ElementPropertyOwnwer = (PropertyOwnerBase)_ElementProperty.GetValue(this);
                                 if (ElementPropertyOwnwer == null || ElementPropertyOwnwer.GetType() != _ElementProperty.ValueType)
                                 {
-                                    string _QualifiedName = (string)Element.Attribute(xnsBrineniaFramework + "Type")?.Value;
+                                    string _QualifiedName = Element.Attribute(xnsBrineniaFramework + "Type")?.Value;
                                     if (_QualifiedName != null)
                                     {
                                         //This is a qualified name so the proper type can be created at runtime
