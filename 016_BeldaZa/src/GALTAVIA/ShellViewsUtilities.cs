@@ -103,8 +103,7 @@ namespace GALTAVIA
             {
                 // Prefers the default device, then the first item. If the list is empty, the
                 // selection stays null.
-                var d = DeviceInformations.FirstOrDefault(di => di.Id == DefaultDeviceId) ?? DeviceInformations.FirstOrDefault();
-                DeviceInformations.CurrentItem = d;
+                DeviceInformations.CurrentItem = DeviceInformations.FirstOrDefault(di => di.Id == DefaultDeviceId) ?? DeviceInformations.FirstOrDefault();
             }
         }
     }

@@ -142,8 +142,7 @@ internal struct BindablePropertyInnerCore
 	//     Indicats whether the callback should be called right before removing the handler.
 	public void RemoveCoercing<TOwner>(TOwner Owner, IBindableProperty Property, BindableHandler<TOwner, IBindableProperty, PropertyHandlerCallReason> Handler, object Parameter = null, bool InvokeCallback = false) where TOwner : class, IPropertyOwner
 	{
-		IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason> propertyHandlerPool = Owner.PropertyHandlerPool;
-		int num = ((IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)propertyHandlerPool).FindCallback(ref CoercingHandlers, Handler, Parameter);
+		int num = ((IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool).FindCallback(ref CoercingHandlers, Handler, Parameter);
 		// FindCallback returns zero when no entry matches both Handler and Parameter. In that case
 		// nothing is removed and the count is left alone. The same handler bound to a different
 		// Parameter is a different entry.
@@ -258,8 +257,7 @@ internal struct BindablePropertyInnerCore
 	//     Indicats whether the callback should be called right before removing the handler.
 	public void RemoveChanging<TOwner>(TOwner Owner, IBindableProperty Property, BindableHandler<TOwner, IBindableProperty, PropertyHandlerCallReason> Handler, object Parameter = null, bool InvokeCallback = true) where TOwner : class, IPropertyOwner
 	{
-		IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason> propertyHandlerPool = Owner.PropertyHandlerPool;
-		int num = ((IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)propertyHandlerPool).FindCallback(ref ChangingHandlers, Handler, Parameter);
+		int num = ((IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool).FindCallback(ref ChangingHandlers, Handler, Parameter);
 		if (num != 0)
 		{
 			RemoveChanging(Owner, Property, Handler, num, Parameter, InvokeCallback);
@@ -365,9 +363,8 @@ internal struct BindablePropertyInnerCore
 	//     Indicats whether the callback should be called right before removing the handler.
 	public void RemoveChanged<TOwner>(TOwner Owner, IBindableProperty Property, BindableHandler<TOwner, IBindableProperty, PropertyHandlerCallReason> Handler, object Parameter = null, bool InvokeCallback = false) where TOwner : class, IPropertyOwner
 	{
-		IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason> propertyHandlerPool = Owner.PropertyHandlerPool;
 		// Matching needs the same Parameter that was given when the handler was added.
-		int num = ((IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)propertyHandlerPool).FindCallback(ref ChangedHandlers, Handler, Parameter);
+		int num = ((IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool).FindCallback(ref ChangedHandlers, Handler, Parameter);
 		if (num != 0)
 		{
 			RemoveChanged(Owner, Property, Handler, num, Parameter, InvokeCallback);
@@ -468,10 +465,9 @@ internal struct BindablePropertyInnerCore
 	//     callback or not
 	public void RemoveListenerCountChanged<TOwner>(TOwner Owner, IBindableProperty Property, BindableHandler<TOwner, IBindableProperty, PropertyHandlerCallReason> Handler, object Parameter = null, bool InvokeCallback = false) where TOwner : class, IPropertyOwner
 	{
-		IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason> propertyHandlerPool = Owner.PropertyHandlerPool;
 		// A zero result means no callback matched both Handler and Parameter, and the call does
 		// nothing.
-		int num = ((IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)propertyHandlerPool).FindCallback(ref ListenerCountCallbacks, Handler, Parameter);
+		int num = ((IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool).FindCallback(ref ListenerCountCallbacks, Handler, Parameter);
 		if (num != 0)
 		{
 			RemoveListenerCountChanged(Owner, Property, num, InvokeCallback);

@@ -36,8 +36,7 @@ namespace Brinenia.Framework
         public static byte[] GetMD5Hash(this byte[] ByteArray)
         {
             MD5 md5 = MD5.Create();
-            byte[] hash = md5.ComputeHash(ByteArray);
-            return hash;
+            return md5.ComputeHash(ByteArray);
         }
 
         public static string GetMD5HashString(this byte[] ByteArray)

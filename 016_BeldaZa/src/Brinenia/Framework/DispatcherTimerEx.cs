@@ -86,8 +86,7 @@ namespace Brinenia.Framework
 						DispatcherTimer.Start();
 					}
 				}
-				InvocationListItem invocationListItem = new InvocationListItem(value);
-				InvocationList.Add(invocationListItem);
+				InvocationList.Add(new InvocationListItem(value));
 			}
 			remove
 			{

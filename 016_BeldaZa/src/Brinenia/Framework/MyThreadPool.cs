@@ -103,10 +103,9 @@ namespace Brinenia.Framework
 
 		public static void QueueUserWorkItem(Action<object> Callback)
 		{
-			ActionQueueThread[] threads = Threads;
 			// IsBusy is read without locking, so two callers can pick the same thread; that only
 			// affects balance, because each queue keeps every item.
-			foreach (ActionQueueThread ActionQueueThread in threads)
+			foreach (ActionQueueThread ActionQueueThread in Threads)
 			{
 				if (!ActionQueueThread.IsBusy)
 				{
@@ -120,8 +119,7 @@ namespace Brinenia.Framework
 
 		public static void Exit()
 		{
-			ActionQueueThread[] threads = Threads;
-			foreach (ActionQueueThread ActionQueueThread in threads)
+			foreach (ActionQueueThread ActionQueueThread in Threads)
 			{
 				ActionQueueThread.Exit();
 			}
