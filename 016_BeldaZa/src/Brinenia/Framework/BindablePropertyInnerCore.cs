@@ -86,13 +86,13 @@ internal struct BindablePropertyInnerCore
 	{
 		// This cast throws InvalidCastException if the owner's pool does not implement the generic
 		// interface for TOwner.
-		IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason> obj = (IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool;
+		IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason> Pool = (IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool;
 		// A nonzero CurrentCallbackHandle means a pass over the coercing list is pending. That
 		// pass runs before the new handler is added, so the new handler joins the list only after
 		// it.
 		if (CoercingHandlers.CurrentCallbackHandle != 0)
 		{
-			((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)obj).Notify(ref CoercingHandlers, Property, PropertyHandlerCallReason.ValueChange);
+			((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)Pool).Notify(ref CoercingHandlers, Property, PropertyHandlerCallReason.ValueChange);
 		}
 		// The count rises before the handler is stored and before the listener-count callbacks
 		// run, so those callbacks already see the new total. With two listeners, adding a third
@@ -101,7 +101,7 @@ internal struct BindablePropertyInnerCore
 		// The returned handle identifies this entry for the handle-based RemoveCoercing. Zero is
 		// used throughout as "no callback", so a caller should treat a zero result as nothing to
 		// remove.
-		int result = obj.Add(ref CoercingHandlers, Handler, Parameter, AddPosition);
+		int result = Pool.Add(ref CoercingHandlers, Handler, Parameter, AddPosition);
 		if (InvokeCallback)
 		{
 			// The handler runs after it is stored, with reason AddListener rather than
@@ -114,7 +114,7 @@ internal struct BindablePropertyInnerCore
 		ListenerCountCallbacks.CurrentCallbackHandle = ListenerCountCallbacks.FirstCallbackHandle;
 		if (ListenerCountCallbacks.CurrentCallbackHandle != 0)
 		{
-			((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)obj).Notify(ref ListenerCountCallbacks, Property, PropertyHandlerCallReason.ValueChange);
+			((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)Pool).Notify(ref ListenerCountCallbacks, Property, PropertyHandlerCallReason.ValueChange);
 		}
 		return result;
 	}
@@ -142,13 +142,13 @@ internal struct BindablePropertyInnerCore
 	//     Indicats whether the callback should be called right before removing the handler.
 	public void RemoveCoercing<TOwner>(TOwner Owner, IBindableProperty Property, BindableHandler<TOwner, IBindableProperty, PropertyHandlerCallReason> Handler, object Parameter = null, bool InvokeCallback = false) where TOwner : class, IPropertyOwner
 	{
-		int num = ((IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool).FindCallback(ref CoercingHandlers, Handler, Parameter);
+		int CallbackHandle = ((IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool).FindCallback(ref CoercingHandlers, Handler, Parameter);
 		// FindCallback returns zero when no entry matches both Handler and Parameter. In that case
 		// nothing is removed and the count is left alone. The same handler bound to a different
 		// Parameter is a different entry.
-		if (num != 0)
+		if (CallbackHandle != 0)
 		{
-			RemoveCoercing(Owner, Property, Handler, num, Parameter, InvokeCallback);
+			RemoveCoercing(Owner, Property, Handler, CallbackHandle, Parameter, InvokeCallback);
 		}
 	}
 
@@ -162,7 +162,7 @@ internal struct BindablePropertyInnerCore
 
 	public void RemoveCoercing<TOwner>(TOwner Owner, IBindableProperty Property, int CallbackHandle, bool InvokeCallback = false) where TOwner : class, IPropertyOwner
 	{
-		IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason> obj = (IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool;
+		IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason> Pool = (IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool;
 		// A zero handle is ignored, so ListenerCount moves only when an entry is actually removed.
 		if (CallbackHandle != 0)
 		{
@@ -173,7 +173,7 @@ internal struct BindablePropertyInnerCore
 			ListenerCountCallbacks.CurrentCallbackHandle = ListenerCountCallbacks.FirstCallbackHandle;
 			if (ListenerCountCallbacks.CurrentCallbackHandle != 0)
 			{
-				((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)obj).Notify(ref ListenerCountCallbacks, Property, PropertyHandlerCallReason.ValueChange);
+				((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)Pool).Notify(ref ListenerCountCallbacks, Property, PropertyHandlerCallReason.ValueChange);
 			}
 		}
 	}
@@ -209,17 +209,17 @@ internal struct BindablePropertyInnerCore
 	{
 		// AddChanging flushes two lists, first the reset list and then the changing list, before
 		// it registers the new handler.
-		IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason> obj = (IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool;
+		IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason> Pool = (IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool;
 		if (ResetHandlers.CurrentCallbackHandle != 0)
 		{
-			((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)obj).Notify(ref ResetHandlers, Property, PropertyHandlerCallReason.ValueChange);
+			((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)Pool).Notify(ref ResetHandlers, Property, PropertyHandlerCallReason.ValueChange);
 		}
 		if (ChangingHandlers.CurrentCallbackHandle != 0)
 		{
-			((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)obj).Notify(ref ChangingHandlers, Property, PropertyHandlerCallReason.ValueChange);
+			((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)Pool).Notify(ref ChangingHandlers, Property, PropertyHandlerCallReason.ValueChange);
 		}
 		ListenerCount++;
-		int result = obj.Add(ref ChangingHandlers, Handler, Parameter, AddPosition);
+		int result = Pool.Add(ref ChangingHandlers, Handler, Parameter, AddPosition);
 		// Unlike AddCoercing and AddChanged, this defaults to not invoking the handler on add.
 		// RemoveChanging, however, defaults to invoking it on removal.
 		if (InvokeCallback)
@@ -229,7 +229,7 @@ internal struct BindablePropertyInnerCore
 		ListenerCountCallbacks.CurrentCallbackHandle = ListenerCountCallbacks.FirstCallbackHandle;
 		if (ListenerCountCallbacks.CurrentCallbackHandle != 0)
 		{
-			((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)obj).Notify(ref ListenerCountCallbacks, Property, PropertyHandlerCallReason.ValueChange);
+			((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)Pool).Notify(ref ListenerCountCallbacks, Property, PropertyHandlerCallReason.ValueChange);
 		}
 		return result;
 	}
@@ -257,10 +257,10 @@ internal struct BindablePropertyInnerCore
 	//     Indicats whether the callback should be called right before removing the handler.
 	public void RemoveChanging<TOwner>(TOwner Owner, IBindableProperty Property, BindableHandler<TOwner, IBindableProperty, PropertyHandlerCallReason> Handler, object Parameter = null, bool InvokeCallback = true) where TOwner : class, IPropertyOwner
 	{
-		int num = ((IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool).FindCallback(ref ChangingHandlers, Handler, Parameter);
-		if (num != 0)
+		int CallbackHandle = ((IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool).FindCallback(ref ChangingHandlers, Handler, Parameter);
+		if (CallbackHandle != 0)
 		{
-			RemoveChanging(Owner, Property, Handler, num, Parameter, InvokeCallback);
+			RemoveChanging(Owner, Property, Handler, CallbackHandle, Parameter, InvokeCallback);
 		}
 	}
 
@@ -271,7 +271,7 @@ internal struct BindablePropertyInnerCore
 
 	public void RemoveChanging<TOwner>(TOwner Owner, IBindableProperty Property, int CallbackHandle, bool InvokeCallback = true) where TOwner : class, IPropertyOwner
 	{
-		IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason> obj = (IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool;
+		IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason> Pool = (IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool;
 		if (CallbackHandle != 0)
 		{
 			// With the default InvokeCallback of true, the pool is asked to call the handler as
@@ -281,7 +281,7 @@ internal struct BindablePropertyInnerCore
 			ListenerCountCallbacks.CurrentCallbackHandle = ListenerCountCallbacks.FirstCallbackHandle;
 			if (ListenerCountCallbacks.CurrentCallbackHandle != 0)
 			{
-				((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)obj).Notify(ref ListenerCountCallbacks, Property, PropertyHandlerCallReason.ValueChange);
+				((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)Pool).Notify(ref ListenerCountCallbacks, Property, PropertyHandlerCallReason.ValueChange);
 			}
 		}
 	}
@@ -315,21 +315,21 @@ internal struct BindablePropertyInnerCore
 	//     list.
 	public int AddChanged<TOwner>(TOwner Owner, IBindableProperty Property, BindableHandler<TOwner, IBindableProperty, PropertyHandlerCallReason> Handler, object Parameter = null, bool InvokeCallback = true, CallbackAddPosition AddPosition = CallbackAddPosition.Last) where TOwner : class, IPropertyOwner
 	{
-		IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason> obj = (IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool;
+		IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason> Pool = (IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool;
 		// A pending pass over the changed list runs first, then one over the set list, and only
 		// then is the new changed handler added.
 		if (ChangedHandlers.CurrentCallbackHandle != 0)
 		{
-			((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)obj).Notify(ref ChangedHandlers, Property, PropertyHandlerCallReason.ValueChange);
+			((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)Pool).Notify(ref ChangedHandlers, Property, PropertyHandlerCallReason.ValueChange);
 		}
 		if (SetHandlers.CurrentCallbackHandle != 0)
 		{
-			((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)obj).Notify(ref SetHandlers, Property, PropertyHandlerCallReason.ValueChange);
+			((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)Pool).Notify(ref SetHandlers, Property, PropertyHandlerCallReason.ValueChange);
 		}
 		// The same count covers coercing, changing and changed handlers, so it is the total across
 		// all three lists.
 		ListenerCount++;
-		int result = obj.Add(ref ChangedHandlers, Handler, Parameter, AddPosition);
+		int result = Pool.Add(ref ChangedHandlers, Handler, Parameter, AddPosition);
 		if (InvokeCallback)
 		{
 			Handler(Owner, Property, Parameter, PropertyHandlerCallReason.AddListener);
@@ -337,7 +337,7 @@ internal struct BindablePropertyInnerCore
 		ListenerCountCallbacks.CurrentCallbackHandle = ListenerCountCallbacks.FirstCallbackHandle;
 		if (ListenerCountCallbacks.CurrentCallbackHandle != 0)
 		{
-			((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)obj).Notify(ref ListenerCountCallbacks, Property, PropertyHandlerCallReason.ValueChange);
+			((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)Pool).Notify(ref ListenerCountCallbacks, Property, PropertyHandlerCallReason.ValueChange);
 		}
 		return result;
 	}
@@ -364,10 +364,10 @@ internal struct BindablePropertyInnerCore
 	public void RemoveChanged<TOwner>(TOwner Owner, IBindableProperty Property, BindableHandler<TOwner, IBindableProperty, PropertyHandlerCallReason> Handler, object Parameter = null, bool InvokeCallback = false) where TOwner : class, IPropertyOwner
 	{
 		// Matching needs the same Parameter that was given when the handler was added.
-		int num = ((IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool).FindCallback(ref ChangedHandlers, Handler, Parameter);
-		if (num != 0)
+		int CallbackHandle = ((IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool).FindCallback(ref ChangedHandlers, Handler, Parameter);
+		if (CallbackHandle != 0)
 		{
-			RemoveChanged(Owner, Property, Handler, num, Parameter, InvokeCallback);
+			RemoveChanged(Owner, Property, Handler, CallbackHandle, Parameter, InvokeCallback);
 		}
 	}
 
@@ -378,7 +378,7 @@ internal struct BindablePropertyInnerCore
 
 	public void RemoveChanged<TOwner>(TOwner Owner, IBindableProperty Property, int CallbackHandle, bool InvokeCallback = false) where TOwner : class, IPropertyOwner
 	{
-		IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason> obj = (IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool;
+		IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason> Pool = (IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool;
 		if (CallbackHandle != 0)
 		{
 			// The count here is only correct if this handle was created by AddChanged, because
@@ -388,7 +388,7 @@ internal struct BindablePropertyInnerCore
 			ListenerCountCallbacks.CurrentCallbackHandle = ListenerCountCallbacks.FirstCallbackHandle;
 			if (ListenerCountCallbacks.CurrentCallbackHandle != 0)
 			{
-				((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)obj).Notify(ref ListenerCountCallbacks, Property, PropertyHandlerCallReason.ValueChange);
+				((IBindableHandlerPool<IBindableProperty, PropertyHandlerCallReason>)Pool).Notify(ref ListenerCountCallbacks, Property, PropertyHandlerCallReason.ValueChange);
 			}
 		}
 	}
@@ -467,10 +467,10 @@ internal struct BindablePropertyInnerCore
 	{
 		// A zero result means no callback matched both Handler and Parameter, and the call does
 		// nothing.
-		int num = ((IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool).FindCallback(ref ListenerCountCallbacks, Handler, Parameter);
-		if (num != 0)
+		int CallbackHandle = ((IBindableHandlerPoolT<TOwner, IBindableProperty, PropertyHandlerCallReason>)Owner.PropertyHandlerPool).FindCallback(ref ListenerCountCallbacks, Handler, Parameter);
+		if (CallbackHandle != 0)
 		{
-			RemoveListenerCountChanged(Owner, Property, num, InvokeCallback);
+			RemoveListenerCountChanged(Owner, Property, CallbackHandle, InvokeCallback);
 		}
 	}
 }
