@@ -44,16 +44,16 @@ namespace Brinenia.Framework
 					object NewValue = Property.GetNewValue(Owner);
 					if (NewValue != null)
 					{
-						Type type2 = NewValue.GetType();
-						if (type2 == Type)
+						Type type = NewValue.GetType();
+						if (type == Type)
 						{
 							yield return Owner.GetType().Name + ": " + Property.Name + ".NewValue";
 						}
-						else if (typeof(IPropertyOwner).IsAssignableFrom(type2))
+						else if (typeof(IPropertyOwner).IsAssignableFrom(type))
 						{
-							foreach (string item2 in _FindTypeReferences((IPropertyOwner)NewValue, Type, ObservedPropertyOwner))
+							foreach (string item in _FindTypeReferences((IPropertyOwner)NewValue, Type, ObservedPropertyOwner))
 							{
-								yield return item2;
+								yield return item;
 							}
 						}
 					}
