@@ -133,7 +133,7 @@ namespace GALTAVIA
 				return base.Add(ref Handlers, Handler, Parameter, AddPosition);
 			}
 		}
-		protected _IPropertyHandlerPool_ cx;
+		protected new _IPropertyHandlerPool_ PropertyHandlerPool;
 
 		/// <summary>
 		/// Runs once per type to register EndpointInfo after the base type's properties, so its
@@ -167,8 +167,8 @@ namespace GALTAVIA
 
 		protected void InitializeHandlerPool(_IPropertyHandlerPool_ PropertyHandlerPool)
 		{
-			// The pool is stored before the base call so cx is set during base initialization.
-			cx = PropertyHandlerPool;
+			// The pool is stored before the base call so the field is set during base initialization.
+			this.PropertyHandlerPool = PropertyHandlerPool;
 			base.InitializeHandlerPool(PropertyHandlerPool);
 		}
 
