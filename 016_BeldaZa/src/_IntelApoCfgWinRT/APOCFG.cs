@@ -136,7 +136,7 @@ namespace _IntelApoCfgWinRT
                 if (RetVal != null)
                 {
                     // Only exactly 1 counts as on; every other stored value reads as off.
-                    if ((uint)RetVal != 1)
+                    if ((uint)RetVal != (uint)DnsEnum.On)
                     {
                         return DnsEnum.Off;
                     }
@@ -158,9 +158,9 @@ namespace _IntelApoCfgWinRT
                 // GetDnsState.
                 if (!UseGetFxPropertyValue2) // use GetFxPropertyValue() or GetFxPropertyValue2() 
                 {
-                    return MainModel.EFX.APOAPI.SetFxPropertyValue(endpoint, DnsOnOffGuid, DnsOnOffId, (uint)(value == true ? 1 : 0));
+                    return MainModel.EFX.APOAPI.SetFxPropertyValue(endpoint, DnsOnOffGuid, DnsOnOffId, (uint)(value == true ? DnsEnum.On : DnsEnum.Off));
                 }
-                return MainModel.EFX.APOAPI.SetFxPropertyValue2(endpoint, FxPropertyStoreCtxGUID, 0x0, DnsOnOffGuid, DnsOnOffId, (uint)(value == true ? 1 : 0));
+                return MainModel.EFX.APOAPI.SetFxPropertyValue2(endpoint, FxPropertyStoreCtxGUID, 0x0, DnsOnOffGuid, DnsOnOffId, (uint)(value == true ? DnsEnum.On : DnsEnum.Off));
             }
             status = -1;
             return false;
