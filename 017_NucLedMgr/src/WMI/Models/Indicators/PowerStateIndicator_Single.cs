@@ -94,20 +94,20 @@ namespace NucLedMgr.WMI.Models.Indicators
             var s0Color = Colors.Blue;
             // S0 reads indices 0 and 1 here and S3 below reads indices 6 and 7, each from its own
             // saved values. The colour is always reset to blue.
-            var s0Behavior = controlItems.FirstOrDefault((s) => s.Index == 0);
-            var s0Brightness = controlItems.FirstOrDefault((s) => s.Index == 1);
+            var s0Brightness = controlItems.FirstOrDefault((s) => s.Index == 0);
+            var s0Behavior = controlItems.FirstOrDefault((s) => s.Index == 1);
 
-            S0 = s0Brightness != null && s0Behavior != null
-                ? new PowerState_Single(s0Brightness, s0Behavior, s0Color)
+            S0 = s0Behavior != null && s0Brightness != null
+                ? new PowerState_Single(s0Behavior, s0Brightness, s0Color)
                 : new PowerState_Single(0, 1, new BitArray(0), s0Color);
 
             var s3Color = Colors.Blue;
-            var s3Behavior = controlItems.FirstOrDefault((s) => s.Index == 6);
-            var s3Brightness = controlItems.FirstOrDefault((s) => s.Index == 7);
+            var s3Brightness = controlItems.FirstOrDefault((s) => s.Index == 6);
+            var s3Behavior = controlItems.FirstOrDefault((s) => s.Index == 7);
 
             // A state whose items were not saved (unsupported on this light) is built unsupported.
-            S3 = s3Brightness != null && s3Behavior != null
-                ? new PowerState_Single(s3Brightness, s3Behavior, s3Color)
+            S3 = s3Behavior != null && s3Brightness != null
+                ? new PowerState_Single(s3Behavior, s3Brightness, s3Color)
                 : new PowerState_Single(6, 7, new BitArray(0), s3Color);
 
             S0.Brightness.PropertyChanged += UpdateControlItem;
