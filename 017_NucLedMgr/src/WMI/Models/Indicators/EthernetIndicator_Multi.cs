@@ -91,16 +91,14 @@ namespace NucLedMgr.WMI.Models.Indicators
                         r = item.Value;
                         break;
                     case 3:
-                        // Index 3 is stored in b and index 4 in g, and FromRgb takes (r, b, g) so
-                        // b lands in the green slot; keep both orders together.
-                        b = item.Value;
+                        g = item.Value;
                         break;
                     case 4:
-                        g = item.Value;
+                        b = item.Value;
                         break;
                 }
             }
-            Color color = Color.FromRgb(r, b, g);
+            Color color = Color.FromRgb(r, g, b);
             InitializeColor(color);
         }
 
@@ -139,8 +137,8 @@ namespace NucLedMgr.WMI.Models.Indicators
         public void SetControlItems(List<ControlItem> controlItems)
         {
             ControlItem r = null;
-            ControlItem b = null;
             ControlItem g = null;
+            ControlItem b = null;
             foreach (ControlItem item in controlItems)
             {
                 switch (item.Index)
@@ -157,10 +155,10 @@ namespace NucLedMgr.WMI.Models.Indicators
                         r = item;
                         break;
                     case 4:
-                        g = item;
+                        b = item;
                         break;
                     case 3:
-                        b = item;
+                        g = item;
                         break;
 
                 }
@@ -176,7 +174,7 @@ namespace NucLedMgr.WMI.Models.Indicators
                     break;
                 case ColorType.RGB:
 
-                    ColorSetting = new ColorTypes.RGBColor(r, b, g, UpdateControlItem);
+                    ColorSetting = new ColorTypes.RGBColor(r, g, b, UpdateControlItem);
                     break;
             }
         }

@@ -90,10 +90,10 @@ namespace NucLedMgr.WMI.Models.Indicators
                         r = item.Value;
                         break;
                     case 2:
-                        b = item.Value;
+                        g = item.Value;
                         break;
                     case 3:
-                        g = item.Value;
+                        b = item.Value;
                         break;
                 }
             }
@@ -106,7 +106,7 @@ namespace NucLedMgr.WMI.Models.Indicators
                 color = EnumToColor(r);
             }
             else
-                color = Color.FromRgb(r, b, g);
+                color = Color.FromRgb(r, g, b);
 
             InitializeColor(color);
         }
