@@ -109,21 +109,21 @@ namespace NucLedMgr.WMI.Models.Indicators
                     break;
 
                     case 3:
-                        blue = controlItem.Value;
+                        red = controlItem.Value;
                         break;
 
                     case 4:
-                        red = controlItem.Value;
+                        green = controlItem.Value;
                     break;
 
                     case 5:
-                        green = controlItem.Value;
+                        blue = controlItem.Value;
                     break;
                 }
             }
 
             //Build the Color object using the bytes we read from the control items list
-            System.Windows.Media.Color color = System.Windows.Media.Color.FromRgb(blue, red, green);
+            System.Windows.Media.Color color = System.Windows.Media.Color.FromRgb(red, green, blue);
 
             InitializeColor(color);
         }
