@@ -97,9 +97,9 @@ namespace NucLedMgr.WMI.Models.Indicators
         public PowerLimitIndicator_Multi(ColorType colorType, List<ControlItem> controlItems)
         {
             // 0xFF is used for any colour channel whose index is absent from the list.
-            byte redColorIndex = 0xFF;
-            byte greenColorIndex = 0xFF;
-            byte blueColorIndex = 0xFF;
+            byte red = 0xFF;
+            byte blue = 0xFF;
+            byte green = 0xFF;
 
             ColorType = colorType;
             foreach (ControlItem item in controlItems)
@@ -117,19 +117,19 @@ namespace NucLedMgr.WMI.Models.Indicators
                         brightnessSupported = true;
                         break;
                     case 2:
-                        redColorIndex = item.Value;
+                        red = item.Value;
                         break;
                     case 3:
-                        blueColorIndex = item.Value;
+                        green = item.Value;
                         break;
                     case 4:
-                        greenColorIndex = item.Value;
+                        blue = item.Value;
                         break;
                 }
             }
             // Color.FromRgb takes red, green, blue, so the index 3 value lands in the green
             // channel and the index 4 value in blue.
-            var color = Color.FromRgb(redColorIndex, blueColorIndex, greenColorIndex);
+            var color = Color.FromRgb(red, green, blue);
             InitializeColor(color);
         }
 
