@@ -40,11 +40,11 @@ namespace NucLedMgr.WMI.Converters
             if ((values[0] is Led && values[1] is IIndicator))
             {
                 var selectedLed = (Led)values.First();
-                var currentLed = (IIndicator)values[1];
+                var currentIndicator = (IIndicator)values[1];
                 var selectedIndicatorType = selectedLed.SelectedIndicator.IndicatorType;
                 var indicatorType = (IndicatorType)parameter;
 
-                if (selectedLed.SelectedIndicator == currentLed && indicatorType == selectedIndicatorType)
+                if (selectedLed.SelectedIndicator == currentIndicator && indicatorType == selectedIndicatorType)
                 {
                     return Visibility.Visible;
                 }
