@@ -53,11 +53,11 @@ namespace NucLedMgr.WMI.Models.ColorTypes
         public void SetColor(List<ControlItem> controlItems)
         {
             //Find the control item representing the color for this color type (Dual or RGB)
-            ControlItem tmp = ColorControlItem == null ? null : controlItems.FirstOrDefault(i => i.Index == ColorControlItem.Index);
+            ControlItem colorItem = ColorControlItem == null ? null : controlItems.FirstOrDefault(i => i.Index == ColorControlItem.Index);
             //If the item we pulled is valid, get its color and set into the color string
-            if(tmp != null)
+            if(colorItem != null)
             {
-                CurrentColor = ColorFromControlItem(tmp.Value);
+                CurrentColor = ColorFromControlItem(colorItem.Value);
             }
             
         }
