@@ -100,7 +100,7 @@ namespace NucLedMgr.WMI.Models.ColorTypes
             }
             else
             {
-                return (System.Windows.Media.Color)System.Windows.Media.Colors.Transparent;
+                return System.Windows.Media.Colors.Transparent;
             }
         }
         
