@@ -90,11 +90,11 @@ namespace NucLedMgr.WMI.Models.ColorTypes
         {
             // Value 0 is blue, value 1 is the white or amber color, and any other value gives
             // transparent.
-            if(Value == 0)
+            if(Value == BLUE)
             {
                 return ColorBlue;
             }
-            else if(Value == 1)
+            else if(Value == WHITE_AMBER)
             {
                 return ColorWhiteAmber;
             }
@@ -114,11 +114,11 @@ namespace NucLedMgr.WMI.Models.ColorTypes
             // instance maps to 255, for example a slightly different amber.
             if(color == ColorBlue)
             {
-                return 0;
+                return BLUE;
             }
             else if(color == ColorWhiteAmber)
             {
-                return 1;
+                return WHITE_AMBER;
             }
             else
             {
