@@ -76,7 +76,7 @@ namespace NucLedMgr.WMI.Models.Indicators
                 switch (item.Index)
                 {
                     case 4:
-                        Behavior = new ControlItem((byte)item.Index, item.Value, true);
+                        Behavior = new ControlItem(item.Index, item.Value, true);
                         Behavior.PropertyChanged += UpdateControlItem;
                         behaviorSupported = true;
                         break;
