@@ -6,22 +6,21 @@ namespace Infrastructure.Models
     public static class ToastManager
     {
         private static Action<ToastNotificationActivatedEventArgsCompat> activatedCallback;
-        private static bool activatedSubscribed;
 
         public static void ShowToastNotification(string title, string message, int id, Action<ToastNotificationActivatedEventArgsCompat> onActivated)
         {
             if (onActivated != null)
             {
-                // A single handler is attached once and forwards to the most recent callback.
-                activatedCallback = onActivated;
-                if (!activatedSubscribed)
+                // A single handler is attached with the first callback and forwards to the most
+                // recent one.
+                if (activatedCallback == null)
                 {
-                    activatedSubscribed = true;
                     ToastNotificationManagerCompat.OnActivated += (ToastNotificationActivatedEventArgsCompat a) =>
                     {
-                        activatedCallback?.Invoke(a);
+                        activatedCallback(a);
                     };
                 }
+                activatedCallback = onActivated;
             }
 
             // The id argument comes back in the activation arguments so a handler can tell which
