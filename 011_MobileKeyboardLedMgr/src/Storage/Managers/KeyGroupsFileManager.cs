@@ -98,8 +98,6 @@ namespace MobileKeyboardLedMgr.Storage.Managers
 
             try
             {
-                if (File.Exists(tempPath))
-                    File.Delete(tempPath);
                 SeltezaJsonSerializer.SerializeWithBinding(dataToWrite, tempPath, ACCEPTED_JSON_TYPES);
                 if (File.Exists(KEYGROUPS_FILE_PATH))
                     File.Replace(tempPath, KEYGROUPS_FILE_PATH, null);
