@@ -410,9 +410,10 @@ namespace CustomizationMgr.Models
                 {
                     typeof(Dictionary<string, string>)
                 };
-                // A file that fails to parse may yield null, which the loop below would then fail
-                // on.
+                // A file that is empty or fails to parse yields null and is skipped.
                 Dictionary<string, string> customStrings = SeltezaJsonSerializer.Deserialize<Dictionary<string, string>>(fileName, languageSettings, JsonErrorHandler);
+                if (customStrings == null)
+                    continue;
 
                 ResourceDictionary resourceDictionary = new ResourceDictionary();
                 foreach (KeyValuePair<string, string> item in customStrings)
@@ -579,30 +580,30 @@ namespace CustomizationMgr.Models
         {
             Bitmap bitmap = null;
 
-            if (Path.GetExtension(path).Equals(".svg", StringComparison.OrdinalIgnoreCase))
+            // SVG and raster load failures alike are logged and yield null instead of throwing.
+            try
             {
-                SvgDocument svgDocument = SvgDocument.Open(path);
-                if (height != null)
+                if (Path.GetExtension(path).Equals(".svg", StringComparison.OrdinalIgnoreCase))
                 {
-                    bitmap = svgDocument.Draw(0, height.Value);
+                    SvgDocument svgDocument = SvgDocument.Open(path);
+                    if (height != null)
+                    {
+                        bitmap = svgDocument.Draw(0, height.Value);
+                    }
+                    else
+                    {
+                        bitmap = svgDocument.Draw();
+                    }
                 }
                 else
                 {
-                    bitmap = svgDocument.Draw();
-                }
-            }
-            else
-            {
-                try
-                {
-                    // Raster load failures are logged and yield null instead of throwing.
                     bitmap = new Bitmap(path);
                 }
-                catch (Exception ex)
-                {
-                    _logger.Log("Invalid logo format.", Category.Debug, Priority.High);
-                    _logger.Log(SeltezaDebugLogger.ExceptionMessageFormatter(ex), Category.Exception, Priority.High);
-                }
+            }
+            catch (Exception ex)
+            {
+                _logger.Log("Invalid logo format.", Category.Debug, Priority.High);
+                _logger.Log(SeltezaDebugLogger.ExceptionMessageFormatter(ex), Category.Exception, Priority.High);
             }
 
             return bitmap is null ? null : CreateBitmapSource(bitmap);
