@@ -1112,7 +1112,11 @@ namespace IntelligentCollabMgr.ViewModels
                         if (!string.IsNullOrEmpty(temp[0]))
                         {
                             StorageFile file = await folder.CreateFileAsync(temp[0] + ".yuv", CreationCollisionOption.ReplaceExisting);
-                            await VirtualBackgroundHelper.CropImage(_savedImage, file, (uint)width, (uint)height, (uint)offsetX, (uint)offsetY);
+                            if (await VirtualBackgroundHelper.CropImage(_savedImage, file, (uint)width, (uint)height, (uint)offsetX, (uint)offsetY) == null)
+                            {
+                                // The image could not be converted, so it is not added.
+                                return;
+                            }
                                              
                             // The list stores a ".jpg" path even though only the ".yuv" file is
                             // written here. The ".jpg" name is the key that later code turns back

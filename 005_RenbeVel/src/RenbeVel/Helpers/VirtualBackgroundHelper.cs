@@ -64,8 +64,8 @@ namespace RenbeVel.Helpers
 
         /// <summary>
         /// Crops the source, rescales the crop to 1920x1080, overwrites resizedImageFile with raw
-        /// NV12 bytes and saves a JPEG preview; any exception is swallowed and the same file is
-        /// returned.
+        /// NV12 bytes and saves a JPEG preview, then returns the same file; on any exception it
+        /// returns null.
         /// </summary>
         public static async Task<StorageFile> CropImage(StorageFile sourceFile, StorageFile resizedImageFile,
             uint cropwidth, uint cropheight, uint startX, uint startY)
@@ -183,6 +183,7 @@ namespace RenbeVel.Helpers
             }
             catch (Exception)
             {
+                return null;
             }
 
             return resizedImageFile;

@@ -370,7 +370,11 @@ namespace RenbeVel.ViewModels
                             // first, so the stored name is read back from cropfile rather than
                             // from the source file.
                             var cropfile = await screenshotsDirectory.CreateFileAsync(fileNameSplitted[0] + ".yuv", CreationCollisionOption.GenerateUniqueName);
-                            await VirtualBackgroundHelper.CropImage(file, cropfile, (uint)width, (uint)height, (uint)cropWidth, (uint)cropHeight);
+                            if (await VirtualBackgroundHelper.CropImage(file, cropfile, (uint)width, (uint)height, (uint)cropWidth, (uint)cropHeight) == null)
+                            {
+                                // The image could not be converted, so it is not added.
+                                return;
+                            }
 
                             // The stored path reuses the unique base name with a .jpg extension;
                             // the matching .yuv next to it is found later by swapping the last
