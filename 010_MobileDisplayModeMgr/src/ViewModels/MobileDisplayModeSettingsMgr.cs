@@ -475,10 +475,17 @@ namespace MobileDisplayModeMgr.ViewModels
                         catch (Exception)
                         {
                         }
-                        // When the load returned null or threw, the setter ignores null and the
-                        // next line then dereferences a null CurrentMode.
                         CurrentMode = _PreSettingsfromjson;
-                        _client?.SetDisplayMode(CurrentMode.Index);
+                        if (_PreSettingsfromjson != null)
+                        {
+                            _client?.SetDisplayMode(CurrentMode.Index);
+                        }
+                        else
+                        {
+                            // The state file gave nothing: the service is asked for its current
+                            // mode, as when there is no state file.
+                            _client.GetCurrentDisplayMode();
+                        }
                     }
                     else
                     {
