@@ -16,6 +16,47 @@ namespace Tests.Mobile
     /// </summary>
     public class BatteryChargeRateTests
     {
+        private static BatteryChargeRateDetailViewModel Page(ChargeSetting secondary)
+        {
+            var service = new ContractFake<INorrevanService>();
+            service.Returns["GetSecondaryChargeRate"] = secondary;
+            var client = new ContractFake<INorrevanClient>();
+            client.Returns["get_Client"] = service.Object;
+            return new BatteryChargeRateDetailViewModel(new EventAggregator(), null,
+                client.Object, new ContractFake<ILoggerFacade>().Object, new ContractFake<ISystemMonitor>().Object);
+        }
+
+        [Fact]
+        public void ScheduleWithoutDaysIsShownWithNoDayChecked()
+        {
+            var vm = Page(new ChargeSetting { Enable = true, Rate = 60, Interval = new ChargeRateInterval() });
+
+            Assert.Equal(60, vm.SecdChargeRate);
+            Assert.False(vm.MonDayEnable || vm.SunDayEnable);
+        }
+
+        /// <summary>Each way of changing a time tells the page of the AM/PM and next-day flags it moves.</summary>
+        [Fact]
+        public void TimeChangesRaiseTheMeridiemAndNextDayFlags()
+        {
+            var vm = Page(null);
+            var raised = new System.Collections.Generic.List<string>();
+            vm.PropertyChanged += (s, e) => raised.Add(e.PropertyName);
+
+            vm.StartTimeApmSwitchCommand.Execute();
+            Assert.Contains(nameof(vm.IsStartAmMeridiem), raised);
+            Assert.Contains(nameof(vm.IsEndTomorrow), raised);
+
+            raised.Clear();
+            vm.EndTimeApmSwitchCommand.Execute();
+            Assert.Contains(nameof(vm.IsEndAmMeridiem), raised);
+            Assert.Contains(nameof(vm.IsEndTomorrow), raised);
+
+            raised.Clear();
+            vm.StartDigitalTime = new DigitalTime(23, 0);
+            Assert.Contains(nameof(vm.IsEndTomorrow), raised);
+        }
+
         [Fact]
         public void ScheduleIsShownAndAppliedBackToTheService()
         {

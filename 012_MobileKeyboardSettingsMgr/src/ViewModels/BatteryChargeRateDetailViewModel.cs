@@ -153,6 +153,8 @@ namespace MobileKeyboardSettingsMgr.ViewModels
                     // The digital view of the same field is raised too, so both time pickers stay
                     // in step.
                     RaisePropertyChanged(nameof(StartDigitalTime));
+                    RaisePropertyChanged(nameof(IsStartAmMeridiem));
+                    RaisePropertyChanged(nameof(IsEndTomorrow));
                 }
             }
         }
@@ -177,6 +179,7 @@ namespace MobileKeyboardSettingsMgr.ViewModels
                 SetProperty(ref _startTime, value.ToAnalogueTime());
                 RaisePropertyChanged(nameof(StartTime));
                 RaisePropertyChanged(nameof(IsStartAmMeridiem));
+                RaisePropertyChanged(nameof(IsEndTomorrow));
             }
         }
 
@@ -204,6 +207,8 @@ namespace MobileKeyboardSettingsMgr.ViewModels
                     SetProperty(ref _endTime, value);
                     RaisePropertyChanged(nameof(EndTime));
                     RaisePropertyChanged(nameof(EndDigitalTime));
+                    RaisePropertyChanged(nameof(IsEndAmMeridiem));
+                    RaisePropertyChanged(nameof(IsEndTomorrow));
                 }
             }
         }
@@ -401,6 +406,12 @@ namespace MobileKeyboardSettingsMgr.ViewModels
             IsUseDefaultChargeRate = !currentChargeSetting.Enable;
             SecdChargeRate = currentChargeSetting.Rate;
             Repeat = currentChargeSetting.Interval.Repeat;
+
+            // A setting with no day set shows no day checked, as RefreshChargeSetting would send it.
+            if (currentChargeSetting.Interval.Days == null)
+            {
+                currentChargeSetting.Interval.Days = new ChargeRateDays();
+            }
 
             MonDayEnable = currentChargeSetting.Interval.Days.Monday;
             TueDayEnable = currentChargeSetting.Interval.Days.Tuesday;
