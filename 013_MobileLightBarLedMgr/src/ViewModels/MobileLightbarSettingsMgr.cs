@@ -461,8 +461,8 @@ namespace MobileLightBarLedMgr.ViewModels
                     LoadClientDefaults();
 
                 // On first launch the defaults are pushed to the hardware. On later launches the
-                // hardware's current profile and timers are read back instead, and the enabled
-                // state is derived from them.
+                // hardware's current profile and timers are read back instead. Either way the
+                // enabled state is derived from the profile shown.
                 if (customResourceManager.IsFirstLaunch())
                 {
                     Profile = CopyToProfile(_defaultProfile);
@@ -474,6 +474,7 @@ namespace MobileLightBarLedMgr.ViewModels
                     SendIdleTimerToSdk(_currentDcTimerValue, false);
 
                     PopulateProfile();
+                    DetermineEnabledStatus();
                 }
                 else
                 {
@@ -548,8 +549,7 @@ namespace MobileLightBarLedMgr.ViewModels
             }
 
             SetProfileColors();
-            // This send is synchronous and on the calling thread, unlike SendProfileToSDK.
-            _client.SetLightbarProfile(Profile);
+            SendProfileToSDK();
             RefreshUI();
         }
 
@@ -757,7 +757,7 @@ namespace MobileLightBarLedMgr.ViewModels
             DisableAc();
             DisableDc();
             SetProfileColors();
-            _client.SetLightbarProfile(Profile);
+            SendProfileToSDK();
         }
 
         private LightbarSetting CopySetting(LightbarSetting setting)
