@@ -127,7 +127,9 @@ namespace NucAudioMgr.Views
                                     clipGeometryCtx.LineTo(new System.Windows.Point(x, y), true, false);
                                     break;
                                 case BuildPathCallbackOp.CLOSE_FIGURE:
-                                    clipGeometryCtx.Close();
+                                    // BeginFigure already made the figure closed. Close would
+                                    // end the whole context, which the using block ends after
+                                    // the last figure.
                                     break;
                             }
                         });
