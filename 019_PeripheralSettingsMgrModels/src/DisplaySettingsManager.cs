@@ -119,8 +119,8 @@ namespace PeripheralSettingsMgr.Models
             _events.GetEvent<MonitorStatusQueryCompleteEvent>().Subscribe(UpdateMonitorGroup);
             new MonitorGroup(_logger, _events);
             MonitorGroup.DisplayStatusChanged += OnDisplayStatusChanged;
-            // This is async void: the constructor returns before Profiles is set. Callers can see
-            // Profiles as null, and any exception inside is not observed by the constructor.
+            // The saved profiles are read in place, so Profiles is set when the constructor returns.
+            // This is async void: any exception inside is not observed by the constructor.
             InitProfile();
         }
 
@@ -182,6 +182,8 @@ namespace PeripheralSettingsMgr.Models
                 // state is AC for good.
                 SystemEvents.PowerModeChanged += SystemEvents_PowerModeChanged;
             }
+            // The current profile was applied above before the power source was known.
+            CurrentProfile?.ApplySettings(_ac);
         }
         /// <summary>
         /// Updates the monitgroup
@@ -328,12 +330,12 @@ namespace PeripheralSettingsMgr.Models
         /// Gets saved display modes
         /// </summary>
         /// <returns></returns>
-        private async Task<ObservableCollection<DisplayModeProfile>> GetSavedDisplayModes()
+        private Task<ObservableCollection<DisplayModeProfile>> GetSavedDisplayModes()
         {
-            return await SeltezaJsonSerializer.DeserializeAsync<ObservableCollection<DisplayModeProfile>>(
+            return Task.FromResult(SeltezaJsonSerializer.Deserialize<ObservableCollection<DisplayModeProfile>>(
                 PROFILES_PATH,
                 new List<Type> { typeof(ObservableCollection<DisplayModeProfile>) },
-                null);
+                null));
         }
 
         /// <summary>
@@ -387,9 +389,8 @@ namespace PeripheralSettingsMgr.Models
                 Profiles.Remove(del);
             }
 
-            // Removing the current profile does not clear CurrentProfile, so this branch runs only
-            // if no profile was current to begin with.
-            if (CurrentProfile == null)
+            // With no current profile, or with the current one removed, the default one is used.
+            if (CurrentProfile == null || Names.Contains(CurrentProfile.Name))
             {
                 CurrentProfile = GetDefaultProfile();
             }

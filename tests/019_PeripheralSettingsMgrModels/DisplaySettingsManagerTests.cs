@@ -27,9 +27,9 @@ namespace Tests.PeripheralSettingsMgr
     /// The display profile manager: profiles load at start from DisplayModeProfiles.json and are
     /// saved when the manager is finalized. Its start-up names the default profiles through WPF's
     /// Application resources, which Mono does not have; so each manager is built under a context
-    /// that runs the posted start-up work in place (as the UI thread would) and stops at that step,
-    /// after the saved profiles are loaded and the selected one is made current. Every test starts
-    /// from a saved file.
+    /// that takes the start-up's failure posted to it (as the UI thread would): start-up stops at
+    /// that step, after the saved profiles are loaded and the selected one is made current. Every
+    /// test starts from a saved file.
     /// </summary>
     [Collection(nameof(DisplaySettingsManagerTests))]
     public class DisplaySettingsManagerTests : IDisposable
@@ -62,6 +62,14 @@ namespace Tests.PeripheralSettingsMgr
             {
                 try { d(state); }
                 catch (Exception) { StartUpEnded.Set(); }
+            }
+        }
+
+        /// <summary>Stands for a busy UI thread: what is posted to it does not run.</summary>
+        private sealed class BusyUiThread : SynchronizationContext
+        {
+            public override void Post(SendOrPostCallback d, object state)
+            {
             }
         }
 
@@ -136,6 +144,38 @@ namespace Tests.PeripheralSettingsMgr
             });
 
             Assert.Equal(new[] { "Home", "Office", "Games" }, Start().Profiles.Select(p => p.Name));
+        }
+
+        [Fact]
+        public void Profiles_are_loaded_when_the_constructor_returns()
+        {
+            Save(Profile("Home", true));
+            SynchronizationContext old = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new BusyUiThread());
+            try
+            {
+                var manager = new DisplaySettingsManager(new EventAggregator(), new SeltezaDebugLogger());
+                GC.SuppressFinalize(manager);
+                manager.AddProfile("Work", null);
+
+                Assert.Equal(new[] { "Home", "Work" }, manager.Profiles.Select(p => p.Name));
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(old);
+            }
+        }
+
+        [Fact]
+        public void Removing_the_current_profile_makes_the_default_current()
+        {
+            Save(Profile("Home", true), Profile("Work", false));
+            var manager = Start();
+            manager._default = new DisplayModeProfile(new List<MonitorSetting>(), null, "Default", true);
+
+            manager.RemoveProfiles(new List<string> { "Home" });
+
+            Assert.Same(manager._default, manager.CurrentProfile);
         }
 
         [Fact]
