@@ -150,8 +150,8 @@ namespace PeripheralSettingsMgr.Models
                 CurrentProfile = Profiles.FirstOrDefault(x => x.Selected);
             }
 
-            // The monitor list may already have arrived during the await. If so, loaded profiles
-            // are bound to the monitors here, since UpdateMonitorGroup missed them.
+            // The monitor list may already have arrived before the profiles were read. If so,
+            // loaded profiles are bound to the monitors here, since UpdateMonitorGroup missed them.
             if (_monitors.Count > 0)
             {
                 foreach (var profile in Profiles)
